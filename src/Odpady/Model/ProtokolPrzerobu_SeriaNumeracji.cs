@@ -1,0 +1,101 @@
+using Allemex.Dodatki;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using System.Linq;
+
+namespace Allemex.Odpady.Model
+{
+    /// <summary>
+    /// Optimistic locking stops concurrent sessions from overwriting each other's saved counter.
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class ProtokolPrzerobu_SeriaNumeracji : XPLiteObject
+    {
+        private int fId;
+        [Key(true)]
+        public int Id
+        {
+            get { return fId; }
+            set { SetPropertyValue(nameof(Id), ref fId, value); }
+        }
+
+        private string fNazwa;
+        [Size(255), DisplayName("Nazwa")]
+        public string Nazwa
+        {
+            get { return fNazwa; }
+            set { SetPropertyValue(nameof(Nazwa), ref fNazwa, value); }
+        }
+
+        private string fSeria;
+        [Size(255), DisplayName("Seria")]
+        public string Seria
+        {
+            get { return fSeria; }
+            set { SetPropertyValue(nameof(Seria), ref fSeria, value); }
+        }
+
+        private TypNumeracji fTypNumeracji;
+        [DisplayName("Typ")]
+        public TypNumeracji TypNumeracji
+        {
+            get { return fTypNumeracji; }
+            set { SetPropertyValue(nameof(TypNumeracji), ref fTypNumeracji, value); }
+        }
+
+        private int fKolejnyNumer;
+        [DisplayName("Kolejny numer")]
+        public int KolejnyNumer
+        {
+            get { return fKolejnyNumer; }
+            set { SetPropertyValue(nameof(KolejnyNumer), ref fKolejnyNumer, value); }
+        }
+
+        private string fWarunekDostepu;
+        /// <summary>
+        /// Size -1 requests an unlimited-length text column for the access condition.
+        /// </summary>
+        [Size(-1), DisplayName("Warunek dostępu")]
+        public string WarunekDostepu
+        {
+            get { return fWarunekDostepu; }
+            set { SetPropertyValue(nameof(WarunekDostepu), ref fWarunekDostepu, value); }
+        }
+
+        public ProtokolPrzerobu_SeriaNumeracji(DevExpress.Xpo.Session session) : base(session) { }
+        public ProtokolPrzerobu_SeriaNumeracji() : base() { }
+
+        public override void AfterConstruction()
+        {
+        }
+
+        public override string ToString()
+        {
+            // Shown as the item text in combo boxes.
+            return Nazwa;
+        }
+
+        public static XPCollection<ProtokolPrzerobu_SeriaNumeracji> GenerujListe(Session Sesja)
+        {
+            // Loads all series, regardless of WarunekDostepu.
+            return new XPCollection<ProtokolPrzerobu_SeriaNumeracji>(Sesja);
+        }
+
+        public static void Wybierz(ComboBoxEdit Lista, ProtokolPrzerobu_SeriaNumeracji xModel)
+        {
+            // Cast throws if the list contains items of another type.
+            var x = Lista.Properties.Items.Cast<ProtokolPrzerobu_SeriaNumeracji>();
+            // Selection matches on WarunekDostepu through CouldMatch with CouldMatchKind.Left, not
+            // on object identity, so the first series whose condition matches is chosen even if it
+            // is a different series.
+            var xSeria = x.Where(p => p.WarunekDostepu.CouldMatch(xModel.WarunekDostepu, CouldMatchKind.Left)).FirstOrDefault();
+            // When no item matches, the previous selection is left as it was.
+            if (xSeria != null) Lista.SelectedItem = xSeria;
+        }
+
+        public static void GenerujNumer(ProtokolPrzerobu xDokument)
+        {
+        }
+
+    }
+}
