@@ -1,7 +1,4 @@
-using Allemex.Dodatki.BDO.Logic;
-using Allemex.Dodatki.LogIn;
 using DevExpress.Xpo;
-using Allemex.Dodatki.Utils;
 using System.ComponentModel;
 using Allemex.Dodatki.Model;
 
