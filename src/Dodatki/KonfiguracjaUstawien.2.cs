@@ -5,40 +5,41 @@ namespace Allemex.Dodatki
     /// <summary>
     /// Maps to the konfiguracja_ustawien table. With optimistic locking on, XPO keeps a lock field
     /// and rejects a save of a row that another session changed after it was loaded. Every setting
-    /// below is static, so none of them is read from or written to that row.
+    /// below is static and kept in a row of its own in that table, found by its name.
     /// </summary>
-    [Persistent("konfiguracja_ustawien"), OptimisticLocking(true)]
-    public class KonfiguracjaUstawien : XPLiteObject
+    public partial class KonfiguracjaUstawien : XPLiteObject
     {
         /// <summary>
-        /// Every setting in this class works the same way: the getter returns a fixed value and the
-        /// setter throws the value away. Assigning a setting and reading it back returns the fixed
-        /// value, not the one assigned, so a settings form will not keep what the user enters.
+        /// Every setting in this class works the same way: the getter reads the stored value and the
+        /// setter stores it. Assigning a setting and reading it back returns the one assigned, also
+        /// in a later run; a setting never written reads the default shown in its description.
         /// </summary>
         [DelayedAttribute, NonPersistentAttribute]
         public static bool Kontrahenci_NieWeryfikujKodu
         {
             get
             {
-                return true;
+                return _GetBool(nameof(Kontrahenci_NieWeryfikujKodu), true);
             }
             set
             {
+                _Set(nameof(Kontrahenci_NieWeryfikujKodu), value);
             }
         }
 
         /// <summary>
-        /// Reads true, the same as Kontrahenci_NieWeryfikujKodu.
+        /// Reads true until set, the same as Kontrahenci_NieWeryfikujKodu.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static bool Kontrahenci_WeryfikujKod
         {
             get
             {
-                return true;
+                return _GetBool(nameof(Kontrahenci_WeryfikujKod), true);
             }
             set
             {
+                _Set(nameof(Kontrahenci_WeryfikujKod), value);
             }
         }
 
@@ -48,16 +49,17 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(AutomatycznaAktualizacja), true);
             }
             set
             {
+                _Set(nameof(AutomatycznaAktualizacja), value);
             }
         }
 
 
         /// <summary>
-        /// Always null. Path code must handle null before calling Path.Combine or opening a
+        /// Null until set. Path code must handle null before calling Path.Combine or opening a
         /// directory, or it throws.
         /// </summary>
         [DelayedAttribute, NonPersistentAttribute]
@@ -65,16 +67,17 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(BibliotekaPlikow_Folder));
             }
             set
             {
+                _Set(nameof(BibliotekaPlikow_Folder), value);
             }
         }
 
 
         /// <summary>
-        /// Always null. Code that falls back to the system temp folder must test for null, not only
+        /// Null until set. Code that falls back to the system temp folder must test for null, not only
         /// for an empty string.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
@@ -82,64 +85,68 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(FolderTymczasowy));
             }
             set
             {
+                _Set(nameof(FolderTymczasowy), value);
             }
         }
 
 
         /// <summary>
-        /// SSL is always requested, whatever server settings are given.
+        /// SSL is requested until this is set to false.
         /// </summary>
         [DelayedAttribute, NonPersistentAttribute]
         public static bool EMAIL_SMTP_SSL
         {
             get
             {
-                return true;
+                return _GetBool(nameof(EMAIL_SMTP_SSL), true);
             }
             set
             {
+                _Set(nameof(EMAIL_SMTP_SSL), value);
             }
         }
 
 
         /// <summary>
-        /// Always null. Code that splits this into a recipient list must first check for null.
+        /// Null until set. Code that splits this into a recipient list must first check for null.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static string EMAIL_SMTP_Odbiorcy
         {
             get
             {
-                return null;
+                return _GetString(nameof(EMAIL_SMTP_Odbiorcy));
             }
             set
             {
+                _Set(nameof(EMAIL_SMTP_Odbiorcy), value);
             }
         }
 
 
         /// <summary>
-        /// Always null. SmtpClient has no host to send to unless the caller supplies one.
+        /// Null until set. SmtpClient has no host to send to unless the caller supplies one.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static string EMAIL_SMTP_AdresSerwera
         {
             get
             {
-                return null;
+                return _GetString(nameof(EMAIL_SMTP_AdresSerwera));
             }
             set
             {
+                _Set(nameof(EMAIL_SMTP_AdresSerwera), value);
             }
         }
 
 
         /// <summary>
-        /// Always 0. This is not a usable SMTP port, so callers must supply their own port or skip
+        /// 0 until set. This is not a usable SMTP port, so callers must supply their own port or skip
         /// sending.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
@@ -147,10 +154,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return 0;
+                return _GetInt(nameof(EMAIL_SMTP_PortSerwera));
             }
             set
             {
+                _Set(nameof(EMAIL_SMTP_PortSerwera), value);
             }
         }
 
@@ -160,32 +168,34 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(EMAIL_SMTP_NazwaUzytkownika));
             }
             set
             {
+                _Set(nameof(EMAIL_SMTP_NazwaUzytkownika), value);
             }
         }
 
 
         /// <summary>
-        /// Always null, so an SMTP credential built from this has no password.
+        /// Null until set, so an SMTP credential built from this has no password.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static string EMAIL_SMTP_Haslo
         {
             get
             {
-                return null;
+                return _GetString(nameof(EMAIL_SMTP_Haslo));
             }
             set
             {
+                _Set(nameof(EMAIL_SMTP_Haslo), value);
             }
         }
 
 
         /// <summary>
-        /// Always null. A MailAddress built from it throws, so the caller must check for null
+        /// Null until set. A MailAddress built from it throws, so the caller must check for null
         /// first.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
@@ -193,10 +203,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(EMAIL_AdresNadawcy));
             }
             set
             {
+                _Set(nameof(EMAIL_AdresNadawcy), value);
             }
         }
 
@@ -206,10 +217,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(EMAIL_AdresOdbiorcy));
             }
             set
             {
+                _Set(nameof(EMAIL_AdresOdbiorcy), value);
             }
         }
 
@@ -223,26 +235,28 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(EMAIL_PotwierdzeniePrzeczytania), true);
             }
             set
             {
+                _Set(nameof(EMAIL_PotwierdzeniePrzeczytania), value);
             }
         }
 
 
         /// <summary>
-        /// Always null. Contact details shown to the user from here must allow for null.
+        /// Null until set. Contact details shown to the user from here must allow for null.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static string Zgloszenia_Telefon
         {
             get
             {
-                return null;
+                return _GetString(nameof(Zgloszenia_Telefon));
             }
             set
             {
+                _Set(nameof(Zgloszenia_Telefon), value);
             }
         }
 
@@ -252,42 +266,45 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(Zgloszenia_AdresEmail));
             }
             set
             {
+                _Set(nameof(Zgloszenia_AdresEmail), value);
             }
         }
 
 
         /// <summary>
-        /// Only the NonPersistent attribute is set here. The property always reads true.
+        /// Only the NonPersistent attribute is set here. The property reads true until set.
         /// </summary>
         [NonPersistentAttribute]
         public static bool PPO2_SkutekMagazynowy
         {
             get
             {
-                return true;
+                return _GetBool(nameof(PPO2_SkutekMagazynowy), true);
             }
             set
             {
+                _Set(nameof(PPO2_SkutekMagazynowy), value);
             }
         }
 
 
         /// <summary>
-        /// Always null, so no product group is ever preselected from this setting.
+        /// Null until set, so no product group is preselected from this setting until then.
         /// </summary>
         [NonPersistentAttribute]
         public static string Logistyka_GrupaTowaru
         {
             get
             {
-                return null;
+                return _GetString(nameof(Logistyka_GrupaTowaru));
             }
             set
             {
+                _Set(nameof(Logistyka_GrupaTowaru), value);
             }
         }
         [NonPersistentAttribute, DelayedAttribute]
@@ -295,26 +312,28 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(Logistyka_CenaPaliwa));
             }
             set
             {
+                _Set(nameof(Logistyka_CenaPaliwa), value);
             }
         }
 
 
         /// <summary>
-        /// Always null. Service clients built from this address need their own fallback.
+        /// Null until set. Service clients built from this address need their own fallback.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static string dsERP_AdresUslugi
         {
             get
             {
-                return null;
+                return _GetString(nameof(dsERP_AdresUslugi));
             }
             set
             {
+                _Set(nameof(dsERP_AdresUslugi), value);
             }
         }
 
@@ -324,10 +343,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(dsERP_BazaCentralna));
             }
             set
             {
+                _Set(nameof(dsERP_BazaCentralna), value);
             }
         }
 
@@ -337,26 +357,28 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(dsM_AdresUslugi));
             }
             set
             {
+                _Set(nameof(dsM_AdresUslugi), value);
             }
         }
 
 
         /// <summary>
-        /// Always 0. A numbering sequence that starts from this value starts at 0 every time.
+        /// 0 until set. A numbering sequence that starts from this value starts at 0 every time.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static int dsERP_NumerDostawy
         {
             get
             {
-                return 0;
+                return _GetInt(nameof(dsERP_NumerDostawy));
             }
             set
             {
+                _Set(nameof(dsERP_NumerDostawy), value);
             }
         }
 
@@ -366,16 +388,17 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(dsERP_PobierajCennik), true);
             }
             set
             {
+                _Set(nameof(dsERP_PobierajCennik), value);
             }
         }
 
 
         /// <summary>
-        /// Always 0 while dsERP_PobierajCennik reads true. Any interval or timer based on this has
+        /// 0 until set, while dsERP_PobierajCennik reads true until set. Any interval or timer based on this has
         /// a zero length.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
@@ -383,26 +406,28 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return 0;
+                return _GetInt(nameof(dsERP_PobierajCennik_Czas));
             }
             set
             {
+                _Set(nameof(dsERP_PobierajCennik_Czas), value);
             }
         }
 
 
         /// <summary>
-        /// Always null, as is Stacja_DekodowanieDowodow below.
+        /// Null until set, as is Stacja_DekodowanieDowodow below.
         /// </summary>
         [DelayedAttribute, NonPersistentAttribute]
         public static string Stacja_FolderDowodow
         {
             get
             {
-                return null;
+                return _GetString(nameof(Stacja_FolderDowodow));
             }
             set
             {
+                _Set(nameof(Stacja_FolderDowodow), value);
             }
         }
 
@@ -412,42 +437,45 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(Stacja_DekodowanieDowodow));
             }
             set
             {
+                _Set(nameof(Stacja_DekodowanieDowodow), value);
             }
         }
 
 
         /// <summary>
-        /// Always true, so vehicle intake input is treated as upper case.
+        /// True until set, so vehicle intake input is treated as upper case.
         /// </summary>
         [DelayedAttribute, NonPersistentAttribute]
         public static bool Stacja_PrzyjeciePojazdu_WielkieLitery
         {
             get
             {
-                return true;
+                return _GetBool(nameof(Stacja_PrzyjeciePojazdu_WielkieLitery), true);
             }
             set
             {
+                _Set(nameof(Stacja_PrzyjeciePojazdu_WielkieLitery), value);
             }
         }
 
 
         /// <summary>
-        /// Always 0. Whatever picks the barcode type for the parts warehouse gets 0.
+        /// 0 until set. Whatever picks the barcode type for the parts warehouse gets 0.
         /// </summary>
         [DelayedAttribute, NonPersistentAttribute]
         public static int Stacja_MagazynCzesci_KodKreskowy
         {
             get
             {
-                return 0;
+                return _GetInt(nameof(Stacja_MagazynCzesci_KodKreskowy));
             }
             set
             {
+                _Set(nameof(Stacja_MagazynCzesci_KodKreskowy), value);
             }
         }
 
@@ -457,16 +485,17 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(Stacja_SprawdzajSynchronizacje), true);
             }
             set
             {
+                _Set(nameof(Stacja_SprawdzajSynchronizacje), value);
             }
         }
 
 
         /// <summary>
-        /// Always null, so no earlier synchronisation is ever recorded. Any date parsing must
+        /// Null until set, so no earlier synchronisation is recorded until one is stored. Any date parsing must
         /// handle null.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
@@ -474,26 +503,28 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(Stacja_OstatniaSynchronizacja));
             }
             set
             {
+                _Set(nameof(Stacja_OstatniaSynchronizacja), value);
             }
         }
 
         
         /// <summary>
-        /// Always null. Code that builds identifiers from the station number must handle null.
+        /// Null until set. Code that builds identifiers from the station number must handle null.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static string Stacja_NumerStacji
         {
             get
             {
-                return null;
+                return _GetString(nameof(Stacja_NumerStacji));
             }
             set
             {
+                _Set(nameof(Stacja_NumerStacji), value);
             }
         }
 
@@ -503,10 +534,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(Stacja_Ustawienia_WystawiajacyZaswiadczenia));
             }
             set
             {
+                _Set(nameof(Stacja_Ustawienia_WystawiajacyZaswiadczenia), value);
             }
         }
         
@@ -516,26 +548,28 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(Stacja_DemontazPojazdow_DomyslnaKategoria));
             }
             set
             {
+                _Set(nameof(Stacja_DemontazPojazdow_DomyslnaKategoria), value);
             }
         }
 
 
         /// <summary>
-        /// Always true, so the certificate list is limited to the current year.
+        /// True until set, so the certificate list is limited to the current year.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static bool Stacja_ListaZaswiadczen_BiezacyRok
         {
             get
             {
-                return true;
+                return _GetBool(nameof(Stacja_ListaZaswiadczen_BiezacyRok), true);
             }
             set
             {
+                _Set(nameof(Stacja_ListaZaswiadczen_BiezacyRok), value);
             }
         }
 
@@ -544,10 +578,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(Stacja_Zaswiadczenie_NiePrzepisujMasy), true);
             }
             set
             {
+                _Set(nameof(Stacja_Zaswiadczenie_NiePrzepisujMasy), value);
             }
         }
 
@@ -556,26 +591,28 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(PrzyjeciePojazdu_DrukujRocznik), true);
             }
             set
             {
+                _Set(nameof(PrzyjeciePojazdu_DrukujRocznik), value);
             }
         }
 
 
         /// <summary>
-        /// Always 0, so any lookup of the authorised person by this id starts from 0.
+        /// 0 until set, so any lookup of the authorised person by this id starts from 0.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static int Stacja_Zaswiadczenie_Upowazniony
         {
             get
             {
-                return 0;
+                return _GetInt(nameof(Stacja_Zaswiadczenie_Upowazniony));
             }
             set
             {
+                _Set(nameof(Stacja_Zaswiadczenie_Upowazniony), value);
             }
         }
 
@@ -585,26 +622,28 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(Stacja_Wniosek_DomyslnaTresc));
             }
             set
             {
+                _Set(nameof(Stacja_Wniosek_DomyslnaTresc), value);
             }
         }
 
 
         /// <summary>
-        /// Always true, as are the waste-records switches that follow.
+        /// True until set, as are the waste-records switches that follow.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static bool Magazyn_IgnorujKodyOdpadow
         {
             get
             {
-                return true;
+                return _GetBool(nameof(Magazyn_IgnorujKodyOdpadow), true);
             }
             set
             {
+                _Set(nameof(Magazyn_IgnorujKodyOdpadow), value);
             }
         }
 
@@ -614,10 +653,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(EwidencjaOdpadow_Pomin_PozycjeKEO), true);
             }
             set
             {
+                _Set(nameof(EwidencjaOdpadow_Pomin_PozycjeKEO), value);
             }
         }
 
@@ -627,10 +667,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(EwidencjaOdpadow_WeryfikujDecyzje), true);
             }
             set
             {
+                _Set(nameof(EwidencjaOdpadow_WeryfikujDecyzje), value);
             }
         }
 
@@ -640,32 +681,34 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(EwidencjaOdpadow_WeryfikujDecyzje_Przejmujacego), true);
             }
             set
             {
+                _Set(nameof(EwidencjaOdpadow_WeryfikujDecyzje_Przejmujacego), value);
             }
         }
 
 
         /// <summary>
-        /// Always 0, so the first or default print type is used.
+        /// 0 until set, so the first or default print type is used.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static int RWSprzet_RodzajWydruku
         {
             get
             {
-                return 0;
+                return _GetInt(nameof(RWSprzet_RodzajWydruku));
             }
             set
             {
+                _Set(nameof(RWSprzet_RodzajWydruku), value);
             }
         }
 
 
         /// <summary>
-        /// The PPS warehouse and branch ids below all read 0. Queries filtering by them must allow
+        /// The PPS warehouse and branch ids below all read 0 until set. Queries filtering by them must allow
         /// for no matching record.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
@@ -673,10 +716,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return 0;
+                return _GetInt(nameof(PPS_3_MagazynOdpadow));
             }
             set
             {
+                _Set(nameof(PPS_3_MagazynOdpadow), value);
             }
         }
 
@@ -686,10 +730,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return 0;
+                return _GetInt(nameof(PPS_2_DomyslnyOddzial));
             }
             set
             {
+                _Set(nameof(PPS_2_DomyslnyOddzial), value);
             }
         }
 
@@ -699,10 +744,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return 0;
+                return _GetInt(nameof(PPS_3_MagazynSprzetu));
             }
             set
             {
+                _Set(nameof(PPS_3_MagazynSprzetu), value);
             }
         }
 
@@ -712,10 +758,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(PPS_3_UzywajKEO), true);
             }
             set
             {
+                _Set(nameof(PPS_3_UzywajKEO), value);
             }
         }
 
@@ -725,26 +772,28 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return _GetString(nameof(Towary_WydrukCennika_Komentarz));
             }
             set
             {
+                _Set(nameof(Towary_WydrukCennika_Komentarz), value);
             }
         }
 
 
         /// <summary>
-        /// Always true, as is Towary_BlokujDuplikaty.
+        /// True until set, as is Towary_BlokujDuplikaty.
         /// </summary>
         [DelayedAttribute, NonPersistentAttribute]
         public static bool Towary_ZapamietujNazwyKolumn
         {
             get
             {
-                return true;
+                return _GetBool(nameof(Towary_ZapamietujNazwyKolumn), true);
             }
             set
             {
+                _Set(nameof(Towary_ZapamietujNazwyKolumn), value);
             }
         }
 
@@ -754,26 +803,28 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(Towary_BlokujDuplikaty), true);
             }
             set
             {
+                _Set(nameof(Towary_BlokujDuplikaty), value);
             }
         }
 
 
         /// <summary>
-        /// Always null. This is not a Guid, so Guid.Parse on it throws.
+        /// Null until set. This is not a Guid, so Guid.Parse on it throws.
         /// </summary>
         [DelayedAttribute, NonPersistentAttribute]
         public static string UUID_Oddzialu
         {
             get
             {
-                return null;
+                return _GetString(nameof(UUID_Oddzialu));
             }
             set
             {
+                _Set(nameof(UUID_Oddzialu), value);
             }
         }
 
@@ -783,26 +834,28 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(ParagonFiskalny_DrukujKomentarz), true);
             }
             set
             {
+                _Set(nameof(ParagonFiskalny_DrukujKomentarz), value);
             }
         }
 
 
         /// <summary>
-        /// Always true, so receipts are handled in the mode without a cash register.
+        /// True until set, so receipts are handled in the mode without a cash register.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static bool ParagonFiskalny_BezKasy
         {
             get
             {
-                return true;
+                return _GetBool(nameof(ParagonFiskalny_BezKasy), true);
             }
             set
             {
+                _Set(nameof(ParagonFiskalny_BezKasy), value);
             }
         }
 
@@ -812,26 +865,28 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(ParagonFiskalny_BlokujPonowyWydruk), true);
             }
             set
             {
+                _Set(nameof(ParagonFiskalny_BlokujPonowyWydruk), value);
             }
         }
 
 
         /// <summary>
-        /// Always null. Any comparison with an entered code must handle null.
+        /// Null until set. Any comparison with an entered code must handle null.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static string Akcept_KodDostepu
         {
             get
             {
-                return null;
+                return _GetString(nameof(Akcept_KodDostepu));
             }
             set
             {
+                _Set(nameof(Akcept_KodDostepu), value);
             }
         }
 
@@ -841,43 +896,46 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(Akcept_PotwierdzenieUsuniecia), true);
             }
             set
             {
+                _Set(nameof(Akcept_PotwierdzenieUsuniecia), value);
             }
         }
 
 
         /// <summary>
-        /// Always true, so interface changes are always locked.
+        /// True until set, so interface changes are locked until it is set to false.
         /// </summary>
         [DelayedAttribute, NonPersistentAttribute]
         public static bool Uprawnienia_ZablokujModyfikacjeInterfejsu
         {
             get
             {
-                return true;
+                return _GetBool(nameof(Uprawnienia_ZablokujModyfikacjeInterfejsu), true);
             }
             set
             {
+                _Set(nameof(Uprawnienia_ZablokujModyfikacjeInterfejsu), value);
             }
         }
 
         
         /// <summary>
-        /// Always true, as are the FPOM print switches after it.
+        /// True until set, as are the FPOM print switches after it.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
         public static bool FPOM_Drukuj_GotowkeOtrzymalem
         {
             get
             {
-                return true;
+                return _GetBool(nameof(FPOM_Drukuj_GotowkeOtrzymalem), true);
             }
 
             set
             {
+                _Set(nameof(FPOM_Drukuj_GotowkeOtrzymalem), value);
             }
         }
 
@@ -886,11 +944,12 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(FPOM_Drukuj_Podsumanie_Mg), true);
             }
 
             set
             {
+                _Set(nameof(FPOM_Drukuj_Podsumanie_Mg), value);
             }
         }
 
@@ -900,10 +959,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(Interfejs_ZapamietujDostosowanieOkien), true);
             }
             set
             {
+                _Set(nameof(Interfejs_ZapamietujDostosowanieOkien), value);
             }
         }
 
@@ -912,10 +972,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(FPOM_BlokujNetto), true);
             }
             set
             {
+                _Set(nameof(FPOM_BlokujNetto), value);
             }
         }
 
@@ -925,31 +986,33 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return true;
+                return _GetBool(nameof(FPOM_ZbiorczeKW), true);
             }
             set
             {
+                _Set(nameof(FPOM_ZbiorczeKW), value);
             }
         }
 
         /// <summary>
-        /// Always true, the same as FPOM_ZbiorczeKW.
+        /// True until set, the same as FPOM_ZbiorczeKW.
         /// </summary>
         [DelayedAttribute, NonPersistentAttribute]
         public static bool UKS_ZSEiE_ZbiorczeKW
         {
             get
             {
-                return true;
+                return _GetBool(nameof(UKS_ZSEiE_ZbiorczeKW), true);
             }
             set
             {
+                _Set(nameof(UKS_ZSEiE_ZbiorczeKW), value);
             }
         }
 
 
         /// <summary>
-        /// Always 0. If this is passed to Encoding.GetEncoding as a code page, 0 gives the system
+        /// 0 until set. If this is passed to Encoding.GetEncoding as a code page, 0 gives the system
         /// default ANSI encoding.
         /// </summary>
         [NonPersistentAttribute, DelayedAttribute]
@@ -957,10 +1020,11 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return 0;
+                return _GetInt(nameof(FPOM_Drukuj_WydrukTekstowy_KodowanieZnakow));
             }
             set
             {
+                _Set(nameof(FPOM_Drukuj_WydrukTekstowy_KodowanieZnakow), value);
             }
         }
 

@@ -1,4 +1,7 @@
 using DevExpress.Xpo;
+using DevExpress.Data.Filtering;
+using System;
+using System.Drawing;
 
 namespace Allemex.Dodatki
 {
@@ -29,7 +32,7 @@ namespace Allemex.Dodatki
         /// XPO uses this constructor to load or create the object inside the given session.
         /// Persisting a new record needs a session-bound instance.
         /// </summary>
-        public KonfiguracjaUstawien(Session session)
+        public KonfiguracjaUstawien(Session session) : base(session)
         {
         }
 
@@ -39,6 +42,7 @@ namespace Allemex.Dodatki
         /// </summary>
         public override void AfterConstruction()
         {
+            base.AfterConstruction();
         }
 
         /// <summary>
@@ -49,9 +53,10 @@ namespace Allemex.Dodatki
         [Key(true)]
         public int Id
         {
-            get => 0;
+            get => fId;
             set
             {
+                SetPropertyValue(nameof(Id), ref fId, value);
             }
         }
 
@@ -62,9 +67,10 @@ namespace Allemex.Dodatki
         [Size(255)]
         public string NazwaUstawienia
         {
-            get => null;
+            get => fNazwaUstawienia;
             set
             {
+                SetPropertyValue(nameof(NazwaUstawienia), ref fNazwaUstawienia, value);
             }
         }
 
@@ -75,9 +81,10 @@ namespace Allemex.Dodatki
         [Size(-1)]
         public string OpisUstawienia
         {
-            get => null;
+            get => fOpisUstawienia;
             set
             {
+                SetPropertyValue(nameof(OpisUstawienia), ref fOpisUstawienia, value);
             }
         }
 
@@ -88,27 +95,30 @@ namespace Allemex.Dodatki
         [Size(255)]
         public string Modul
         {
-            get => null;
+            get => fModul;
             set
             {
+                SetPropertyValue(nameof(Modul), ref fModul, value);
             }
         }
 
         [Persistent("typ_ustawienia")]
         public int TypUstawienia
         {
-            get => 0;
+            get => fTypUstawienia;
             set
             {
+                SetPropertyValue(nameof(TypUstawienia), ref fTypUstawienia, value);
             }
         }
 
         [Persistent("wartosc_int")]
         public int WartoscInt
         {
-            get => 0;
+            get => fWartoscInt;
             set
             {
+                SetPropertyValue(nameof(WartoscInt), ref fWartoscInt, value);
             }
         }
 
@@ -120,36 +130,39 @@ namespace Allemex.Dodatki
         [Size(-1)]
         public string WartoscString
         {
-            get => null;
+            get => fWartoscString;
             set
             {
+                SetPropertyValue(nameof(WartoscString), ref fWartoscString, value);
             }
         }
 
         /// <summary>
-        /// NonPersistent means this has no column of its own. Nothing set here is saved with the
-        /// record.
+        /// NonPersistent means this has no column of its own. It is saved through WartoscInt, 1 for
+        /// true and 0 for false.
         /// </summary>
         [NonPersistent]
         [Delayed]
         public bool WartoscBool
         {
-            get => true;
+            get => WartoscInt == 1;
             set
             {
+                WartoscInt = value ? 1 : 0;
             }
         }
 
         /// <summary>
         /// From here on the settings are static. They are shared by the whole process, not held per
-        /// record, and XPO does not map static members to columns whatever attributes they carry.
+        /// record: each is stored in its own row of this table, found by its name (see _Get/_Set).
         /// </summary>
         [NonPersistent]
         public static int Wyglad_OknaDokumentow_Listy_WielkoscCzcionki
         {
-            get => 0;
+            get => _GetInt(nameof(Wyglad_OknaDokumentow_Listy_WielkoscCzcionki));
             set
             {
+                _Set(nameof(Wyglad_OknaDokumentow_Listy_WielkoscCzcionki), value);
             }
         }
 
@@ -157,9 +170,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static string PrzetwarzanieZdjec_Token
         {
-            get => null;
+            get => _GetString(nameof(PrzetwarzanieZdjec_Token));
             set
             {
+                _Set(nameof(PrzetwarzanieZdjec_Token), value);
             }
         }
 
@@ -167,9 +181,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static string PrzetwarzanieZdjec_Firma
         {
-            get => null;
+            get => _GetString(nameof(PrzetwarzanieZdjec_Firma));
             set
             {
+                _Set(nameof(PrzetwarzanieZdjec_Firma), value);
             }
         }
 
@@ -177,9 +192,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static string PrzetwarzanieZdjec_FolderOdebranych
         {
-            get => null;
+            get => _GetString(nameof(PrzetwarzanieZdjec_FolderOdebranych));
             set
             {
+                _Set(nameof(PrzetwarzanieZdjec_FolderOdebranych), value);
             }
         }
 
@@ -187,9 +203,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static string ALLEGRO_OdbiorOsobisty_Miasto
         {
-            get => null;
+            get => _GetString(nameof(ALLEGRO_OdbiorOsobisty_Miasto));
             set
             {
+                _Set(nameof(ALLEGRO_OdbiorOsobisty_Miasto), value);
             }
         }
 
@@ -197,9 +214,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static string ALLEGRO_OdbiorOsobisty_KodPocztowy
         {
-            get => null;
+            get => _GetString(nameof(ALLEGRO_OdbiorOsobisty_KodPocztowy));
             set
             {
+                _Set(nameof(ALLEGRO_OdbiorOsobisty_KodPocztowy), value);
             }
         }
 
@@ -207,23 +225,25 @@ namespace Allemex.Dodatki
         [Delayed]
         public static string FTP_Login
         {
-            get => null;
+            get => _GetString(nameof(FTP_Login));
             set
             {
+                _Set(nameof(FTP_Login), value);
             }
         }
 
         /// <summary>
-        /// The FTP password is kept as a plain static string in process memory for as long as it is
-        /// set.
+        /// The FTP password is kept as plain text in its settings row, like every other string
+        /// setting.
         /// </summary>
         [NonPersistent]
         [Delayed]
         public static string FTP_Haslo
         {
-            get => null;
+            get => _GetString(nameof(FTP_Haslo));
             set
             {
+                _Set(nameof(FTP_Haslo), value);
             }
         }
 
@@ -231,9 +251,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static string FTP_Serwer
         {
-            get => null;
+            get => _GetString(nameof(FTP_Serwer));
             set
             {
+                _Set(nameof(FTP_Serwer), value);
             }
         }
 
@@ -245,9 +266,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static int FTP_TrybPasywny
         {
-            get => 0;
+            get => _GetInt(nameof(FTP_TrybPasywny));
             set
             {
+                _Set(nameof(FTP_TrybPasywny), value);
             }
         }
 
@@ -255,9 +277,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static string HTTP_Serwer
         {
-            get => null;
+            get => _GetString(nameof(HTTP_Serwer));
             set
             {
+                _Set(nameof(HTTP_Serwer), value);
             }
         }
 
@@ -265,9 +288,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static bool KwitWagowy_DrukujSkanPieczatki
         {
-            get => true;
+            get => _GetBool(nameof(KwitWagowy_DrukujSkanPieczatki), true);
             set
             {
+                _Set(nameof(KwitWagowy_DrukujSkanPieczatki), value);
             }
         }
 
@@ -275,9 +299,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static bool SledzZmiany
         {
-            get => true;
+            get => _GetBool(nameof(SledzZmiany), true);
             set
             {
+                _Set(nameof(SledzZmiany), value);
             }
         }
 
@@ -285,9 +310,10 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public static bool KwitWagowy_DodatkowePodpisy
         {
-            get => true;
+            get => _GetBool(nameof(KwitWagowy_DodatkowePodpisy), true);
             set
             {
+                _Set(nameof(KwitWagowy_DodatkowePodpisy), value);
             }
         }
 
@@ -295,9 +321,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static bool KwitWagowy_DrukujKomentarz
         {
-            get => true;
+            get => _GetBool(nameof(KwitWagowy_DrukujKomentarz), true);
             set
             {
+                _Set(nameof(KwitWagowy_DrukujKomentarz), value);
             }
         }
 
@@ -305,9 +332,10 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public static int KwitWagowy_TypDokumentu
         {
-            get => 0;
+            get => _GetInt(nameof(KwitWagowy_TypDokumentu));
             set
             {
+                _Set(nameof(KwitWagowy_TypDokumentu), value);
             }
         }
 
@@ -315,9 +343,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static int KwitWagowy_KodQR_IloscPozycji
         {
-            get => 0;
+            get => _GetInt(nameof(KwitWagowy_KodQR_IloscPozycji));
             set
             {
+                _Set(nameof(KwitWagowy_KodQR_IloscPozycji), value);
             }
         }
 
@@ -325,9 +354,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static int KwitWagowy_DokladnoscZanieczyszczen
         {
-            get => 0;
+            get => _GetInt(nameof(KwitWagowy_DokladnoscZanieczyszczen));
             set
             {
+                _Set(nameof(KwitWagowy_DokladnoscZanieczyszczen), value);
             }
         }
 
@@ -335,9 +365,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static int KwitWagowy_Drukowanie_LiczbaKopii
         {
-            get => 0;
+            get => _GetInt(nameof(KwitWagowy_Drukowanie_LiczbaKopii));
             set
             {
+                _Set(nameof(KwitWagowy_Drukowanie_LiczbaKopii), value);
             }
         }
 
@@ -345,9 +376,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static string KatalogNaZdjecia
         {
-            get => null;
+            get => _GetString(nameof(KatalogNaZdjecia));
             set
             {
+                _Set(nameof(KatalogNaZdjecia), value);
             }
         }
 
@@ -355,9 +387,10 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public static string DrukarkaEtykietowa
         {
-            get => null;
+            get => _GetString(nameof(DrukarkaEtykietowa));
             set
             {
+                _Set(nameof(DrukarkaEtykietowa), value);
             }
         }
 
@@ -365,9 +398,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static string NumerKontaBankowego
         {
-            get => null;
+            get => _GetString(nameof(NumerKontaBankowego));
             set
             {
+                _Set(nameof(NumerKontaBankowego), value);
             }
         }
 
@@ -375,9 +409,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static bool DWOdpady_NieBlokujCen
         {
-            get => true;
+            get => _GetBool(nameof(DWOdpady_NieBlokujCen), true);
             set
             {
+                _Set(nameof(DWOdpady_NieBlokujCen), value);
             }
         }
 
@@ -385,9 +420,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static bool DWOdpady_BezKasy
         {
-            get => true;
+            get => _GetBool(nameof(DWOdpady_BezKasy), true);
             set
             {
+                _Set(nameof(DWOdpady_BezKasy), value);
             }
         }
 
@@ -395,9 +431,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static bool DWOdpady_AutomatyczneKEO
         {
-            get => true;
+            get => _GetBool(nameof(DWOdpady_AutomatyczneKEO), true);
             set
             {
+                _Set(nameof(DWOdpady_AutomatyczneKEO), value);
             }
         }
 
@@ -405,9 +442,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static int DomyslnaKategoria
         {
-            get => 0;
+            get => _GetInt(nameof(DomyslnaKategoria));
             set
             {
+                _Set(nameof(DomyslnaKategoria), value);
             }
         }
 
@@ -415,9 +453,10 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public static int DomyslneWojewodztwo
         {
-            get => 0;
+            get => _GetInt(nameof(DomyslneWojewodztwo));
             set
             {
+                _Set(nameof(DomyslneWojewodztwo), value);
             }
         }
 
@@ -425,9 +464,10 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public static int DomyslnySzablon
         {
-            get => 0;
+            get => _GetInt(nameof(DomyslnySzablon));
             set
             {
+                _Set(nameof(DomyslnySzablon), value);
             }
         }
 
@@ -435,9 +475,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static bool DokumentDostawy_Uproszczony
         {
-            get => true;
+            get => _GetBool(nameof(DokumentDostawy_Uproszczony), true);
             set
             {
+                _Set(nameof(DokumentDostawy_Uproszczony), value);
             }
         }
 
@@ -445,9 +486,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static bool DokumentDostawy_GospodarstwoDomowe
         {
-            get => true;
+            get => _GetBool(nameof(DokumentDostawy_GospodarstwoDomowe), true);
             set
             {
+                _Set(nameof(DokumentDostawy_GospodarstwoDomowe), value);
             }
         }
 
@@ -455,21 +497,23 @@ namespace Allemex.Dodatki
         [Delayed]
         public static int DokumentDostawy_LiczbaKopii
         {
-            get => 0;
+            get => _GetInt(nameof(DokumentDostawy_LiczbaKopii));
             set
             {
+                _Set(nameof(DokumentDostawy_LiczbaKopii), value);
             }
         }
 
         /// <summary>
-        /// Unlike its neighbours this one carries no attributes. Being static, it is still not
-        /// mapped to a column.
+        /// Unlike its neighbours this one carries no attributes. It is stored through the key store
+        /// all the same.
         /// </summary>
         public static int KasaFiskalna_SzybkoscTransmisji
         {
-            get => 0;
+            get => _GetInt(nameof(KasaFiskalna_SzybkoscTransmisji));
             set
             {
+                _Set(nameof(KasaFiskalna_SzybkoscTransmisji), value);
             }
         }
 
@@ -477,9 +521,10 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public static int KasaFiskalna_BityDanych
         {
-            get => 0;
+            get => _GetInt(nameof(KasaFiskalna_BityDanych));
             set
             {
+                _Set(nameof(KasaFiskalna_BityDanych), value);
             }
         }
 
@@ -487,9 +532,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static int KasaFiskalna_BityStopu
         {
-            get => 0;
+            get => _GetInt(nameof(KasaFiskalna_BityStopu));
             set
             {
+                _Set(nameof(KasaFiskalna_BityStopu), value);
             }
         }
 
@@ -497,9 +543,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static int KasaFiskalna_Parzystosc
         {
-            get => 0;
+            get => _GetInt(nameof(KasaFiskalna_Parzystosc));
             set
             {
+                _Set(nameof(KasaFiskalna_Parzystosc), value);
             }
         }
 
@@ -507,9 +554,10 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public static string KasaFiskalna_PortCOM
         {
-            get => null;
+            get => _GetString(nameof(KasaFiskalna_PortCOM));
             set
             {
+                _Set(nameof(KasaFiskalna_PortCOM), value);
             }
         }
 
@@ -517,9 +565,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static string KasaFiskalna_Skrot
         {
-            get => null;
+            get => _GetString(nameof(KasaFiskalna_Skrot));
             set
             {
+                _Set(nameof(KasaFiskalna_Skrot), value);
             }
         }
 
@@ -527,9 +576,10 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public static int KasaFiskalna_TypTerminala
         {
-            get => 0;
+            get => _GetInt(nameof(KasaFiskalna_TypTerminala));
             set
             {
+                _Set(nameof(KasaFiskalna_TypTerminala), value);
             }
         }
 
@@ -537,9 +587,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static string SPALARNIA_AdresUslugi
         {
-            get => null;
+            get => _GetString(nameof(SPALARNIA_AdresUslugi));
             set
             {
+                _Set(nameof(SPALARNIA_AdresUslugi), value);
             }
         }
 
@@ -547,22 +598,24 @@ namespace Allemex.Dodatki
         [Delayed]
         public static string SPALARNIA_Login
         {
-            get => null;
+            get => _GetString(nameof(SPALARNIA_Login));
             set
             {
+                _Set(nameof(SPALARNIA_Login), value);
             }
         }
 
         /// <summary>
-        /// The disposal-service password is likewise held as a plain static string.
+        /// The disposal-service password is likewise stored as plain text.
         /// </summary>
         [NonPersistent]
         [Delayed]
         public static string SPALARNIA_Haslo
         {
-            get => null;
+            get => _GetString(nameof(SPALARNIA_Haslo));
             set
             {
+                _Set(nameof(SPALARNIA_Haslo), value);
             }
         }
 
@@ -574,9 +627,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static int WAGA_SzybkoscTransmisji
         {
-            get => 0;
+            get => _GetInt(nameof(WAGA_SzybkoscTransmisji));
             set
             {
+                _Set(nameof(WAGA_SzybkoscTransmisji), value);
             }
         }
 
@@ -584,9 +638,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static int WAGA_BityDanych
         {
-            get => 0;
+            get => _GetInt(nameof(WAGA_BityDanych));
             set
             {
+                _Set(nameof(WAGA_BityDanych), value);
             }
         }
 
@@ -594,9 +649,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static int WAGA_BityStopu
         {
-            get => 0;
+            get => _GetInt(nameof(WAGA_BityStopu));
             set
             {
+                _Set(nameof(WAGA_BityStopu), value);
             }
         }
 
@@ -604,9 +660,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static int WAGA_Parzystosc
         {
-            get => 0;
+            get => _GetInt(nameof(WAGA_Parzystosc));
             set
             {
+                _Set(nameof(WAGA_Parzystosc), value);
             }
         }
 
@@ -614,9 +671,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static string WAGA_PortCOM
         {
-            get => null;
+            get => _GetString(nameof(WAGA_PortCOM));
             set
             {
+                _Set(nameof(WAGA_PortCOM), value);
             }
         }
 
@@ -624,9 +682,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static int WAGA_TypTerminala
         {
-            get => 0;
+            get => _GetInt(nameof(WAGA_TypTerminala));
             set
             {
+                _Set(nameof(WAGA_TypTerminala), value);
             }
         }
 
@@ -634,9 +693,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static bool WAGA_Sledzenie
         {
-            get => true;
+            get => _GetBool(nameof(WAGA_Sledzenie), true);
             set
             {
+                _Set(nameof(WAGA_Sledzenie), value);
             }
         }
 
@@ -644,9 +704,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static bool StanMagazynu_Drukuj_BiezacaData
         {
-            get => true;
+            get => _GetBool(nameof(StanMagazynu_Drukuj_BiezacaData), true);
             set
             {
+                _Set(nameof(StanMagazynu_Drukuj_BiezacaData), value);
             }
         }
 
@@ -654,9 +715,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static bool Wydruki_BiezacaData
         {
-            get => true;
+            get => _GetBool(nameof(Wydruki_BiezacaData), true);
             set
             {
+                _Set(nameof(Wydruki_BiezacaData), value);
             }
         }
 
@@ -664,9 +726,10 @@ namespace Allemex.Dodatki
         [Delayed]
         public static bool WylaczGodziny
         {
-            get => true;
+            get => _GetBool(nameof(WylaczGodziny), true);
             set
             {
+                _Set(nameof(WylaczGodziny), value);
             }
         }
 
@@ -674,9 +737,10 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public static bool PWO_BezMagazynu
         {
-            get => true;
+            get => _GetBool(nameof(PWO_BezMagazynu), true);
             set
             {
+                _Set(nameof(PWO_BezMagazynu), value);
             }
         }
 
@@ -684,9 +748,10 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public static bool HistoriaUruchamiania
         {
-            get => true;
+            get => _GetBool(nameof(HistoriaUruchamiania), true);
             set
             {
+                _Set(nameof(HistoriaUruchamiania), value);
             }
         }
 
@@ -694,9 +759,10 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public static bool Kontrahenci_PobierajZPieczatki
         {
-            get => true;
+            get => _GetBool(nameof(Kontrahenci_PobierajZPieczatki), true);
             set
             {
+                _Set(nameof(Kontrahenci_PobierajZPieczatki), value);
             }
         }
 
@@ -704,9 +770,10 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public static bool Kontrahenci_MiastoDuzeLitery
         {
-            get => true;
+            get => _GetBool(nameof(Kontrahenci_MiastoDuzeLitery), true);
             set
             {
+                _Set(nameof(Kontrahenci_MiastoDuzeLitery), value);
             }
         }
 
@@ -714,9 +781,10 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public static bool Kontrahenci_GenerujPodpowiedzi
         {
-            get => true;
+            get => _GetBool(nameof(Kontrahenci_GenerujPodpowiedzi), true);
             set
             {
+                _Set(nameof(Kontrahenci_GenerujPodpowiedzi), value);
             }
         }
 
@@ -724,10 +792,47 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public static bool Kontrahenci_WymagajKodu
         {
-            get => true;
+            get => _GetBool(nameof(Kontrahenci_WymagajKodu), true);
             set
             {
+                _Set(nameof(Kontrahenci_WymagajKodu), value);
             }
         }
+
+        /// <summary>
+        /// The key store behind the static settings: one row per setting, NazwaUstawienia = key,
+        /// in the program's database (the default data layer). A missing key reads null, false, 0
+        /// or Color.Empty; writing any value (false too) creates the row, so the key is no longer
+        /// missing.
+        /// </summary>
+        static T _Get<T>(string key, Func<KonfiguracjaUstawien, T> wartosc, T domyslnie = default)
+        {
+            using (UnitOfWork uow = new UnitOfWork())
+            {
+                KonfiguracjaUstawien w = uow.FindObject<KonfiguracjaUstawien>(new BinaryOperator(nameof(NazwaUstawienia), key));
+                return w == null ? domyslnie : wartosc(w);
+            }
+        }
+
+        static void _Zapisz(string key, Action<KonfiguracjaUstawien> zmiana)
+        {
+            using (UnitOfWork uow = new UnitOfWork())
+            {
+                KonfiguracjaUstawien w = uow.FindObject<KonfiguracjaUstawien>(new BinaryOperator(nameof(NazwaUstawienia), key))
+                    ?? new KonfiguracjaUstawien(uow) { NazwaUstawienia = key };
+                zmiana(w);
+                uow.CommitChanges();
+            }
+        }
+
+        static string _GetString(string key) => _Get(key, w => w.WartoscString);
+        static bool _GetBool(string key) => _Get(key, w => w.WartoscBool);
+        static bool _GetBool(string key, bool domyslnie) => _Get(key, w => w.WartoscBool, domyslnie);
+        static int _GetInt(string key) => _Get(key, w => w.WartoscInt);
+        static Color _GetColor(string key) => _Get(key, w => Color.FromArgb(w.WartoscInt));
+        static void _Set(string key, string value) => _Zapisz(key, w => w.WartoscString = value);
+        static void _Set(string key, int value) => _Zapisz(key, w => w.WartoscInt = value);
+        static void _Set(string key, Color value) => _Zapisz(key, w => w.WartoscInt = value.ToArgb());
+        static void _Set(string key, bool value) => _Zapisz(key, w => { w.WartoscBool = value; w.WartoscString = value ? "1" : "0"; });
     }
 }
