@@ -122,9 +122,9 @@ namespace Allemex.Dodatki
             }
             set
             {
-                // This runs on every assignment, including when XPO loads the object.
-                // OpContext.Zalogowany must therefore be set before these properties are written.
-                if (OpContext.Zalogowany.ZablokujZmianeUUIDUzytkownika)
+                // This runs on every assignment except while XPO loads the object, so loading
+                // an account never throws.
+                if (!IsLoading && OpContext.Zalogowany.ZablokujZmianeUUIDUzytkownika)
                     throw new Exception("Operator nie posiada uprawnien do zmiany UUID uzytkownika");
                 SetPropertyValue("UUID", ref fUUID, value);
             }
@@ -135,7 +135,7 @@ namespace Allemex.Dodatki
             get { return nazwa; }
             set
             {
-                if (OpContext.Zalogowany.ZablokujZmianeUUIDUzytkownika)
+                if (!IsLoading && OpContext.Zalogowany.ZablokujZmianeUUIDUzytkownika)
                     throw new Exception("Operator nie posiada uprawnien do zmiany UUID uzytkownika");
                 SetPropertyValue("Nazwa", ref nazwa, value);
             }
@@ -147,7 +147,7 @@ namespace Allemex.Dodatki
             get { return haslo; }
             set
             {
-                if (OpContext.Zalogowany.ZablokujZmianeUUIDUzytkownika)
+                if (!IsLoading && OpContext.Zalogowany.ZablokujZmianeUUIDUzytkownika)
                     throw new Exception("Operator nie posiada uprawnien do zmiany UUID uzytkownika");
                 SetPropertyValue("Haslo", ref haslo, value);
             }
@@ -488,7 +488,7 @@ namespace Allemex.Dodatki
             get { return fStatusSynchronizacji; }
             set
             {
-                if (OpContext.Zalogowany.ZablokujZmianeUUIDUzytkownika)
+                if (!IsLoading && OpContext.Zalogowany.ZablokujZmianeUUIDUzytkownika)
                     throw new Exception("Operator nie posiada uprawnien do zmiany UUID uzytkownika");
                 SetPropertyValue("StatusSynchronizacji", ref fStatusSynchronizacji, value);
             }
@@ -500,7 +500,7 @@ namespace Allemex.Dodatki
             get { return fTimeStampSynch; }
             set
             {
-                if (OpContext.Zalogowany.ZablokujZmianeUUIDUzytkownika)
+                if (!IsLoading && OpContext.Zalogowany.ZablokujZmianeUUIDUzytkownika)
                     throw new Exception("Operator nie posiada uprawnien do zmiany UUID uzytkownika");
                 SetPropertyValue("TimeStampSynch", ref fTimeStampSynch, value);
             }
@@ -715,7 +715,8 @@ namespace Allemex.Dodatki
 
         public string PobierzWartoscUprawieniaString(string nazwa_uprawnienia)
         {
-            return nazwa_uprawnienia;
+            UprawnieniaUzytkownika Uprawnienie = ZnajdzUprawnienie(this.Uprawnienia, nazwa_uprawnienia);
+            return Uprawnienie?.WartoscString;
         }
 
         #endregion "Funkcje Stemplowe"
@@ -786,8 +787,8 @@ namespace Allemex.Dodatki
 
         /// <summary>
         /// Every computed permission flag follows the same rule: true only when the stored value is
-        /// exactly 1, so 0, 2 or a missing entry all give false. The setter does nothing, so grid
-        /// or editor bindings cannot change the stored permission. Use ZapiszUprawnienie for that.
+        /// exactly 1, so 0, 2 or a missing entry all give false. The setter stores 1 or 0 through
+        /// ZapiszUprawnienie, creating the permission when it is missing.
         /// </summary>
         [NonPersistent, Delayed()]
         public bool Uprawnienia_BlokujUsuwanieDokumentow
@@ -795,68 +796,68 @@ namespace Allemex.Dodatki
             // The stored key name differs from the property name. Lookups use the string given
             // here.
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_PPOFBlokujUsuniecieDokumentow") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_PPOFBlokujUsuniecieDokumentow", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent, Delayed()]
         public bool KatalogOdpadow_Blokuj
         {
             get { return ((PobierzWartoscUprawnienia("KatalogOdpadow_Blokuj") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("KatalogOdpadow_Blokuj", "", "", value ? 1 : 0, ""); }
         }
         [NonPersistent, Delayed()]
         public bool Dokumenty_Faktura_ZmianaWystawiajacego
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_Faktura_ZmianaWystawiajacego") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_Faktura_ZmianaWystawiajacego", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent, Delayed()]
         public bool Dokumenty_Faktura_BlokujUsuwanie
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_Faktura_BlokujUsuwanie") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_Faktura_BlokujUsuwanie", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dostep_TylkoOdczyt
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_TylkoOdczyt") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_TylkoOdczyt", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Kasa_Dokumenty_BlokujUsuwanie
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_Kasa_BlokujUsuwanie") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_Kasa_BlokujUsuwanie", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Kasa_Dokumenty_BlokujModyfikacje
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_Kasa_BlokujModyfikacje") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_Kasa_BlokujModyfikacje", "", "", value ? 1 : 0, ""); }
         }
         [NonPersistent]
         public bool Dokumenty_BlokujZmianeCen
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_BlokujZmianeCen") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_BlokujZmianeCen", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_PDS_BlokujIlosci
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_PDS_BlokujIlosci") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_PDS_BlokujIlosci", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_BlokujSprawozdania
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_BlokujSprawozdania") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_BlokujSprawozdania", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
@@ -864,7 +865,7 @@ namespace Allemex.Dodatki
         {
             // The stored key name differs from the property name.
             get { return ((PobierzWartoscUprawnienia("Dokumenty_Blokuj_Sprzedaz_BS") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_Blokuj_Sprzedaz_BS", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
@@ -873,49 +874,49 @@ namespace Allemex.Dodatki
             // This reads the same key, Uprawnienia_ZablokujKontrahentow, as the
             // Uprawnienia_ZablokujKontrahentow property.
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujKontrahentow") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujKontrahentow", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_ParagonFiskalny_BlokujPonownyWydruk
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_ParagonFiskalny_BlokujPonownyWydruk") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_ParagonFiskalny_BlokujPonownyWydruk", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_ParagonFiskalny_BlokujModyfikacje
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_ParagonFiskalny_BlokujModyfikacje") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_ParagonFiskalny_BlokujModyfikacje", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent, Delayed()]
         public bool Dokumenty_PrzyjeciePojazdu_TylkoOdczyt
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_PrzyjeciePojazdu_TylkoOdczyt") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_PrzyjeciePojazdu_TylkoOdczyt", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent, Delayed()]
         public bool Ustawienia_ZablokujPodgladMagazynu
         {
             get { return ((PobierzWartoscUprawnienia("Ustawienia_ZablokujPodgladMagazynu") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Ustawienia_ZablokujPodgladMagazynu", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent, Delayed()]
         public bool Uprawnienia_PPS_ZablokujDostep
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_PPS_ZablokujDostep") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_PPS_ZablokujDostep", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent, Delayed()]
         public bool Dokumenty_Inwentaryzacja_BlokujDostep
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_Inwentaryzacja_BlokujDostep") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_Inwentaryzacja_BlokujDostep", "", "", value ? 1 : 0, ""); }
         }
 
 
@@ -923,7 +924,7 @@ namespace Allemex.Dodatki
         public bool Dokumenty_PZOdpady_BlokujDostep
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_PZOdpady_BlokujDostep") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_PZOdpady_BlokujDostep", "", "", value ? 1 : 0, ""); }
         }
 
 
@@ -931,35 +932,35 @@ namespace Allemex.Dodatki
         public bool Dokumenty_WZOdpady_BlokujDostep
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_WZOdpady_BlokujDostep") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_WZOdpady_BlokujDostep", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_WZOdpady_BlokujMenuListy
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_WZOdpady_BlokujMenuListy") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_WZOdpady_BlokujMenuListy", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_PMMOdpady_BlokujDostep
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_PMMOdpady_BlokujDostep") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_PMMOdpady_BlokujDostep", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_PMMOdpady_TylkoOdczyt
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_PMMOdpady_TylkoOdczyt") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_PMMOdpady_TylkoOdczyt", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_BOOdpady_BlokujDostep
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_BOOdpady_BlokujDostep") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_BOOdpady_BlokujDostep", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
@@ -967,91 +968,91 @@ namespace Allemex.Dodatki
         {
             // The stored key name differs from the property name.
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujKasaBank") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujKasaBank", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_BlokujUstawienia
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujUstawienia") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujUstawienia", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_Stacja_ZPR_ZablokujDostep
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_Stacja_ZPR_ZablokujDostep") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_Stacja_ZPR_ZablokujDostep", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujKontrahentow
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujKontrahentow") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujKontrahentow", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_Kontrahenci_ZablokujZmianeTypu
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_Kontrahenci_ZablokujZmianeTypu") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_Kontrahenci_ZablokujZmianeTypu", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_UKS_BlokujDostep
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_UKS_BlokujDostep") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_UKS_BlokujDostep", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_KwitWagowy_BlokujDostep
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_KwitWagowy_BlokujDostep") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_KwitWagowy_BlokujDostep", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_KwitWagowy_BlokujModyfikacje
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_KwitWagowy_BlokujModyfikacje") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_KwitWagowy_BlokujModyfikacje", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_Zalacznik7_BlokujDostep
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_Zalacznik7_BlokujDostep") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_Zalacznik7_BlokujDostep", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_FPOM_BlokujDostep
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_FPOM_BlokujDostep") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_FPOM_BlokujDostep", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_RW_BlokujDostep
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_RW_BlokujDostep") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_RW_BlokujDostep", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_PW_BlokujDostep
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_PW_BlokujDostep") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_PW_BlokujDostep", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_DW_BlokujDostep
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_DW_BlokujDostep") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_DW_BlokujDostep", "", "", value ? 1 : 0, ""); }
         }
 
         /// <summary>
@@ -1062,7 +1063,7 @@ namespace Allemex.Dodatki
         public int DomyslnaKasa
         {
             get { return OpContext.Zalogowany.Uzytkownik_DomyslnaKasa; }
-            set { ; }
+            set { ZapiszUprawnienie("DomyslnaKasa", "", "", value, ""); }
         }
 
         /// <summary>
@@ -1072,14 +1073,14 @@ namespace Allemex.Dodatki
         public int DomyslnyMagazyn
         {
             get { return OpContext.Zalogowany.Uzytkownik_DomyslnyMagazyn; }
-            set { ; }
+            set { ZapiszUprawnienie("DomyslnyMagazyn", "", "", value, ""); }
         }
 
         [NonPersistent, Delayed()]
         public bool TylkoWlasnyMagazyn
         {
             get { return ((PobierzWartoscUprawnienia("Dostep_TylkoWlasnyMagazyn") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dostep_TylkoWlasnyMagazyn", "", "", value ? 1 : 0, ""); }
         }
 
 
@@ -1087,21 +1088,21 @@ namespace Allemex.Dodatki
         public bool TylkoWlasneDokumenty
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_TylkoWlasneDokumenty") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_TylkoWlasneDokumenty", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent, Delayed()]
         public bool TylkoObslugowaniKontrahenci
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_TylkoObslugiwaniKontrahenci") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_TylkoObslugiwaniKontrahenci", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent, Delayed()]
         public bool Dokumenty_Modyfikacja_TylkoWlasne
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_Modyfikacja_TylkoWlasne") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_Modyfikacja_TylkoWlasne", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent, Delayed()]
@@ -1109,7 +1110,7 @@ namespace Allemex.Dodatki
         {
             // Taken from the logged-in operator context, not from this account.
             get { return OpContext.Zalogowany.Uzytkownik_MagazynCzesci; }
-            set { ; }
+            set { ZapiszUprawnienie("MagazynCzesci", "", "", value, ""); }
         }
 
         [NonPersistent, Delayed()]
@@ -1117,51 +1118,51 @@ namespace Allemex.Dodatki
         {
             // Series values return the stored integer as it is. A missing entry reads as 0.
             get { return PobierzWartoscUprawnienia("Dokumenty_PZOdpady_Seria"); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_PZOdpady_Seria", "", "", value, ""); }
         }
 
         [NonPersistent, Delayed()]
         public int Dokumenty_WZOdpady_Seria
         {
             get { return PobierzWartoscUprawnienia("Dokumenty_WZOdpady_Seria"); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_WZOdpady_Seria", "", "", value, ""); }
         }
 
         [NonPersistent, Delayed()]
         public int Dokumenty_PZSprzet_Seria
         {
             get { return PobierzWartoscUprawnienia("Dokumenty_PZSprzet_Seria"); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_PZSprzet_Seria", "", "", value, ""); }
         }
 
         [NonPersistent, Delayed()]
         public int Dokumenty_FPOM_Seria
         {
             get { return PobierzWartoscUprawnienia("Dokumenty_FPOM_Seria"); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_FPOM_Seria", "", "", value, ""); }
         }
 
         [NonPersistent, Delayed()]
         public int Dokumenty_UKS_Seria
         {
             get { return PobierzWartoscUprawnienia("Dokumenty_UKS_Seria"); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_UKS_Seria", "", "", value, ""); }
         }
 
         [NonPersistent, Delayed()]
         public int Dokumenty_FVAT_Seria
         {
             get { return PobierzWartoscUprawnienia("Dokumenty_FVAT_Seria"); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_FVAT_Seria", "", "", value, ""); }
         }
 
         [NonPersistent, Delayed()]
         public int DomyslnyOddzial
         {
-            // This always returns 0, and the setter does nothing. Only DomyslnyOddzial_Nazwa below
-            // is stored.
-            get { return 0; }
-            set { ; }
+            // Taken from the logged-in operator context, like DomyslnaKasa; the setter stores it as
+            // this account's permission. DomyslnyOddzial_Nazwa below is a column of its own.
+            get { return OpContext.Zalogowany.Uzytkownik_DomyslnyOddzial; }
+            set { ZapiszUprawnienie("DomyslnyOddzial", "", "", value, ""); }
         }
 
         [Size(255)]
@@ -1175,21 +1176,21 @@ namespace Allemex.Dodatki
         public int Dokumenty_KPO_Seria
         {
             get { return PobierzWartoscUprawnienia("Dokumenty_KPO_Seria"); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_KPO_Seria", "", "", value, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_KPO_BlokujZmianeTypu
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_KPO_BlokujZmianeTypu") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_KPO_BlokujZmianeTypu", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_KPO_TylkoOdczyt
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_KPO_TylkoOdczyt") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_KPO_TylkoOdczyt", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
@@ -1197,7 +1198,7 @@ namespace Allemex.Dodatki
         {
             // The key uses the singular "Dokument_" prefix, unlike the property name.
             get { return ((PobierzWartoscUprawnienia("Dokument_KPO_BezWartosci") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokument_KPO_BezWartosci", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
@@ -1205,181 +1206,180 @@ namespace Allemex.Dodatki
         {
             // The key uses the singular "Dokument_" prefix, unlike the property name.
             get { return ((PobierzWartoscUprawnienia("Dokument_KPO_DrukujKosztMagazynowy") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokument_KPO_DrukujKosztMagazynowy", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public int Dokumenty_PWO_Seria
         {
             get { return PobierzWartoscUprawnienia("Dokumenty_PWO_Seria"); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_PWO_Seria", "", "", value, ""); }
         }
 
         [NonPersistent]
         public int Dokumenty_KEO_Seria
         {
             get { return PobierzWartoscUprawnienia("Dokumenty_KEO_Seria"); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_KEO_Seria", "", "", value, ""); }
         }
 
         [NonPersistent]
         public bool Towar_Blokuj_ModyfikacjaTowaru_Nazwa
         {
             get { return ((PobierzWartoscUprawnienia("Towar_Blokuj_ModyfikacjaTowaru_Nazwa") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Towar_Blokuj_ModyfikacjaTowaru_Nazwa", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Towar_Blokuj_ModyfikacjaTowaru_Ceny
         {
             get { return ((PobierzWartoscUprawnienia("Towar_Blokuj_ModyfikacjaTowaru_Ceny") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Towar_Blokuj_ModyfikacjaTowaru_Ceny", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Towar_Blokuj_DodawanieTowaru
         {
             get { return ((PobierzWartoscUprawnienia("Towar_Blokuj_DodawanieTowaru") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Towar_Blokuj_DodawanieTowaru", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Towar_Blokuj_UsuwanieTowaru
         {
             get { return ((PobierzWartoscUprawnienia("Towar_Blokuj_UsuwanieTowaru") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Towar_Blokuj_UsuwanieTowaru", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool KASA_Blokuj_StanUjemny
         {
             get { return ((PobierzWartoscUprawnienia("KASA_Blokuj_StanUjemny") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("KASA_Blokuj_StanUjemny", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_ZeroJakoCenaZrodlowa
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_ZeroJakoCenaZrodlowa") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_ZeroJakoCenaZrodlowa", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_BlokujZmianeDaty
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_BlokujZmianeDaty") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_BlokujZmianeDaty", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent, Delayed()]
         public bool Dokumenty_KwitWagowy_BlokujZmianeIlosci
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_KwitWagowy_BlokujZmianeIlosci") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_KwitWagowy_BlokujZmianeIlosci", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent, Delayed()]
         public bool Dokumenty_KwitWagowy_ZerujIlosci
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_KwitWagowy_ZerujIlosci") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_KwitWagowy_ZerujIlosci", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_KwitWagowy_BlokujNowe
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_KwitWagowy_BlokujNowe") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_KwitWagowy_BlokujNowe", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_KwitWagowy_BlokujRozwazanie
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_KwitWagowy_BlokujRozwazanie") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_KwitWagowy_BlokujRozwazanie", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_KwitWagowy_BlokujZmianeCen
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_KwitWagowy_BlokujZmianeCen") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_KwitWagowy_BlokujZmianeCen", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_KwitWagowy_BlokujZmianeKodow
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_KwitWagowy_BlokujZmianeKodow") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_KwitWagowy_BlokujZmianeKodow", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent, Delayed()]
         public bool Dokumenty_KwitWagowy_BlokujWysylanie
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_KwitWagowy_BlokujWysylanie") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_KwitWagowy_BlokujWysylanie", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent, Delayed()]
         public bool Dokumenty_KwitWagowy_BlokujTyp
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_KwitWagowy_BlokujTyp") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_KwitWagowy_BlokujTyp", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_PZOdpady_BlokujZmianeCenyKontrahenta
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_PZOdpady_BlokujZmianeCenyKontrahenta") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_PZOdpady_BlokujZmianeCenyKontrahenta", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_PZOdpady_BlokujZmianeZanieczyszczen
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_PZOdpady_BlokujZmianeZanieczyszczen") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_PZOdpady_BlokujZmianeZanieczyszczen", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Kontrahenci_PokazujNiszczenie
         {
             get { return ((PobierzWartoscUprawnienia("Kontrahenci_PokazujNiszczenie") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Kontrahenci_PokazujNiszczenie", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Kontrahenci_BlokujUsuwanie
         {
             get { return ((PobierzWartoscUprawnienia("Kontrahenci_BlokujUsuwanie") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Kontrahenci_BlokujUsuwanie", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Kontrahenci_BlokujModyfikacje
         {
             get { return ((PobierzWartoscUprawnienia("Kontrahenci_BlokujModyfikacje") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Kontrahenci_BlokujModyfikacje", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Kontrahenci_BlokujModyfikacje_TylkoGlowne
         {
             get { return ((PobierzWartoscUprawnienia("Kontrahenci_BlokujModyfikacje_TylkoGlowne") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Kontrahenci_BlokujModyfikacje_TylkoGlowne", "", "", value ? 1 : 0, ""); }
         }
 
         /// <summary>
         /// Reads a boolean permission and creates it with Domyslne as its value when it is missing.
-        /// The result is computed from the entry found before creation. A call that creates the
-        /// entry therefore returns false even when Domyslne is true, and the default only takes
-        /// effect on later calls.
+        /// The result is computed from the entry found or just created, so a call that creates the
+        /// entry returns Domyslne.
         /// </summary>
         public bool PobierzUprawnienie_Bool(string Nazwa, string Modul, string Opis, bool Domyslne)
         {
             UprawnieniaUzytkownika Uprawnienie = Allemex.API.Helpers.CryptographyHelper.UprawnieniaPobierz(Session, Nazwa, this.Uprawnienia);
             if (Uprawnienie == null)
-                Allemex.API.Helpers.CryptographyHelper.UtworzUprawnienie(Session, Nazwa, Modul, Opis, ((Domyslne == true) ? 1 : 0), "", this.Uprawnienia);
+                Uprawnienie = Allemex.API.Helpers.CryptographyHelper.UtworzUprawnienie(Session, Nazwa, Modul, Opis, ((Domyslne == true) ? 1 : 0), "", this.Uprawnienia);
 
             // True only when WartoscInt is exactly 1.
             return ((Uprawnienie != null) ? ((Uprawnienie.WartoscInt == 1) ? true : false) : false);
@@ -1388,222 +1388,222 @@ namespace Allemex.Dodatki
         public bool Uprawnienia_ZablokujPrzetwarzanieOdpadow
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujPrzetwarzanieOdpadow") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujPrzetwarzanieOdpadow", "", "", value ? 1 : 0, ""); }
         }
         [NonPersistent]
         public bool Uprawnienia_ZablokujPrzetwarzanieSprzetu
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujPrzetwarzanieSprzetu") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujPrzetwarzanieSprzetu", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujWKPO_Sprzet
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujWKPO_Sprzet") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujWKPO_Sprzet", "", "", value ? 1 : 0, ""); }
         }
         [NonPersistent]
         public bool Uprawnienia_ZablokujDZP
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujDZP") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujDZP", "", "", value ? 1 : 0, ""); }
         }
         [NonPersistent]
         public bool Uprawnienia_ZablokujKPO_Eksport
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujKPO_Eksport") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujKPO_Eksport", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujKEO
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujKEO") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujKEO", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujKEZSEiE
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujKEZSEiE") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujKEZSEiE", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujMagazyn
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujMagazyn") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujMagazyn", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujMagazyn_Ceny
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujMagazyn_Ceny") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujMagazyn_Ceny", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujFaktury
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujFaktury") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujFaktury", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujFaktury_VAT
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujFaktury_VAT") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujFaktury_VAT", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujFaktury_Wewnetrzne
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujFaktury_Wewnetrzne") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujFaktury_Wewnetrzne", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujFaktury_WE
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujFaktury_WE") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujFaktury_WE", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujFaktury_Korygujace
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujFaktury_Korygujace") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujFaktury_Korygujace", "", "", value ? 1 : 0, ""); }
         }
         [NonPersistent, Delayed()]
         public bool Dokumenty_Blokuj_SkutekMagazynowy
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_Blokuj_SkutekMagazynowy") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_Blokuj_SkutekMagazynowy", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujFaktury_Zakup
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujFaktury_Zakup") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujFaktury_Zakup", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Dokumenty_DemontazPojazdu_TylkoOdczyt
         {
             get { return ((PobierzWartoscUprawnienia("Dokumenty_DemontazPojazdu_TylkoOdczyt") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Dokumenty_DemontazPojazdu_TylkoOdczyt", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_Zablokuj_DemontazPojazdow
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_Zablokuj_DemontazPojazdow") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_Zablokuj_DemontazPojazdow", "", "", value ? 1 : 0, ""); }
         }
         [NonPersistent]
         public bool Uprawnienia_Zablokuj_KEP
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_Zablokuj_KEP") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_Zablokuj_KEP", "", "", value ? 1 : 0, ""); }
         }
         [NonPersistent]
         public bool Uprawnienia_ZablokujKPO
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujKPO") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujKPO", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujPPOF
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujPPOF") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujPPOF", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujPWO
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujPWO") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujPWO", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujSlowniki
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujSlowniki") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujSlowniki", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujRaporty
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujRaporty") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujRaporty", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujCRM
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujCRM") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujCRM", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_ZablokujNaliczanieOplat
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_ZablokujNaliczanieOplat") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_ZablokujNaliczanieOplat", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_MagazynPojazdow_ZablokujWartosci
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_MagazynPojazdow_ZablokujWartosci") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_MagazynPojazdow_ZablokujWartosci", "", "", value ? 1 : 0, ""); }
         }
 
         [NonPersistent]
         public bool Uprawnienia_DemontazPojazdow_ZablokujWartosci
         {
             get { return ((PobierzWartoscUprawnienia("Uprawnienia_DemontazPojazdow_ZablokujWartosci") == 1) ? true : false); }
-            set { ; }
+            set { ZapiszUprawnienie("Uprawnienia_DemontazPojazdow_ZablokujWartosci", "", "", value ? 1 : 0, ""); }
         }
 
         /// <summary>
         /// Integer version of PobierzUprawnienie_Bool. A call that creates the missing entry
-        /// returns 0 rather than Domyslne.
+        /// returns Domyslne.
         /// </summary>
         public int PobierzUprawnienie_Int(string Nazwa, string Modul, string Opis, int Domyslne)
         {
             UprawnieniaUzytkownika Uprawnienie = Allemex.API.Helpers.CryptographyHelper.UprawnieniaPobierz(Session, Nazwa, this.Uprawnienia);
             if (Uprawnienie == null)
-                Allemex.API.Helpers.CryptographyHelper.UtworzUprawnienie(Session, Nazwa, Modul, Opis, Domyslne, "", this.Uprawnienia);
+                Uprawnienie = Allemex.API.Helpers.CryptographyHelper.UtworzUprawnienie(Session, Nazwa, Modul, Opis, Domyslne, "", this.Uprawnienia);
 
             return ((Uprawnienie != null) ? Uprawnienie.WartoscInt : 0);
         }
 
         /// <summary>
-        /// Creates the permission when it is missing, then passes the result of the first lookup to
-        /// UprawnieniaAktualizuj. After a create, that result is still null.
+        /// Creates the permission when it is missing, then passes the entry found or just created
+        /// to UprawnieniaAktualizuj.
         /// </summary>
         public void ZapiszUprawnienie(string Nazwa, string Modul, string Opis, int WartoscInt, string WartoscString)
         {
             UprawnieniaUzytkownika Uprawnienie = Allemex.API.Helpers.CryptographyHelper.UprawnieniaPobierz(Session, Nazwa, this.Uprawnienia);
             if (Uprawnienie == null)
-                Allemex.API.Helpers.CryptographyHelper.UtworzUprawnienie(Session, Nazwa, Modul, Opis, WartoscInt, WartoscString, this.Uprawnienia);
+                Uprawnienie = Allemex.API.Helpers.CryptographyHelper.UtworzUprawnienie(Session, Nazwa, Modul, Opis, WartoscInt, WartoscString, this.Uprawnienia);
 
             Allemex.API.Helpers.CryptographyHelper.UprawnieniaAktualizuj(Session, Uprawnienie, WartoscInt, WartoscString);
         }
 
         /// <summary>
-        /// Searches only the logged-in operator's permission list, not the given session, and
-        /// returns the first entry whose name matches exactly. Returns null when none matches.
-        /// Nothing is created here.
+        /// Searches the logged-in operator's permission list and returns the first entry whose name
+        /// matches exactly. When none matches, the permission is created for the logged-in account
+        /// in the given session, saved and returned.
         /// </summary>
         public static UprawnieniaUzytkownika UtworzUprawnienie(Session sesja, string Nazwa, string NazwaModulu, string Opis, int WartoscInt, string WartoscString)
         {
@@ -1613,7 +1613,11 @@ namespace Allemex.Dodatki
                     return Up;
             }
 
-            return null;
+            UprawnieniaUzytkownika Nowe = new UprawnieniaUzytkownika(sesja) { Nazwa = Nazwa, Modul = NazwaModulu, Opis = Opis, WartoscInt = WartoscInt, WartoscString = WartoscString };
+            if (Zalogowany != null)
+                Nowe.Uzytkownik = sesja.GetObjectByKey<Uzytkownik>(Zalogowany.Id);
+            Nowe.Save();
+            return Nowe;
         }
 
         /// <summary>
@@ -1629,6 +1633,74 @@ namespace Allemex.Dodatki
             }
 
             return null;
+        }
+
+        string fGrupaCenowa;
+        string fGrupaPozysku;
+        decimal fKosztTransportu_Mg;
+        decimal fKosztTransportu_Ogolem;
+        int fLiczbaKm_Ogolem;
+
+        /// <summary>
+        /// The company's own account (the first Administrator of the connected database), whose
+        /// pricing and transport defaults are copied onto the company's contractors.
+        /// </summary>
+        public static int Id_UzytkownikSzef { get; set; }
+
+        [Size(255)]
+        public string GrupaCenowa
+        {
+            get { return fGrupaCenowa; }
+            set { SetPropertyValue(nameof(GrupaCenowa), ref fGrupaCenowa, value); }
+        }
+
+        [Size(255)]
+        public string GrupaPozysku
+        {
+            get { return fGrupaPozysku; }
+            set { SetPropertyValue(nameof(GrupaPozysku), ref fGrupaPozysku, value); }
+        }
+
+        public decimal KosztTransportu_Mg
+        {
+            get { return fKosztTransportu_Mg; }
+            set { SetPropertyValue(nameof(KosztTransportu_Mg), ref fKosztTransportu_Mg, value); }
+        }
+
+        public decimal KosztTransportu_Ogolem
+        {
+            get { return fKosztTransportu_Ogolem; }
+            set { SetPropertyValue(nameof(KosztTransportu_Ogolem), ref fKosztTransportu_Ogolem, value); }
+        }
+
+        public int LiczbaKm_Ogolem
+        {
+            get { return fLiczbaKm_Ogolem; }
+            set { SetPropertyValue(nameof(LiczbaKm_Ogolem), ref fLiczbaKm_Ogolem, value); }
+        }
+
+        /// <summary>
+        /// Logs in the default account of the connected database when it loads: the one marked
+        /// Domyslne, else the first Administrator (Typ 0). A database with no account gets one
+        /// Administrator account first. Zalogowany and OpContext.Zalogowany are set from it.
+        /// </summary>
+        public static Uzytkownik ZalogujDomyslne()
+        {
+            OpContext.Zalogowany = new OpContext();
+            Session Sesja = new Session(Baza.GetDataLayer(Baza.Typ.Podmiotowe));
+            XPCollection<Uzytkownik> Lista = GenerujListe(Sesja);
+            if (Lista.Count == 0)
+            {
+                Uzytkownik Admin = new Uzytkownik(Sesja) { Nazwa = "admin", PelnaNazwa = "Administrator", Typ = 0, Domyslne = true };
+                Admin.Save();
+                Lista.Add(Admin);
+            }
+            Uzytkownik Szef = Lista.FirstOrDefault(p => p.Typ == 0);
+            Id_UzytkownikSzef = Szef != null ? Szef.Id : 0;
+            Zalogowany = Lista.FirstOrDefault(p => p.Domyslne) ?? Szef;
+            if (Zalogowany != null)
+                OpContext.Zalogowany = OpContext.Utworz(Zalogowany);
+            return Zalogowany;
         }
 
         /// <summary>

@@ -1,0 +1,8 @@
+namespace Allemex.Dodatki.ViewModel
+{
+    /// <summary>Kind of the message a Blad_ViewModel carries.</summary>
+    public enum TypKomunikatu
+    {
+        Informacja
+    }
+}
