@@ -525,6 +525,11 @@ namespace Allemex.Dodatki
             // caller holds. The saved token only shows up in other sessions after they reload.
             Session Sesja = new Session(Baza.GetDataLayer(Baza.Typ.Podmiotowe));
             Uzytkownik Og = Sesja.GetObjectByKey<Uzytkownik>(KontoUzytkownika);
+            if (Og == null)
+            {
+                Wynik.ErrorMessage = "Nie znaleziono konta operatora (Id " + KontoUzytkownika + ")";
+                return Wynik;
+            }
 
             // Only the ClientId is checked here. A blank ClientSecret is still sent, and the
             // server is left to reject it.

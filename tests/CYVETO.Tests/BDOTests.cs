@@ -1,0 +1,145 @@
+using System;
+using System.Linq;
+using Allemex.API.Client;
+using Allemex.Dodatki;
+using Allemex.Dodatki.BDO.Model;
+using Allemex.Dodatki.BDO.ViewModel;
+using Allemex.Odpady.Model;
+using BDO;
+using DevExpress.Xpo;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace CYVETO.Tests
+{
+    public class BDOTests : IDisposable
+    {
+        readonly SerwerBDO serwer = new SerwerBDO();
+
+        public BDOTests()
+        {
+            TestBaza.Nowa();
+            BDO_API.Api_Url = serwer.Adres;
+            serwer.DodajKonto("klient", "sekret");
+        }
+
+        public void Dispose() { serwer.Dispose(); }
+
+        static int Konto(string clientId, string clientSecret)
+        {
+            using (var uow = new UnitOfWork())
+            {
+                var u = new Uzytkownik(uow) { PelnaNazwa = "Jan Nowak", BDO_NazwaUzytkownika = clientId, BDO_Haslo = clientSecret };
+                uow.CommitChanges();
+                return u.Id;
+            }
+        }
+
+        [Fact]
+        public void Token_PobranyZapisany_IZastapionyPrzyDrugimPobraniu()
+        {
+            int id = Konto("klient", "sekret");
+            Assert.Null(Uzytkownik.BDO_PobierzToken(id, "MPD-1", "Baza główna").ErrorMessage);
+            Assert.Null(Uzytkownik.BDO_PobierzToken(id, "MPD-1", "Inna nazwa").ErrorMessage);
+
+            var t = Assert.Single(new Session().GetObjectByKey<Uzytkownik>(id).TokenyBDO);
+            Assert.Equal(2, serwer.Tokeny.Count);
+            Assert.Equal(serwer.Tokeny[1], t.Token);
+            Assert.Equal("Baza główna", t.NazwaMiejsca);
+        }
+
+        [Fact]
+        public void Token_BledyDajaKomunikaty()
+        {
+            Assert.Equal("Niepełne dane żądania tokenu", Uzytkownik.BDO_PobierzToken(Konto("klient", ""), "MPD-1").ErrorMessage);
+            Assert.Equal("Nieprawidłowe dane autoryzacyjne: Nieznany klient lub błędne hasło",
+                Uzytkownik.BDO_PobierzToken(Konto("klient", "zle"), "MPD-1").ErrorMessage);
+            Assert.Contains("Nie znaleziono konta", Uzytkownik.BDO_PobierzToken(9999, "MPD-1").ErrorMessage);
+
+            BDO_API.Api_Url = serwer.Adres + "/inny";
+            var wynik = Uzytkownik.BDO_PobierzToken(Konto("klient", "sekret"), "MPD-1");
+            Assert.StartsWith("Błąd HTTP: ", wynik.ErrorMessage);
+            Assert.Contains("Not Found", wynik.ErrorMessage);
+            Assert.Null(wynik.JSON);
+        }
+
+        static JObject Karta(string uuid, DateTime zmiana, decimal masa, params string[] odpady)
+        {
+            return JObject.FromObject(new
+            {
+                uuid, numer = "KPOK/" + uuid, status = "Zatwierdzona", dataModyfikacji = zmiana, numerRejestracyjny = "WA 12345", masa,
+                odpady = odpady.Select(o => new { uuid = o, nazwa = "20 03 01 " + o, masa }),
+                zuzytySprzet = new[] { new { uuid = "S-" + uuid, kezseieUuid = "K1", nazwaGrupy = "Grupa 1", nazwaSprzetu = "Lodówka", numerRodzaju = "1", nazwaRodzaju = "Chłodziarki", jednostka = "szt", masa } },
+            });
+        }
+
+        [Fact]
+        public void Pobierz_TworzyKarty_APotemJeAktualizuje()
+        {
+            Uzytkownik.BDO_PobierzToken(Konto("klient", "sekret"), "MPD-1");
+            string token = serwer.Tokeny.Single();
+            serwer.KartyKPOK.Add(Karta("A", new DateTime(2024, 1, 1), 1m, "A1"));
+            serwer.KartyKPOK.Add(Karta("B", new DateTime(2024, 3, 1), 2m, "B1"));
+
+            var wynik = KPOK_Usluga.Pobierz(new DateTime(2024, 2, 1), token, Kontekst_ViewModel.Przejmujacy);
+            Assert.False(wynik.Blad);
+            Assert.Equal("Pobrano karty KPOK: nowe 1, zaktualizowane 0", wynik.Informacja);
+
+            serwer.KartyKPOK[1] = Karta("B", new DateTime(2024, 4, 1), 3m, "B1", "B2");
+            wynik = KPOK_Usluga.Pobierz(new DateTime(2024, 2, 1), token, Kontekst_ViewModel.Przejmujacy);
+            Assert.Equal("Pobrano karty KPOK: nowe 0, zaktualizowane 1", wynik.Informacja);
+
+            var karta = Assert.Single(new XPCollection<KPOK>(new Session()));
+            Assert.Equal("KPOK/B", karta.Numer);
+            Assert.Equal(StatusKPO.Zatwierdzona, karta.BDO_Status);
+            Assert.Equal(Kontekst_ViewModel.Przejmujacy, karta.Kontekst);
+            Assert.Equal(new[] { "B1", "B2" }, karta.Odpady.Select(o => o.UUID).OrderBy(u => u));
+            Assert.All(karta.Odpady, o => Assert.Equal(3000m, o.MasaKg));
+            Assert.Equal("Lodówka", Assert.Single(karta.ZuzytySprzet).NazwaSprzetu);
+
+            wynik = KPOK_Usluga.Pobierz(new DateTime(2024, 2, 1), "obcy", Kontekst_ViewModel.Przejmujacy);
+            Assert.True(wynik.Blad);
+            Assert.Contains("Brak ważnego tokenu", wynik.ErrorMessage);
+        }
+
+        [Fact]
+        public void Sprawozdanie_ZDzialamiKazdegoRodzaju_ZapisujeSieIWczytuje()
+        {
+            int id;
+            using (var uow = new UnitOfWork())
+            {
+                var s = new BDO_Sprawozdanie_Odpady(uow) { UUID = "S1" };
+                var mpd = new BDO_Sprawozdanie_Odpady_MPD(uow);
+                var instalacja = new BDO_Sprawozdanie_Odpady_MPD_Instalacja(uow);
+                var d3 = new BDO_Sprawozdanie_Odpady_Dzial_III(uow) { Sprawozdanie = s, Instalacja = instalacja };
+                d3.Przetworzone.Add(new BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane(uow));
+                d3.Wytworzone.Add(new BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone(uow));
+                var d6 = new BDO_Sprawozdanie_Odpady_Dzial_VI_Instalacja(uow) { Sprawozdanie = s, Instalacja = instalacja };
+                d6.OdpadyPrzetworzone.Add(new BDO_Sprawozdanie_Odpady_Dzial_VI_Przetworzone(uow));
+                d6.OdpadyWytworzone.Add(new BDO_Sprawozdanie_Odpady_Dzial_VI_Wytworzone(uow));
+                var d8 = new BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP(uow) { Sprawozdanie = s, MiejsceDzialalnosci = mpd };
+                d8.PrzekazanieKrajowe.Add(new BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieKrajowe(uow));
+                d8.PrzekazanieZagranica.Add(new BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieZagranica(uow));
+                d8.Pojazdy.Add(new BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd(uow));
+                d8.Przejmujacy.Add(new BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Przejmujacy(uow));
+                d8.PrzekazanieStrzepiarka.Add(new BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_PrzekazanieStrzepiarka(uow));
+                var d13 = new BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_MPD(uow) { Sprawozdanie = s, MiejsceDzialalnosci = mpd };
+                d13.Odpady.Add(new BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_Odpad(uow));
+                uow.CommitChanges();
+                id = s.Id;
+            }
+
+            var w = new Session().GetObjectByKey<BDO_Sprawozdanie_Odpady>(id);
+            Assert.Equal("S1", w.UUID);
+            var iii = Assert.Single(w.Dzial_III);
+            Assert.Single(iii.Przetworzone); Assert.Single(iii.Wytworzone);
+            Assert.NotNull(iii.Instalacja);
+            var vi = Assert.Single(w.Dzial_VI);
+            Assert.Single(vi.OdpadyPrzetworzone); Assert.Single(vi.OdpadyWytworzone);
+            var viii = Assert.Single(w.Dzial_VIII);
+            Assert.Single(viii.PrzekazanieKrajowe); Assert.Single(viii.PrzekazanieZagranica); Assert.Single(viii.Pojazdy);
+            Assert.Single(viii.Przejmujacy); Assert.Single(viii.PrzekazanieStrzepiarka);
+            Assert.Single(Assert.Single(w.Dzial_XIII).Odpady);
+        }
+    }
+}
