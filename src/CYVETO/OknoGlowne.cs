@@ -1,163 +1,29 @@
-using DevExpress.LookAndFeel;
-using DevExpress.Utils;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraTabbedMdi;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraWizard;
-using ElzabSoftOmega;
-using Newtonsoft.Json;
 using CYVETO.dsManager;
 using CYVETO.Narzedzia;
-using CYVETO.Narzedzia.Drukarnia;
+using CYVETO.Magazyny;
+using Allemex.Dodatki;
+using OperatorzyWersjiCYVETO.Uprawnienia;
 using CYVETO.Narzedzia.Logowanie;
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Data.OleDb;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.Linq;
-using System.Net.Http;
-using System.Net.Mail;
 using System.Windows.Forms;
-using Allemex;
-using Allemex.Akceptacja;
-using Allemex.Aktualizacje;
-using Allemex.AutoBot;
-using Allemex.BBBC.Haslo;
-using Allemex.Certyfikat;
-using Allemex.Certyfikat.Prehraj;
-using Allemex.Dodatki.BDO;
-using Allemex.Dodatki.WIOS;
-using Allemex.DokumentyWP;
-using Allemex.Dokumenty;
-using Allemex.EmailLogon;
-using Allemex.Escape;
-using Allemex.Excel;
-using Allemex.Firma;
-using Allemex.FirmaDane;
 using Allemex.Funkcje;
-using Allemex.FVATDokumenty;
-using Allemex.FVATDokumenty.Reporty;
-using Allemex.Handlowe.Bufor;
-using Allemex.Handlowe.DokPlatnosci;
-using Allemex.Handlowe.Handlowe;
-using Allemex.Handlowe.Handlowe.Potwierdzenie;
-using Allemex.Handlowe.Handlowe.Potwierdzenie.Reporty;
-using Allemex.Handlowe.Magazyny;
-using Allemex.Handlowe.Skaner;
-using Allemex.Handlowe.Skrypty_Handlowe;
 using Allemex.KontrolaUprawnien;
-using Allemex.KontrolaUprawnien.Operator;
-using Allemex.KpirWW;
-using Allemex.KsiegaKpir;
-using Allemex.Licencjonowanie;
-using Allemex.Licencjonowanie.Wersje;
-using Allemex.Licencjonowanie.Wersje.OperatorzyWersji;
-using Allemex.Licencjonowanie.Wersje.OperatorzyWersji.Form;
-using Allemex.MailKit;
-using Allemex.Mapy;
-using Allemex.MarszalekWojewodzki;
 using Allemex.Modul.Program;
-using Allemex.Modul.Program.Program;
-using Allemex.Narzedzia;
-using Allemex.Odpady;
 using Allemex.Odpady.Okna;
-using Allemex.Odpady.Reporty;
-using Allemex.OdpadyCennik;
-using Allemex.Odpis;
-using Allemex.Ofertak;
-using Allemex.OficjalnyFormatKomunikowaniaMRW.Dokumenty;
-using Allemex.OficjalnyFormatKomunikowaniaMRW.Import;
-using Allemex.OficjalnyFormatKomunikowaniaMRW.wyglad;
-using Allemex.Pliki;
-using Allemex.Podatki.Reporty;
-using Allemex.PolaczenieSQL;
 using Allemex.ProfileSQL;
-using Allemex.Pullman.WeryfikatorPocztaKS;
-using Allemex.Sad;
-using Allemex.Sad.Raporty;
-using Allemex.Serwis;
-using Allemex.SerwisAutoBot;
-using Allemex.Serwisant;
-using Allemex.SMS;
-using Allemex.Sprzety.Routery;
-using Allemex.Sprzety.Routery.Fortigate;
-using Allemex.Sprzety.Routery.Fortigate.MesseageHandler;
-using Allemex.Statusy;
-using Allemex.Swieta;
-using Allemex.Szkolenia;
-using Allemex.Tlumaczenie;
-using Allemex.Tlumaczenie.dsM;
-using Allemex.TworzenieBazy;
-using Allemex.Uprawnienia;
 using Allemex.Uzycie;
-using Allemex.Waga;
-using Allemex.Waga.Ustawienia;
-using Allemex.Calrevia.xml;
-using Allemex.XMLUPO;
-using Allemex.ZasobyWyszukiwarka;
-using DevExpress.Data.Filtering;
-using DevExpress.Utils.Drawing.Helpers;
-using dsFirma.Dokumenty_Sprzedaz_B2B;
-using dsFirma.Dokumenty_Sprzedaz_B2B.Faktura;
-using dsFirma.Dokumenty_Sprzedaz_B2B.Magazyn;
-using dsFirma.Dokumenty_Sprzedaz_B2B.Reporty;
-using dsFirma.Funkcje;
-using dsFirma.Narzedzia;
-using dsFirma.Uprawnienia;
-using dsManager.Map.ViewModel;
-using dsManagerAPI;
-using dsManagerAPI.ViewModel;
-using EdiFactureXP;
-using EntitiesUPO_sTypyDokumentu;
-using HtmlAgilityPack;
-using CYVETO.BDO;
-using CYVETO.BDO.Pracownik.ViewModel;
 using CYVETO.Funkcje;
-using CYVETO.Kadry;
-using CYVETO.Mapy;
-using CYVETO.Modul.Program;
-using CYVETO.Modul.Program.Excel;
-using CYVETO.Modul.Program.Program;
-using CYVETO.Modul.Program.Ustawienia;
 using CYVETO.Narzedzia;
-using CYVETO.Uprawnienia;
-using CYVETO.Uprawnienia.Operator;
-using CYVETO.VisualDzienniki;
 using System.Collections.Generic;
 using System.Reflection;
-using DevExpress.XtraPdfViewer;
-using Allemex.Podatki.Eksporty;
-using Allemex.Podatki.Faktura;
-using Allemex.Podatki.Eksporty.xml;
-using Allemex.Ofertak.Szablon;
-using Allemex.Programista;
-using Allemex.ZasobyWyszukiwarka.Zasoby;
-using Allemex.Raport.Docsopiekun;
-using ElzabSoftOmega.Automat;
-using dsManagerAPI.BDO.ViewModel;
-using dsManager.Reporty;
-using DevExpress.XtraReports.Wizards;
-using CYVETO.Mapy.ViewModel;
-using Allemex.BDO;
-using Allemex.Narzedzia.ZarzadcaZadan;
-using CYVETO.Narzedzia.ZarzadcaZadan;
-using CYVETO.Narzedzia.Reports;
-using CYVETO.VisualDzienniki.Model;
 
 namespace CYVETO
 {
@@ -532,7 +398,7 @@ namespace CYVETO
             // Image index 0 is the normal folder icon. Index 1, added below, is the selected
             // folder icon. Tree nodes refer to these positions, so the order of the two Add calls
             // must stay as it is.
-            imageList1.Images.Add(Funkcje.ImageListSymbol(i, i, "0"));
+            imageList1.Images.Add(Funkcje.Funkcje.ImageListSymbol(i, i, "0"));
 
             // Under dsFirma both indexes get the same blue folder, so a selected node looks the
             // same as an unselected one.
@@ -545,7 +411,7 @@ namespace CYVETO
                 i = Properties.Resources.Folder_Node_Selected;
             }
 
-            imageList1.Images.Add(Funkcje.ImageListSymbol(i, i, "1"));
+            imageList1.Images.Add(Funkcje.Funkcje.ImageListSymbol(i, i, "1"));
 
             // Rights are applied while the tree is still inside BeginUpdate, so hidden nodes never
             // show up on screen.
@@ -584,7 +450,7 @@ namespace CYVETO
         #region MenuAplikacji
         private void MenuAplikacji_PolaczSQL_ItemClick(object sender, ItemClickEventArgs e)
         {
-            string baza = Allemex.Funkcje.PolaczenieSQL.PolaczenieSQL();
+            string baza = Allemex.Funkcje.PolaczenieSQL.PolaczenieSQL.Polacz();
 
             // An empty string means no connection was chosen. Both branches show the message from
             // WczytanoPolaczenie, but only a non-empty result refreshes the status bar and the
@@ -623,7 +489,7 @@ namespace CYVETO
 
                 // Both branches reload the profile by name. All databases are updated only when
                 // the profile name on the server differs from the one currently loaded.
-                if (Funkcje.PolaczenieSQL.PolaczenieProfileSQL.ProfilSQL.Nazwa == sProfilSQL)
+                if (Funkcje.PolaczenieSQL.PolaczenieProfileSQL.ProfilSQL?.Nazwa == sProfilSQL)
                 {
                     Funkcje.PolaczenieSQL.PolaczenieProfileSQL.ProfilSQL = Funkcje.PolaczenieSQL.PolaczenieProfileSQL.WczytajProfilSQL(sProfilSQL);
                 }

@@ -75,7 +75,12 @@ namespace CYVETO
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
         {
-           
+            using (Zgloszenie_Okno Blad = new Zgloszenie_Okno())
+            {
+                Blad.vModel.Komunikat = e.Exception.Message;
+                Blad.vModel.DodajWartosc(e.Exception);
+                Blad.ShowDialog();
+            }
         }
     }
 }

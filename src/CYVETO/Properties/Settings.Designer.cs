@@ -9,7 +9,7 @@ namespace CYVETO.Properties {
 
         public static Settings Default {
             get {
-                return null;
+                return defaultInstance;
             }
         }
         
@@ -18,9 +18,10 @@ namespace CYVETO.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string DomyslnaBazaDanych {
             get {
-                return null;
+                return ((string)(this["DomyslnaBazaDanych"]));
             }
             set {
+                this["DomyslnaBazaDanych"] = value;
             }
         }
         
@@ -29,9 +30,10 @@ namespace CYVETO.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string UstawieniaPolaczeniaSQL {
             get {
-                return null;
+                return ((string)(this["UstawieniaPolaczeniaSQL"]));
             }
             set {
+                this["UstawieniaPolaczeniaSQL"] = value;
             }
         }
         
@@ -40,9 +42,10 @@ namespace CYVETO.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string Terminarz_SynchronizacjaDanych {
             get {
-                return null;
+                return ((string)(this["Terminarz_SynchronizacjaDanych"]));
             }
             set {
+                this["Terminarz_SynchronizacjaDanych"] = value;
             }
         }
         
@@ -51,9 +54,10 @@ namespace CYVETO.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool Wyglad_AutoukrywaniePaskaRaportow {
             get {
-                return true;
+                return ((bool)(this["Wyglad_AutoukrywaniePaskaRaportow"]));
             }
             set {
+                this["Wyglad_AutoukrywaniePaskaRaportow"] = value;
             }
         }
         
@@ -62,9 +66,10 @@ namespace CYVETO.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string Transport_AdresSerwera {
             get {
-                return null;
+                return ((string)(this["Transport_AdresSerwera"]));
             }
             set {
+                this["Transport_AdresSerwera"] = value;
             }
         }
         
@@ -73,9 +78,10 @@ namespace CYVETO.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string Transport_Uzytkownik {
             get {
-                return null;
+                return ((string)(this["Transport_Uzytkownik"]));
             }
             set {
+                this["Transport_Uzytkownik"] = value;
             }
         }
         
@@ -84,9 +90,10 @@ namespace CYVETO.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string Transport_Haslo {
             get {
-                return null;
+                return ((string)(this["Transport_Haslo"]));
             }
             set {
+                this["Transport_Haslo"] = value;
             }
         }
         
@@ -95,9 +102,10 @@ namespace CYVETO.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string Transport_BazaDanych {
             get {
-                return null;
+                return ((string)(this["Transport_BazaDanych"]));
             }
             set {
+                this["Transport_BazaDanych"] = value;
             }
         }
         
@@ -106,9 +114,46 @@ namespace CYVETO.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string PolaczenieSQLProfile {
             get {
-                return null;
+                return ((string)(this["PolaczenieSQLProfile"]));
             }
             set {
+                this["PolaczenieSQLProfile"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool KontenerParagonFiskalny_Aktywny {
+            get {
+                return ((bool)(this["KontenerParagonFiskalny_Aktywny"]));
+            }
+            set {
+                this["KontenerParagonFiskalny_Aktywny"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool KontenerDowodWewnetrzny_Aktywny {
+            get {
+                return ((bool)(this["KontenerDowodWewnetrzny_Aktywny"]));
+            }
+            set {
+                this["KontenerDowodWewnetrzny_Aktywny"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool KontenerWezwanieDoZaplaty_Aktywny {
+            get {
+                return ((bool)(this["KontenerWezwanieDoZaplaty_Aktywny"]));
+            }
+            set {
+                this["KontenerWezwanieDoZaplaty_Aktywny"] = value;
             }
         }
     }

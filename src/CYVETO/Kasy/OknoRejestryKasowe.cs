@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace CYVETO.Kasy
+{
+    public class OknoRejestryKasowe : Form
+    {
+        public OknoRejestryKasowe(uint uprawnienie) { }
+    }
+}

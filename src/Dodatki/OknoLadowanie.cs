@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+
+namespace Allemex.Dodatki
+{
+    public class OknoLadowanie : Form { }
+}

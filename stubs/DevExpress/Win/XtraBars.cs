@@ -1,0 +1,135 @@
+// Stand-in for DevExpress XtraBars (ribbon, bar items, docking, alerts), which is not served here:
+// the ribbon is a MenuStrip, a page a top menu item, a group a submenu, a bar item a menu item.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+
+    public class BarItemLink { }
+
+    public class ItemClickEventArgs : EventArgs
+    {
+        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        public BarItem Item { get; }
+        public BarItemLink Link { get; }
+    }
+
+    public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
+
+    public class BarItem : ToolStripMenuItem
+    {
+        public event ItemClickEventHandler ItemClick;
+        public string Caption { get => Text; set => Text = value; }
+        public BarItemVisibility Visibility
+        {
+            get => Available ? BarItemVisibility.Always : BarItemVisibility.Never;
+            set => Available = value != BarItemVisibility.Never;
+        }
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            ItemClick?.Invoke(this, new ItemClickEventArgs(this, new BarItemLink()));
+        }
+        public void PerformItemClick() => OnClick(EventArgs.Empty);
+    }
+
+    public class BarButtonItem : BarItem
+    {
+        public bool Down { get => Checked; set => Checked = value; }
+    }
+
+    public class BarStaticItem : BarItem { }
+
+    public class BarSubItem : BarItem
+    {
+        public void AddItem(BarItem item) => DropDownItems.Add(item);
+    }
+
+    public class BarButtonGroup : BarItem { }
+
+    public class PopupMenu : ContextMenuStrip { }
+}
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    public class RibbonForm : Form { }
+
+    public class RibbonControl : MenuStrip
+    {
+        public RibbonControl() { Pages = new RibbonPageCollection(this); }
+        public RibbonPageCollection Pages { get; }
+    }
+
+    public class RibbonPageCollection : List<RibbonPage>
+    {
+        readonly RibbonControl ribbon;
+        public RibbonPageCollection(RibbonControl ribbon) { this.ribbon = ribbon; }
+        public new void Add(RibbonPage page) { base.Add(page); ribbon.Items.Add(page); }
+    }
+
+    public class RibbonPage : ToolStripMenuItem
+    {
+        public RibbonPage() { }
+        public RibbonPage(string text) : base(text) { }
+        public new bool Visible { get => Available; set => Available = value; }
+        public void AddGroup(RibbonPageGroup group) => DropDownItems.Add(group);
+    }
+
+    public class RibbonPageGroup : ToolStripMenuItem
+    {
+        public RibbonPageGroup() { }
+        public RibbonPageGroup(string text) : base(text) { }
+        public new bool Visible { get => Available; set => Available = value; }
+        public void AddItem(DevExpress.XtraBars.BarItem item) => DropDownItems.Add(item);
+    }
+
+    public class RibbonPageCategory : Component
+    {
+        public List<RibbonPage> Pages { get; } = new List<RibbonPage>();
+        bool visible = true;
+        public bool Visible
+        {
+            get => visible;
+            set { visible = value; foreach (var p in Pages) p.Visible = value; }
+        }
+    }
+
+    public class RibbonStatusBar : StatusStrip
+    {
+        public void AddItem(DevExpress.XtraBars.BarItem item) => Items.Add(item);
+    }
+
+    public class ApplicationMenu : Component { }
+
+    public class BackstageViewButtonItem : Component { }
+}
+
+namespace DevExpress.XtraBars.Docking
+{
+    public enum DockVisibility { Visible, Hidden, AutoHide }
+
+    public class DockManager : Component { }
+
+    public class ControlContainer : Panel { }
+
+    public class DockPanel : Panel
+    {
+        DockVisibility visibility = DockVisibility.Visible;
+        public DockVisibility Visibility
+        {
+            get => visibility;
+            set { visibility = value; Visible = value == DockVisibility.Visible; }
+        }
+        public DockPanel TabPanel { get; private set; }
+        public void DockAsTab(DockPanel panel) { panel.TabPanel = this; }
+    }
+}
+
+namespace DevExpress.XtraBars.Alerter
+{
+    public class AlertControl : Component { }
+}

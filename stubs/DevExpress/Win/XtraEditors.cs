@@ -1,0 +1,62 @@
+// Stand-in for DevExpress XtraEditors, Skins, LookAndFeel and the MDI tab manager, which are not
+// served here: editors are the nearest System.Windows.Forms controls; skin settings change nothing.
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public enum ColumnFilterPopupMode { Default, Excel, Classic }
+
+    public static class WindowsFormsSettings
+    {
+        public static ColumnFilterPopupMode ColumnFilterPopupMode { get; set; }
+    }
+
+    public static class XtraMessageBox
+    {
+        public static bool AllowHtmlText { get; set; }
+    }
+
+    public class XtraForm : Form { }
+
+    public class TextEdit : TextBox { }
+
+    public class HyperLinkEdit : LinkLabel { }
+
+    public class DropDownButton : Button { }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItem : Component { }
+    public class RepositoryItemTextEdit : RepositoryItem { }
+    public class RepositoryItemHyperLinkEdit : RepositoryItem { }
+    public class RepositoryItemMemoEdit : RepositoryItem { }
+}
+
+namespace DevExpress.Skins
+{
+    public static class SkinManager
+    {
+        public static void EnableMdiFormSkins() { }
+        public static void EnableFormSkins() { }
+    }
+}
+
+namespace DevExpress.UserSkins
+{
+    public static class BonusSkins
+    {
+        public static void Register() { }
+    }
+}
+
+namespace DevExpress.LookAndFeel
+{
+    public class DefaultLookAndFeel : Component { }
+}
+
+namespace DevExpress.XtraTabbedMdi
+{
+    public class XtraTabbedMdiManager : Component { }
+}

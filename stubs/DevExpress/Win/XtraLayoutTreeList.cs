@@ -1,0 +1,23 @@
+// Stand-in for DevExpress XtraLayout and XtraTreeList, which are not served here: the layout
+// control is a Panel and the tree list a TreeView.
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraLayout
+{
+    public class LayoutControl : Panel { }
+    public class BaseLayoutItem : Component { }
+    public class LayoutControlGroup : BaseLayoutItem { }
+    public class LayoutControlItem : BaseLayoutItem { }
+    public class EmptySpaceItem : BaseLayoutItem { }
+}
+
+namespace DevExpress.XtraTreeList
+{
+    public class TreeList : TreeView { }
+}
+
+namespace DevExpress.XtraTreeList.Columns
+{
+    public class TreeListColumn : Component { }
+}
