@@ -9,7 +9,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using Newtonsoft.Json.Linq;
 
 namespace BDO
@@ -35,13 +34,15 @@ namespace BDO
             Adres = "http://127.0.0.1:" + port;
             listener.Prefixes.Add(Adres + "/");
             listener.Start();
-            new Thread(() =>
-            {
-                while (listener.IsListening)
-                {
-                    try { Obsluz(listener.GetContext()); } catch { }
-                }
-            }) { IsBackground = true }.Start();
+            listener.BeginGetContext(Przyjmij, null);
+        }
+
+        void Przyjmij(IAsyncResult wynik)
+        {
+            HttpListenerContext c;
+            try { c = listener.EndGetContext(wynik); listener.BeginGetContext(Przyjmij, null); }
+            catch { return; }
+            try { Obsluz(c); } catch { c.Response.Abort(); }
         }
 
         public void DodajKonto(string clientId, string clientSecret) { lock (konta) konta[clientId] = clientSecret; }
