@@ -21,18 +21,20 @@ namespace Allemex.CRM
         private string fTresc;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public Czynnosc(Session session)
+        public Czynnosc(Session session) : base(session)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public Czynnosc()
+        public Czynnosc() : base()
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void AfterConstruction()
         {
+            base.AfterConstruction();
+            fDataWykonania = DateTime.Now;
         }
 
         [Key(true)]
@@ -41,11 +43,12 @@ namespace Allemex.CRM
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return 0;
+                return fId;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(Id), ref fId, value);
             }
         }
 
@@ -54,11 +57,12 @@ namespace Allemex.CRM
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return fKontrahent;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(Kontrahent), ref fKontrahent, value);
             }
         }
                
@@ -67,11 +71,12 @@ namespace Allemex.CRM
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return fUzytkownik;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(Uzytkownik), ref fUzytkownik, value);
             }
         }
 
@@ -80,11 +85,12 @@ namespace Allemex.CRM
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return DateTime.Now;
+                return fDataWykonania;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(DataWykonania), ref fDataWykonania, value);
             }
         }
 
@@ -94,11 +100,12 @@ namespace Allemex.CRM
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return fTemat;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(Temat), ref fTemat, value);
             }
         }
 
@@ -108,11 +115,12 @@ namespace Allemex.CRM
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return fTresc;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(Tresc), ref fTresc, value);
             }
         }
 

@@ -146,6 +146,7 @@ namespace Allemex.Kontrahenci
         private string fBazaWlasciciel;
         private StatusSynchronizacji fStatusSynchronizacji;
         private DateTime fTimeStampSynch;
+        private decimal fMasa_Opakowan;
 
         public xKontrahent() : base()
         {
@@ -158,6 +159,58 @@ namespace Allemex.Kontrahenci
         public override void AfterConstruction()
         {
             base.AfterConstruction();
+        }
+
+        /// <summary>The field operands the lookups build their criteria from (NieAktywny is the property Nieaktywny).</summary>
+        public static class Fields
+        {
+            public static readonly OperandProperty Id = new OperandProperty(nameof(xKontrahent.Id));
+            public static readonly OperandProperty Nazwa = new OperandProperty(nameof(xKontrahent.Nazwa));
+            public static readonly OperandProperty NIP = new OperandProperty(nameof(xKontrahent.NIP));
+            public static readonly OperandProperty Pesel = new OperandProperty(nameof(xKontrahent.Pesel));
+            public static readonly OperandProperty REGON = new OperandProperty(nameof(xKontrahent.REGON));
+            public static readonly OperandProperty NieAktywny = new OperandProperty(nameof(xKontrahent.Nieaktywny));
+            public static readonly OperandProperty KodKontrahenta = new OperandProperty(nameof(xKontrahent.KodKontrahenta));
+            public static readonly OperandProperty GrupaCenowa = new OperandProperty(nameof(xKontrahent.GrupaCenowa));
+            public static readonly OperandProperty WlasnaFirma = new OperandProperty(nameof(xKontrahent.WlasnaFirma));
+        }
+
+        private static AktywnaSesja fActiveSession;
+
+        /// <summary>
+        /// The session of the connected database that the static lookups read through; a new one is
+        /// made when the default data layer changes (another database connected).
+        /// </summary>
+        public static AktywnaSesja ActiveSession
+        {
+            get
+            {
+                if (fActiveSession == null || fActiveSession.DataLayer != XpoDefault.DataLayer)
+                    fActiveSession = new AktywnaSesja(XpoDefault.DataLayer);
+                return fActiveSession;
+            }
+        }
+
+        /// <summary>True when a row of typ has the property pole equal to id.</summary>
+        public static bool IsReferenced(Session sesja, Type typ, string pole, int id)
+        {
+            return sesja.FindObject(typ, new BinaryOperator(pole, id)) != null;
+        }
+
+        public static bool IsReferenced(Session sesja, Type typ, OperandProperty pole, int id)
+        {
+            return IsReferenced(sesja, typ, pole.PropertyName, id);
+        }
+
+        /// <summary>
+        /// Copies the head fields of zrodlo (every stored property except the key and the
+        /// associations) onto this contractor, which lives in sesja.
+        /// </summary>
+        public void Kopiuj(xKontrahent zrodlo, Session sesja)
+        {
+            foreach (var p in typeof(xKontrahent).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
+                if (p.CanWrite && p.Name != nameof(Id) && !p.IsDefined(typeof(NonPersistentAttribute), true) && !p.IsDefined(typeof(AssociationAttribute), true))
+                    p.SetValue(this, p.GetValue(zrodlo, null), null);
         }
 
         public int KontoBankowe_Id
@@ -413,7 +466,7 @@ namespace Allemex.Kontrahenci
             Lista = new XPCollection<xKontrahent>(Sesja, oper, sortowanie, 0);
             if (Lista.Count > 0) return Lista;
 
-            oper = CriteriaOperator.Clone(xKontrahent_Nowe.Fields.NazwaPelna.IsLike(tekst));
+            oper = CriteriaOperator.Clone(xKontrahent.Fields.Nazwa.IsLike(tekst));
 
             if (!ActiveSession.UzytkownikPracuje)
                 oper = CriteriaOperator.And(oper, new BinaryOperator(xKontrahent.Fields.NieAktywny.PropertyName, false));
@@ -674,36 +727,36 @@ namespace Allemex.Kontrahenci
             };
 
             Blad_ViewModel wynik = new Blad_ViewModel();
-            if (xKontrahent.IsReferenced(Session, typeof(xDokument), xKontrahent.Fields.Id.PropertyName, Id))
+            if (xKontrahent.IsReferenced(Session, typeof(xDokument), xDokument.Fields.Kontrahent.PropertyName, Id))
             {
                 Blad.Informacja += "\n- dokumentami";
                 wynik.Jakosc = false;
             }
-            if (xKontrahent.IsReferenced(Session, typeof(xTowarKontrahenta), xKontrahent.Fields.Id.PropertyName, Id))
+            if (xKontrahent.IsReferenced(Session, typeof(xTowarKontrahenta), xTowarKontrahenta.Fields.Kontrahent.PropertyName, Id))
             {
                 Blad.Informacja += "\n- towarami (TOWARY_KON)";
                 wynik.Jakosc = false;
             }
 
-            if (xKontrahent.IsReferenced(Session, typeof(xOperacjaKasowa), xKontrahent.Fields.Id.PropertyName, Id))
+            if (xKontrahent.IsReferenced(Session, typeof(xOperacjaKasowa), xOperacjaKasowa.Fields.Kontrahent.PropertyName, Id))
             {
                 Blad.Informacja += "\n- operacjami kasowymi (OK_KASA)";
                 wynik.Jakosc = false;
             }
 
-            if (xKontrahent.IsReferenced(Session, typeof(xOperacjaBankowa), xOperacjaBankowa.Fields.Id.PropertyName, Id))
+            if (xKontrahent.IsReferenced(Session, typeof(xOperacjaBankowa), xOperacjaBankowa.Fields.Kontrahent.PropertyName, Id))
             {
                 Blad.Informacja += "\n- operacjami bankowymi (OK_BANK)";
                 wynik.Jakosc = false;
             }
 
-            if (xKontrahent.IsReferenced(Session, typeof(xOperacjaRozrachunku), xOperacjaRozrachunku.Fields.Id.PropertyName, Id))
+            if (xKontrahent.IsReferenced(Session, typeof(xOperacjaRozrachunku), xOperacjaRozrachunku.Fields.Kontrahent.PropertyName, Id))
             {
                 Blad.Informacja += "\n- operacjami na rozrachunkach (OK_ROZR)";
                 wynik.Jakosc = false;
             }
 
-            if (Blad.Jakosc == false)
+            if (wynik.Jakosc == false)
             {
                 wynik.Informacja = Blad.Informacja;
             }
@@ -753,7 +806,7 @@ namespace Allemex.Kontrahenci
                 wynik.Jakosc = false;
             }
 
-            if (Blad.Jakosc == false)
+            if (wynik.Jakosc == false)
             {
                 wynik.Informacja = Blad.Informacja;
             }
@@ -1213,10 +1266,9 @@ namespace Allemex.Kontrahenci
                     var pozycja = new xKontrahent_Uzytkownik(Sesja);
 
                     pozycja.UP = oper.UP;
-                    // The user link is copied field by field, including its Kontrahent reference
-                    // as it stands on the source.
+                    // The user link is copied field by field and points at the new contractor.
                     pozycja.Uzytkownik = oper.Uzytkownik;
-                    pozycja.Kontrahent = oper.Kontrahent;
+                    pozycja.Kontrahent = aktualny;
 
                     pozycja.Save();
 
@@ -2320,6 +2372,13 @@ namespace Allemex.Kontrahenci
         {
             get { return fTimeStampSynch; }
             set { SetPropertyValue<DateTime>(nameof(TimeStampSynch), ref fTimeStampSynch, value); }
+        }
+
+        [DisplayName("Masa opakowań")]
+        public decimal Masa_Opakowan
+        {
+            get { return fMasa_Opakowan; }
+            set { SetPropertyValue<decimal>(nameof(Masa_Opakowan), ref fMasa_Opakowan, value); }
         }
 
     }

@@ -1,0 +1,26 @@
+using Allemex.Kontrahenci;
+using DevExpress.Data.Filtering;
+using DevExpress.Xpo;
+
+namespace Allemex.Kasa
+{
+    /// <summary>A bank operation (table OK_BANK); here only its contractor.</summary>
+    [Persistent("OK_BANK")]
+    public class xOperacjaBankowa : XPLiteObject
+    {
+        public xOperacjaBankowa() : base() { }
+        public xOperacjaBankowa(Session session) : base(session) { }
+        public override void AfterConstruction() { base.AfterConstruction(); }
+
+        public static class Fields
+        {
+            public static readonly OperandProperty Kontrahent = new OperandProperty(nameof(xOperacjaBankowa.Kontrahent));
+        }
+
+        int fId;
+        [Key(true), Persistent("id")]
+        public int Id { get => fId; set => SetPropertyValue(nameof(Id), ref fId, value); }
+        xKontrahent fKontrahent;
+        public xKontrahent Kontrahent { get => fKontrahent; set => SetPropertyValue(nameof(Kontrahent), ref fKontrahent, value); }
+    }
+}
