@@ -15,8 +15,8 @@ namespace Allemex.Dodatki
             Width = 400; Height = 120;
             StartPosition = FormStartPosition.CenterParent;
             PoleNazwa.Text = model.Nazwa;
-            var ok = new SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
-            var anuluj = new SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel, Dock = DockStyle.Bottom };
+            var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+            var anuluj = new Button { Text = "Anuluj", DialogResult = DialogResult.Cancel, Dock = DockStyle.Bottom };
             Controls.AddRange(new Control[] { PoleNazwa, anuluj, ok });
             AcceptButton = ok;
             CancelButton = anuluj;

@@ -284,6 +284,14 @@ namespace Allemex.Dodatki
             }
         }
 
+        /// <summary>Address of the tax office's VAT white-list service (KontrahenciObsluga.SprawdzStatusVAT).</summary>
+        [NonPersistent]
+        public static string BialaLista_Adres
+        {
+            get => _GetString(nameof(BialaLista_Adres)) ?? "https://wl-api.mf.gov.pl";
+            set => _Set(nameof(BialaLista_Adres), value);
+        }
+
         [NonPersistent]
         [Delayed]
         public static bool KwitWagowy_DrukujSkanPieczatki

@@ -4,8 +4,6 @@ using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using System.Security.Cryptography;
 using System.Security;
 using System.Drawing;
@@ -23,7 +21,7 @@ namespace Allemex.Dodatki
     /// overwriting that change.
     /// </summary>
     [OptimisticLocking(true), Persistent("uzytkownicy")]
-    public class Uzytkownik : XPLiteObject
+    public partial class Uzytkownik : XPLiteObject
     {
         /// <summary>
         /// One logged-in account shared by the whole process through the static Zalogowany

@@ -3,26 +3,19 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Allemex;
 using Allemex.Dodatki;
 using Allemex.Dodatki.Slowniki;
 using Allemex.Dodatki.ViewModel;
 
-using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
-using Allemex.Dodatki.Administracja.MobileApi_Edit;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraRichEdit.Export.Rtf;
 using DevExpress.XtraRichEdit;
 using DevExpress.Data.Filtering;
-using DevExpress.XtraReports;
-using DevExpress.XtraGrid;
-using DevExpress.Spreadsheet;
-using Allemex.Dodatki.Administracja.MobileApi_Adresy;
 using Allemex.Dodatki.BialaKsiega;
-using System.Diagnostics.Eventing.Reader;
-using Allemex.Dodatki.KSeF.KSeF;
+using Allemex.Dokumenty;
+using Allemex.Kasa;
+using Allemex.Towary;
+using DevExpress.Xpo.DB;
 
 namespace Allemex.Kontrahenci
 {
@@ -194,7 +187,8 @@ namespace Allemex.Kontrahenci
         /// <summary>True when a row of typ has the property pole equal to id.</summary>
         public static bool IsReferenced(Session sesja, Type typ, string pole, int id)
         {
-            return sesja.FindObject(typ, new BinaryOperator(pole, id)) != null;
+            return typeof(Session).GetMethod(nameof(Session.FindObject), new[] { typeof(CriteriaOperator) }).MakeGenericMethod(typ)
+                                  .Invoke(sesja, new object[] { new BinaryOperator(pole, id) }) != null;
         }
 
         public static bool IsReferenced(Session sesja, Type typ, OperandProperty pole, int id)

@@ -15,6 +15,9 @@ namespace DevExpress.XtraEditors
     public static class XtraMessageBox
     {
         public static bool AllowHtmlText { get; set; }
+
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+            => System.Windows.Forms.MessageBox.Show(text, caption, buttons, icon);
     }
 
     public class XtraForm : Form { }
@@ -24,6 +27,13 @@ namespace DevExpress.XtraEditors
     public class HyperLinkEdit : LinkLabel { }
 
     public class DropDownButton : Button { }
+
+    /// <summary>A ComboBox whose Properties.Items are its items.</summary>
+    public class ComboBoxEdit : ComboBox
+    {
+        public ComboBoxEdit() { Properties = new Repository.RepositoryItemComboBox(this); }
+        public Repository.RepositoryItemComboBox Properties { get; }
+    }
 }
 
 namespace DevExpress.XtraEditors.Repository
@@ -32,6 +42,11 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTextEdit : RepositoryItem { }
     public class RepositoryItemHyperLinkEdit : RepositoryItem { }
     public class RepositoryItemMemoEdit : RepositoryItem { }
+    public class RepositoryItemComboBox : RepositoryItem
+    {
+        internal RepositoryItemComboBox(ComboBox pole) { Items = pole.Items; }
+        public ComboBox.ObjectCollection Items { get; }
+    }
 }
 
 namespace DevExpress.Skins
