@@ -1634,9 +1634,9 @@ namespace CYVETO
 
         private void Przycisk_KEOK_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
-            uint uprawnienie = Uzytkownik.UprawnienieNaWidok((int)EntitiesUAM.DokumentyKPOK.IDUAM);
+            uint uprawnienie = Uzytkownik.UprawnienieNaWidok((int)EntitiesUAM.DokumentyKEOK.IDUAM);
 
-            if (Uzycie.Blokada((int)EntitiesUAM.DokumentyKPOK.IDUAM, uprawnienie) == Uzycie.WynikBlokady.NieKolidujeZLicencja)
+            if (Uzycie.Blokada((int)EntitiesUAM.DokumentyKEOK.IDUAM, uprawnienie) == Uzycie.WynikBlokady.NieKolidujeZLicencja)
             {
                 CYVETO.Dokumenty.KEOK.KEOK_Lista okno = new CYVETO.Dokumenty.KEOK.KEOK_Lista(false, uprawnienie);
                 okno.MdiParent = this;

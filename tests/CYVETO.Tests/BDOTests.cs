@@ -4,7 +4,11 @@ using Allemex.API.Client;
 using Allemex.Dodatki;
 using Allemex.Dodatki.BDO.Model;
 using Allemex.Dodatki.BDO.ViewModel;
+using Allemex.KontrolaUprawnien;
+using Allemex.Odpady;
 using Allemex.Odpady.Model;
+using CYVETO.Dokumenty.KEO;
+using CYVETO.Dokumenty.KEOK;
 using BDO;
 using DevExpress.Xpo;
 using Newtonsoft.Json.Linq;
@@ -140,6 +144,44 @@ namespace CYVETO.Tests
             Assert.Single(viii.PrzekazanieKrajowe); Assert.Single(viii.PrzekazanieZagranica); Assert.Single(viii.Pojazdy);
             Assert.Single(viii.Przejmujacy); Assert.Single(viii.PrzekazanieStrzepiarka);
             Assert.Single(Assert.Single(w.Dzial_XIII).Odpady);
+        }
+
+        [Fact]
+        public void KEO_Lista_PokazujeKarty_IZapisujeWpis()
+        {
+            using (var uow = new UnitOfWork()) { new xKEO(uow) { Numer = "KEO/1", Rok = 2024 }; uow.CommitChanges(); }
+            using (var okno = new KEO_Lista((uint)UAMUprawnienie.Wszystkie))
+            {
+                okno.Show();
+                Assert.Equal("KEO/1", Assert.Single(okno.Lista).Numer);
+                okno.Pozycje.Dodaj().Masa = 1.5m;
+                Assert.Equal(1, okno.Pozycje.Rows.Count);
+                okno.Zapisz();
+            }
+            Assert.Equal(1.5m, Assert.Single(Assert.Single(new XPCollection<xKEO>(new Session())).Pozycje).Masa);
+        }
+
+        [Fact]
+        public void KEOK_Lista_PokazujeKarty_IZapisujeWpis_DodawanieTylkoZPrawem()
+        {
+            using (var uow = new UnitOfWork()) { new KEOK(uow) { Numer = "KEOK/1", Rok = 2024 }; uow.CommitChanges(); }
+            using (var okno = new KEOK_Lista(false, (uint)UAMUprawnienie.Wszystkie))
+            {
+                okno.Show();
+                Assert.Equal("KEOK/1", Assert.Single(okno.Lista).Numer);
+                okno.Przyjecie.Dodaj().MasaPrzyjeta = 2m;
+                okno.Przekazanie.Dodaj().MasaPrzekazana = 1m;
+                okno.Zapisz();
+            }
+            var karta = Assert.Single(new XPCollection<KEOK>(new Session()));
+            Assert.Equal(2m, Assert.Single(karta.Przyjecie).MasaPrzyjeta);
+            Assert.Equal(1m, Assert.Single(karta.Przekazanie).MasaPrzekazana);
+
+            using (var okno = new KEOK_Lista(false, (uint)UAMUprawnienie.Odczyt))
+            {
+                okno.Show();
+                Assert.Null(okno.Odebrane.Dodaj());
+            }
         }
     }
 }
