@@ -25,12 +25,16 @@ namespace BDO
         /// <summary>Cards held; each needs a "dataModyfikacji" date.</summary>
         public List<JObject> KartyKPOK { get; } = new List<JObject>();
 
-        public SerwerBDO()
+        /// <summary>Serves on the given port, or on a free one when it is 0.</summary>
+        public SerwerBDO(int port = 0)
         {
-            var tcp = new TcpListener(IPAddress.Loopback, 0);
-            tcp.Start();
-            int port = ((IPEndPoint)tcp.LocalEndpoint).Port;
-            tcp.Stop();
+            if (port == 0)
+            {
+                var tcp = new TcpListener(IPAddress.Loopback, 0);
+                tcp.Start();
+                port = ((IPEndPoint)tcp.LocalEndpoint).Port;
+                tcp.Stop();
+            }
             Adres = "http://127.0.0.1:" + port;
             listener.Prefixes.Add(Adres + "/");
             listener.Start();
@@ -113,5 +117,17 @@ namespace BDO
         }
 
         public void Dispose() { listener.Close(); }
+
+        /// <summary>By hand: BDO.exe PORT CLIENT_ID SECRET [CARDS.json] (a JSON array of cards).</summary>
+        static void Main(string[] args)
+        {
+            using (var serwer = new SerwerBDO(int.Parse(args[0])))
+            {
+                serwer.DodajKonto(args[1], args[2]);
+                if (args.Length > 3) serwer.KartyKPOK.AddRange(JArray.Parse(File.ReadAllText(args[3])).Cast<JObject>());
+                Console.WriteLine("BDO: " + serwer.Adres + " (Enter ends)");
+                Console.ReadLine();
+            }
+        }
     }
 }

@@ -80,8 +80,9 @@ namespace CYVETO.Tests
         [Fact]
         public void Pobierz_TworzyKarty_APotemJeAktualizuje()
         {
-            Uzytkownik.BDO_PobierzToken(Konto("klient", "sekret"), "MPD-1");
-            string token = serwer.Tokeny.Single();
+            int konto = Konto("klient", "sekret");
+            Uzytkownik.BDO_PobierzToken(konto, "MPD-1");
+            string token = new Session().GetObjectByKey<Uzytkownik>(konto).TokenyBDO.Single().Token;
             serwer.KartyKPOK.Add(Karta("A", new DateTime(2024, 1, 1), 1m, "A1"));
             serwer.KartyKPOK.Add(Karta("B", new DateTime(2024, 3, 1), 2m, "B1"));
 
