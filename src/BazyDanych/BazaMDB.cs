@@ -11,30 +11,44 @@ namespace Allemex.BazyDanych
         private string nazwa_pliku;
         private OleDbConnection polaczenie;
         private bool polaczenie_otwarte;
+        private const string Dostawca = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void KompaktujBaze(string nazwa_pliku)
         {
+            string tymczasowy = nazwa_pliku + ".tmp";
+            new JRO.JetEngine().CompactDatabase(Dostawca + nazwa_pliku, Dostawca + tymczasowy + ";Jet OLEDB:Engine Type=5");
+            System.IO.File.Delete(nazwa_pliku);
+            System.IO.File.Move(tymczasowy, nazwa_pliku);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public BazaMDB()
         {
+            katalog = new CatalogClass();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Otworz(string plik)
         {
+            nazwa_pliku = plik;
+            polaczenie = new OleDbConnection(Dostawca + plik);
+            polaczenie.Open();
+            polaczenie_otwarte = true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Utworz(string plik)
         {
+            katalog.Create(Dostawca + plik + ";Jet OLEDB:Engine Type=5");
+            nazwa_pliku = plik;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Zamknij()
         {
+            polaczenie?.Close();
+            polaczenie_otwarte = false;
         }
 
         public string NazwaPliku
@@ -42,7 +56,7 @@ namespace Allemex.BazyDanych
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return nazwa_pliku;
             }
         }
 
@@ -51,11 +65,12 @@ namespace Allemex.BazyDanych
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return polaczenie;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                polaczenie = value;
             }
         }
 
@@ -64,7 +79,7 @@ namespace Allemex.BazyDanych
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return false;
+                return polaczenie_otwarte;
             }
         }
     }

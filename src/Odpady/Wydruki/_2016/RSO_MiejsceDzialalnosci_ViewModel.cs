@@ -1,12 +1,9 @@
 using System;
 using System.Drawing.Printing;
-using DevExpress.XtraPrinting;
 
 
 
-using DevExpress.Export;
 
-using DevExpress.Utils;
 
 namespace Allemex.Odpady.Wydruki._2016
 {
