@@ -19,9 +19,7 @@ namespace CYVETO.Tests
             Assert.Equal(tekstowy ? null : new[] { "7" }, f.ValuesNumber);
         }
 
-        static doLoginCompletedEventArgs Wynik(object[] wyniki, Exception blad) =>
-            (doLoginCompletedEventArgs)Activator.CreateInstance(typeof(doLoginCompletedEventArgs),
-                BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { wyniki, blad, false, null }, null);
+        static doLoginCompletedEventArgs Wynik(object[] wyniki, Exception blad) => new doLoginCompletedEventArgs(wyniki, blad, false, null);
 
         [Fact]
         public void WynikWebApi_ZwracaWynikiZKtorymiPowstal()
