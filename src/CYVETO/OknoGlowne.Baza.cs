@@ -15,7 +15,7 @@ namespace CYVETO
         void PokazInformacje_BazaDanych()
         {
             PasekStanu_NazwaBazy.Caption = "Baza: " + (Polaczenie.Baza == null ? "brak" : Path.GetFileNameWithoutExtension(Polaczenie.Baza));
-            PasekStanu_OpisBazy.Caption = "Stan danych: " + Wspolne.StanDanych;
+            PasekStanu_OpisBazy.Caption = "Stan danych: " + Wspolne.WczytajStanDanych();
             PasekStanu_Serwer.Caption = "Serwer: SQLite " + (Polaczenie.Baza == null ? "" : Path.GetDirectoryName(Polaczenie.Baza));
             PasekStanu_Uzytkownik.Caption = "Użytkownik: " + Uzytkownik.NazwaZalogowanego;
         }
