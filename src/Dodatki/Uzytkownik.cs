@@ -4,8 +4,6 @@ using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using System.Security.Cryptography;
 using System.Security;
 using System.Drawing;
@@ -23,7 +21,7 @@ namespace Allemex.Dodatki
     /// overwriting that change.
     /// </summary>
     [OptimisticLocking(true), Persistent("uzytkownicy")]
-    public class Uzytkownik : XPLiteObject
+    public partial class Uzytkownik : XPLiteObject
     {
         /// <summary>
         /// One logged-in account shared by the whole process through the static Zalogowany
@@ -1691,7 +1689,7 @@ namespace Allemex.Dodatki
             XPCollection<Uzytkownik> Lista = GenerujListe(Sesja);
             if (Lista.Count == 0)
             {
-                Uzytkownik Admin = new Uzytkownik(Sesja) { Nazwa = "admin", PelnaNazwa = "Administrator", Typ = 0, Domyslne = true };
+                Uzytkownik Admin = new Uzytkownik(Sesja) { Nazwa = "admin", PelnaNazwa = "Administrator", Typ = 0 };
                 Admin.Save();
                 Lista.Add(Admin);
             }
@@ -1700,6 +1698,7 @@ namespace Allemex.Dodatki
             Zalogowany = Lista.FirstOrDefault(p => p.Domyslne) ?? Szef;
             if (Zalogowany != null)
                 OpContext.Zalogowany = OpContext.Utworz(Zalogowany);
+            Allemex.KontrolaUprawnien.UprawnieniaManager.WyczyscProfilUzytkownika();
             return Zalogowany;
         }
 

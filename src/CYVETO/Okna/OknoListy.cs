@@ -44,6 +44,9 @@ namespace CYVETO.Okna
         /// <summary>Which records the window lists; all by default.</summary>
         protected virtual CriteriaOperator Kryteria => null;
 
+        /// <summary>The records the window lists, read in its session.</summary>
+        protected virtual XPCollection<T> Rekordy(Session sesja) => new XPCollection<T>(sesja, Kryteria, null);
+
         public T Biezacy => Siatka.CurrentRow?.DataBoundItem as T;
 
         /// <summary>Reads the records again; unsaved changes are dropped.</summary>
@@ -51,7 +54,7 @@ namespace CYVETO.Okna
         {
             Sesja?.Dispose();
             Sesja = new UnitOfWork(XpoDefault.DataLayer);
-            Lista = new BindingList<T>(new XPCollection<T>(Sesja, Kryteria, null).ToList());
+            Lista = new BindingList<T>(Rekordy(Sesja).ToList());
             Siatka.DataSource = Lista;
         }
 

@@ -32,6 +32,7 @@ namespace Allemex.Funkcje.PolaczenieSQL
             Baza = plik;
             CYVETO.Properties.Settings.Default.DomyslnaBazaDanych = plik;
             CYVETO.Properties.Settings.Default.Save();
+            Allemex.Dodatki.Uzytkownik.ZalogujDomyslne();
         }
     }
 }

@@ -24,6 +24,12 @@ namespace DevExpress.XtraEditors
     public class HyperLinkEdit : LinkLabel { }
 
     public class DropDownButton : Button { }
+
+    /// <summary>A drop-down list; its Properties (the editor's settings, with Items) are the control itself here.</summary>
+    public class ComboBoxEdit : ComboBox
+    {
+        public ComboBoxEdit Properties => this;
+    }
 }
 
 namespace DevExpress.XtraEditors.Repository

@@ -18,7 +18,8 @@ namespace DevExpress.Xpo
         readonly Session session;
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
         readonly Dictionary<string, object> collections = new Dictionary<string, object>();
-        internal bool IsLoading, IsNew, IsDirty, IsDeleted;
+        public bool IsLoading { get; internal set; }
+        internal bool IsNew, IsDirty, IsDeleted;
         internal long? LockValue;
 
         protected PersistentBase() : this(null) { }
