@@ -55,6 +55,13 @@ namespace CYVETO.Tests
             Assert.Equal((uint)UAMUprawnienie.Wszystkie, Uzytkownik.UprawnienieNaWidok(Operatorzy.Lista));
             Assert.True(UprawnieniaManager.SprawdzUprawnienie("Funkcje.Menu.Uzytkownik"));
             Assert.Equal(Uzytkownik.Zalogowany.Id, Uzytkownik.Id_UzytkownikSzef);
+            using (var uow = new UnitOfWork())
+            {
+                var up = Uzytkownik.UtworzUprawnienie(uow, "Funkcje.Nowa", "M", "O", 2, "s"); // missing: created for the logged-in account
+                uow.CommitChanges();
+                Assert.Equal(Uzytkownik.Zalogowany.Id, up.Uzytkownik.Id);
+                Assert.Equal(2, Uzytkownik.PobierzWartoscUprawnienia("Funkcje.Nowa", Uzytkownik.Zalogowany.Id));
+            }
         }
 
         [Fact]
