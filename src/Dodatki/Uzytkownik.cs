@@ -1694,7 +1694,7 @@ namespace Allemex.Dodatki
             XPCollection<Uzytkownik> Lista = GenerujListe(Sesja);
             if (Lista.Count == 0)
             {
-                Uzytkownik Admin = new Uzytkownik(Sesja) { Nazwa = "admin", PelnaNazwa = "Administrator", Typ = 0, Domyslne = true };
+                Uzytkownik Admin = new Uzytkownik(Sesja) { Nazwa = "admin", PelnaNazwa = "Administrator", Typ = 0 };
                 Admin.Save();
                 Lista.Add(Admin);
             }
@@ -1703,6 +1703,7 @@ namespace Allemex.Dodatki
             Zalogowany = Lista.FirstOrDefault(p => p.Domyslne) ?? Szef;
             if (Zalogowany != null)
                 OpContext.Zalogowany = OpContext.Utworz(Zalogowany);
+            Allemex.KontrolaUprawnien.UprawnieniaManager.WyczyscProfilUzytkownika();
             return Zalogowany;
         }
 
