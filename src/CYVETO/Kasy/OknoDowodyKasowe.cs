@@ -1,9 +1,34 @@
-using System.Windows.Forms;
+using System;
+using Allemex.Kasa;
+using Allemex.Kontrahenci;
+using CYVETO.Okna;
+using DevExpress.Data.Filtering;
 
 namespace CYVETO.Kasy
 {
-    public class OknoDowodyKasowe : Form
+    /// <summary>The cash receipts (KP, wplaty true) or payments (KW, wplaty false).</summary>
+    public class OknoDowodyKasowe : OknoListy<xOperacjaKasowa>
     {
-        public OknoDowodyKasowe(uint uprawnienie, bool wplaty) { }
+        readonly bool wplaty;
+
+        public OknoDowodyKasowe(uint uprawnienie, bool wplaty) : base(uprawnienie, "Numer", "Data", "Rejestr", "Kontrahent", "Kwota", "Opis")
+        {
+            this.wplaty = wplaty;
+            Text = wplaty ? "Wpłaty (KP)" : "Wypłaty (KW)";
+            Odswiez();
+            this.Wyborem<xOperacjaKasowa, xRejestrKasowy>("Rejestr");
+            this.Wyborem<xOperacjaKasowa, xKontrahent>("Kontrahent");
+        }
+
+        protected override CriteriaOperator Kryteria => new BinaryOperator(nameof(xOperacjaKasowa.Wplata), wplaty);
+
+        public override xOperacjaKasowa Dodaj()
+        {
+            var dowod = base.Dodaj();
+            if (dowod == null) return null;
+            dowod.Wplata = wplaty;
+            dowod.Data = DateTime.Today;
+            return dowod;
+        }
     }
 }

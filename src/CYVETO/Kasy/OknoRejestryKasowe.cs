@@ -1,9 +1,14 @@
-using System.Windows.Forms;
+using Allemex.Kasa;
+using CYVETO.Okna;
 
 namespace CYVETO.Kasy
 {
-    public class OknoRejestryKasowe : Form
+    /// <summary>The cash registers with the balance of their documents.</summary>
+    public class OknoRejestryKasowe : OknoListy<xRejestrKasowy>
     {
-        public OknoRejestryKasowe(uint uprawnienie) { }
+        public OknoRejestryKasowe(uint uprawnienie) : base(uprawnienie, "Nazwa", "Saldo")
+        {
+            Text = "Rejestry kasowe";
+        }
     }
 }

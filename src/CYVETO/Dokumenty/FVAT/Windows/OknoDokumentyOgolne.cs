@@ -1,9 +1,17 @@
-using System.Windows.Forms;
+using Allemex.Faktury;
+using Allemex.Kontrahenci;
+using CYVETO.Okna;
 
 namespace CYVETO.Dokumenty.FVAT.Windows
 {
-    public class OknoDokumentyOgolne : Form
+    /// <summary>The VAT invoices.</summary>
+    public class OknoDokumentyOgolne : OknoListy<FakturaVAT>
     {
-        public OknoDokumentyOgolne(uint uprawnienie) { }
+        public OknoDokumentyOgolne(uint uprawnienie)
+            : base(uprawnienie, "Numer", "DataWystawienia", "Kontrahent", "WartoscNetto", "WartoscVAT", "WartoscBrutto")
+        {
+            Text = "Faktury VAT";
+            this.Wyborem<FakturaVAT, xKontrahent>("Kontrahent");
+        }
     }
 }
