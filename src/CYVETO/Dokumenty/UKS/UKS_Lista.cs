@@ -11,12 +11,14 @@ namespace CYVETO.Dokumenty.UKS
     /// <summary>The UKS documents; below the list, the waste lines of the selected document.</summary>
     public class UKS_Lista : OknoListy<xUKS>
     {
-        public readonly GridControl SiatkaPozycji = new GridControl { Dock = DockStyle.Bottom, Height = 200, AllowUserToAddRows = false };
+        public readonly GridControl SiatkaPozycji = new GridControl { Dock = DockStyle.Bottom, Height = 200, AutoGenerateColumns = false, AllowUserToAddRows = false };
 
         public UKS_Lista(uint uprawnienie) : base(uprawnienie, "Numer", "Data", "Kontrahent")
         {
             Text = "Dokumenty UKS";
             this.Wyborem<xUKS, xKontrahent>("Kontrahent");
+            foreach (string kolumna in new[] { "KodOdpadu", "Nazwa", "Masa" })
+                SiatkaPozycji.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = kolumna, HeaderText = kolumna, Name = kolumna });
             SiatkaPozycji.ReadOnly = Siatka.ReadOnly;
             Pasek.Items.Add(new ToolStripButton("Dodaj pozycję", null, (s, e) => DodajPozycje(Biezacy)) { Enabled = Ma(UAMUprawnienie.Dodawanie) || Ma(UAMUprawnienie.Modyfikacja) });
             Siatka.SelectionChanged += (s, e) => PokazPozycje();
@@ -26,11 +28,7 @@ namespace CYVETO.Dokumenty.UKS
 
         void PokazPozycje()
         {
-            SiatkaPozycji.DataSource = null;
-            SiatkaPozycji.Columns.Clear();
-            if (Biezacy != null) SiatkaPozycji.DataSource = Biezacy.Pozycje.ToList();
-            foreach (var kolumna in new[] { "Id", "Dokument" }.Where(k => SiatkaPozycji.Columns.Contains(k)))
-                SiatkaPozycji.Columns[kolumna].Visible = false;
+            SiatkaPozycji.DataSource = Biezacy?.Pozycje.ToList();
         }
 
         /// <summary>A new waste line of the document (saved by Zapisz).</summary>
