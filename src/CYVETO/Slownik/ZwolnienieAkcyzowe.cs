@@ -1,9 +1,14 @@
-using System.Windows.Forms;
+using Allemex.Kontrahenci;
+using CYVETO.Okna;
 
 namespace CYVETO.Slownik
 {
-    public class ZwolnienieAkcyzowe : Form
+    /// <summary>The contractors' excise exemptions.</summary>
+    public class ZwolnienieAkcyzowe : OknoListy<ZwolnienieOdAkcyzy>
     {
-        public ZwolnienieAkcyzowe(uint uprawnienie) { }
+        public ZwolnienieAkcyzowe(uint uprawnienie) : base(uprawnienie, "NumerDokumentu", "DataOd", "DataDo")
+        {
+            this.DodajKolumneWyboru<ZwolnienieOdAkcyzy, xKontrahent>("Kontrahent");
+        }
     }
 }

@@ -1,4 +1,6 @@
-using System.Windows.Forms;
+using Allemex.Kontrahenci;
+using Allemex.Odpady;
+using CYVETO.Okna;
 
 namespace CYVETO
 {
@@ -6,9 +8,16 @@ namespace CYVETO
     {
         public static class PWK
         {
-            public class PWK_Lista : Form
+            /// <summary>Proposals to exchange a contractor's container.</summary>
+            public class PWK_Lista : OknoListy<PropozycjaWymianyKontenera>
             {
-                public PWK_Lista(uint uprawnienie) { }
+                public PWK_Lista(uint uprawnienie) : base(uprawnienie, "Data")
+                {
+                    Text = WidokNazwa(PropozycjaWymianyKontenera_Lista);
+                    this.DodajKolumneWyboru<PropozycjaWymianyKontenera, Kontener>("Kontener");
+                    this.DodajKolumneWyboru<PropozycjaWymianyKontenera, xKontrahent>("Kontrahent");
+                    this.DodajKolumneWyboru("Status", () => System.Enum.GetValues(typeof(PropozycjaWymianyKontenera.StatusPropozycji)));
+                }
             }
         }
     }
