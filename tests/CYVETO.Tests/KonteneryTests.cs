@@ -47,7 +47,6 @@ namespace CYVETO.Tests
             Zapisany(() => new Slownik_Kontener(Wszystkie), r => { r.Nazwa = "KP7"; r.Pojemnosc = 7m; });
             using (var okno = new OpcjePomocnicze_Kontener(Wszystkie, false, false, false, false, false))
             {
-                okno.Show();
                 okno.Dodaj().Numer = "K-1";
                 var wiersz = okno.Siatka.Rows[0];
                 wiersz.Cells["Rodzaj"].Value = okno.Sesja.Query<RodzajKontenera>().Single();
