@@ -1,26 +1,36 @@
+using System;
+using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 
 namespace CYVETO.Okna
 {
+    /// <summary>
+    /// A list window's column whose value is picked from a list (records of another class, values of
+    /// an enum); the list is read again from the window's session each time the window refreshes.
+    /// A text column of the same name, if the window has one, is replaced in its place.
+    /// </summary>
     public static class KolumnaWyboru
     {
-        /// <summary>
-        /// Turns the list window's column of a reference (to R) into a drop-down of the R records of
-        /// the window's session, shown by their ToString; the choice is read again whenever the list is.
-        /// </summary>
-        public static void Wyborem<T, R>(this OknoListy<T> okno, string nazwa) where T : XPBaseObject where R : class
+        public static DataGridViewComboBoxColumn DodajKolumneWyboru<T>(this OknoListy<T> okno, string wlasciwosc, Func<IList> lista) where T : XPBaseObject
         {
-            var siatka = okno.Siatka;
-            var stara = siatka.Columns[nazwa];
-            var kolumna = new DataGridViewComboBoxColumn { DataPropertyName = nazwa, HeaderText = stara.HeaderText, Name = nazwa };
-            int i = stara.Index;
-            siatka.Columns.Remove(stara);
-            siatka.Columns.Insert(i, kolumna);
-            void Wczytaj() => kolumna.DataSource = new XPCollection<R>(okno.Sesja).ToList();
-            siatka.DataSourceChanged += (s, e) => Wczytaj();
-            Wczytaj();
+            var kolumna = new DataGridViewComboBoxColumn { DataPropertyName = wlasciwosc, HeaderText = wlasciwosc.Replace('_', ' '), Name = wlasciwosc, DataSource = lista() };
+            okno.Siatka.DataSourceChanged += (s, e) => kolumna.DataSource = lista();
+            var tekstowa = okno.Siatka.Columns[wlasciwosc];
+            if (tekstowa == null) okno.Siatka.Columns.Add(kolumna);
+            else
+            {
+                kolumna.HeaderText = tekstowa.HeaderText;
+                int i = tekstowa.Index;
+                okno.Siatka.Columns.Remove(tekstowa);
+                okno.Siatka.Columns.Insert(i, kolumna);
+            }
+            return kolumna;
         }
+
+        /// <summary>A reference to a record of class TW, picked from all its records.</summary>
+        public static DataGridViewComboBoxColumn DodajKolumneWyboru<T, TW>(this OknoListy<T> okno, string wlasciwosc) where T : XPBaseObject where TW : XPBaseObject
+            => okno.DodajKolumneWyboru(wlasciwosc, () => new XPCollection<TW>(okno.Sesja).ToList());
     }
 }
