@@ -1,4 +1,4 @@
-using NordeNor;
+using Allemex.Dodatki;
 using DevExpress.Xpo;
 
 namespace Allemex.Ustawienia;
@@ -301,9 +301,8 @@ public class xPieczatka : XPLiteObject
 
     public static XPCollection<xPieczatka_Podatnik> PobierzPodatnikow(Session sesja)
     {
-        // This collection is not filtered by owner, so it holds the taxpayers of every xPieczatka
-        // in the database and not only this one's. Use Podatnicy when only the current record's
-        // taxpayers are wanted.
+        // Not filtered by owner: the taxpayers of every xPieczatka, which is the firm's own single
+        // record.
         var wszystkieKlicze = new XPCollection<xPieczatka_Podatnik>(sesja);
 
         return wszystkieKlicze;
@@ -890,42 +889,54 @@ public class xPieczatka : XPLiteObject
 
     // -- pola niezapisywane
     [DisplayName("Ulica"), NonPersistent]
-    public string PelnaUlica { get; }
+    public string PelnaUlica => Text.CalyAdres(fUlica, fNrDomu, fNrLokalu);
 
     [Delayed(), NonPersistent]
-    public string PelnyAdres { get; }
+    public string PelnyAdres => TextModel.Polacz("\n", PelnaUlica, TextModel.Polacz(" ", fKodPocztowy, fMiasto));
     
     [Delayed, NonPersistent]
-    public string PelnyAdresWiersz { get; }
+    public string PelnyAdresWiersz => PelnyAdres.Replace("\n", ", ");
     
     [NonPersistent]
-    public string Dane { get; }
+    public string Dane => TextModel.Polacz("\n", fNazwa, PelnyAdres, string.IsNullOrEmpty(fNIP) ? null : "NIP " + fNIP, string.IsNullOrEmpty(fREGON) ? null : "REGON " + fREGON);
     
     [NonPersistent]
-    public string Dane_Nazwa_Adres { get; }
+    public string Dane_Nazwa_Adres => TextModel.Polacz("\n", fNazwa, PelnyAdres);
     
     [NonPersistent]
-    public string Dane_Wiersz { get; }
+    public string Dane_Wiersz => Dane.Replace("\n", ", ");
 
     /// <summary>
-    /// Static members are not mapped by XPO at all. The attributes here only matter to tools that
-    /// read them through reflection, and any value is shared by every instance and session.
+    /// Static members are not mapped by XPO at all: these read the firm's record from the
+    /// connected database on every call.
     /// </summary>
     [NonPersistent, Delayed()]
-    public static string DaneFirmy { get; }
+    public static string DaneFirmy => Odczytaj(f => f.Dane);
     [NonPersistent, Delayed()]
-    public static string Firma_Nazwa { get; }
+    public static string Firma_Nazwa => Odczytaj(f => f.Nazwa);
     [NonPersistent]
-    public string DaneOddzialu { get; }
+    public string DaneOddzialu => TextModel.Polacz("\n", fLokalnyOddzial_Nazwa, Text.CalyAdres(fLokalnyOddzial_Ulica, fLokalnyOddzial_NrDomu, fLokalnyOddzial_NrLokalu),
+        TextModel.Polacz(" ", fLokalnyOddzial_KodPocztowy, fLokalnyOddzial_Miasto), string.IsNullOrEmpty(fLokalnyOddzial_Telefon) ? null : "tel. " + fLokalnyOddzial_Telefon);
 
     [NonPersistent]
-    public string DaneFirmyOddzial { get; }
+    public string DaneFirmyOddzial => TextModel.Polacz("\n", Dane, DaneOddzialu);
     [NonPersistent]
-    public static string DaneFirmy_Oddzial { get; }
+    public static string DaneFirmy_Oddzial => Odczytaj(f => f.DaneFirmyOddzial);
     [NonPersistent]
-    public static string DaneFirmy_Telefon { get; }
+    public static string DaneFirmy_Telefon => Odczytaj(f => TextModel.Polacz("\n", f.Dane, TextModel.Polacz(", ",
+        string.IsNullOrEmpty(f.Telefon) ? null : "tel. " + f.Telefon, string.IsNullOrEmpty(f.Fax) ? null : "fax " + f.Fax)));
     [NonPersistent]
-    public static string DaneFirmyHTML { get; }
+    public static string DaneFirmyHTML => Odczytaj(f => "<b>" + TextModel.Html(f.Nazwa) + "</b><br>" + TextModel.Html(TextModel.Polacz("\n", f.PelnyAdres, string.IsNullOrEmpty(f.NIP) ? null : "NIP " + f.NIP)));
+
+    /// <summary>A text of the firm's record in the connected database, read in a session of its own; "" when there is no record.</summary>
+    static string Odczytaj(System.Func<xPieczatka, string> tekst)
+    {
+        using (var sesja = new Session(XpoDefault.DataLayer))
+        {
+            var firma = Pobierz(sesja);
+            return firma == null ? "" : tekst(firma);
+        }
+    }
 
 
     public static xPieczatka Pobierz(Session sesja)
@@ -939,23 +950,43 @@ public class xPieczatka : XPLiteObject
             sesja.FindObject<xPieczatka>(PersistentCriteriaEvaluationBehavior.InTransaction, null);
         return pieczatka;
     }
+    /// <summary>Where the firm's waste goes: its place of business, or its address when none is given.</summary>
     [NonPersistent]
-    public static string MiejscePrzeznaczenia { get; }
+    public static string MiejscePrzeznaczenia => Odczytaj(f => string.IsNullOrWhiteSpace(f.MiejsceDzialalnosci) ? f.Dane_Nazwa_Adres : f.MiejsceDzialalnosci);
 
     [NonPersistent]
-    public string MiejsceDzialalnosci { get;  }
+    public string MiejsceDzialalnosci => TextModel.Polacz("\n", fMiejsceProwadzeniaDzialalnosci, AdresMiejscaDzialalnosci);
 
     [NonPersistent]
-    public string AdresMiejscaDzialalnosci { get; }
+    public string AdresMiejscaDzialalnosci => TextModel.Polacz(", ", Text.CalyAdres(fMiejsceProwadzenia_Ulica, fMiejsceProwadzenia_NrDomu, fMiejsceProwadzenia_NrLokalu),
+        TextModel.Polacz(" ", fMiejsceProwadzenia_KodPocztowy, fMiejsceProwadzenia_Miasto));
     
 
+    /// <summary>Creates the firm's record in the connected database when there is none.</summary>
     public static void UtworzDomyslne()
     {
+        using (UnitOfWork uow = new UnitOfWork(XpoDefault.DataLayer))
+        {
+            if (Pobierz(uow) != null) return;
+            new xPieczatka(uow).Save();
+            uow.CommitChanges();
+        }
     }
 
+    /// <summary>Brings the schema up to date and repairs the firm's record: creates it when missing, fills
+    /// the country code, and cleans NIP and REGON as xKontrahent does.</summary>
     public static void Popraw()
     {
-        
+        using (UnitOfWork uow = new UnitOfWork(XpoDefault.DataLayer))
+        {
+            uow.UpdateSchema();
+            xPieczatka firma = Pobierz(uow) ?? new xPieczatka(uow);
+            if (string.IsNullOrWhiteSpace(firma.KodKraju)) firma.KodKraju = "PL";
+            firma.NIP = Text.WyczyscNumeryNIPPESELREGON(Text.PopraweOznaczeniePolskiegoNIP(firma.NIP));
+            firma.REGON = Text.WyczyscNumeryNIPPESELREGON(firma.REGON);
+            firma.Save();
+            uow.CommitChanges();
+        }
     }
 
     /// <summary>
@@ -965,5 +996,6 @@ public class xPieczatka : XPLiteObject
     public override void AfterConstruction()
     {
         base.AfterConstruction();
+        KodKraju = "PL";
     }
 }
