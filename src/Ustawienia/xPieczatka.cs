@@ -301,8 +301,9 @@ public class xPieczatka : XPLiteObject
 
     public static XPCollection<xPieczatka_Podatnik> PobierzPodatnikow(Session sesja)
     {
-        // Not filtered by owner: the taxpayers of every xPieczatka, which is the firm's own single
-        // record.
+        // This collection is not filtered by owner, so it holds the taxpayers of every xPieczatka
+        // in the database and not only this one's. Use Podatnicy when only the current record's
+        // taxpayers are wanted.
         var wszystkieKlicze = new XPCollection<xPieczatka_Podatnik>(sesja);
 
         return wszystkieKlicze;
