@@ -766,6 +766,9 @@ namespace CYVETO
                     this.Text += $" [{Wersja.ToString(3)}]";
                     break;
             }
+
+            // The price list is downloaded in the background once the window has loaded.
+            PobieranieCennika.RunWorkerAsync();
         }
 
         /// <summary>
