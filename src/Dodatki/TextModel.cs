@@ -8,7 +8,7 @@ namespace Allemex.Dodatki
     /// <summary>Display texts of a contractor: address lines, identifiers, plain and HTML data blocks.</summary>
     public static class TextModel
     {
-        static string Polacz(string sep, params string[] czesci)
+        internal static string Polacz(string sep, params string[] czesci)
         {
             return string.Join(sep, czesci.Where(c => !string.IsNullOrWhiteSpace(c)));
         }
@@ -72,7 +72,7 @@ namespace Allemex.Dodatki
                 string.IsNullOrEmpty(k.Telefon) ? null : "tel. " + k.Telefon, k.AdresEmail));
         }
 
-        static string Html(string s)
+        internal static string Html(string s)
         {
             return System.Net.WebUtility.HtmlEncode(s ?? "").Replace("\n", "<br>");
         }
