@@ -10,14 +10,13 @@ using Allemex.Dodatki;
 using Allemex.Kasa;
 using Allemex.API.Ustawienia;
 using Allemex.API.Tools;
-using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using Allemex.Dodatki.Raporty_Deklaracji;
 using Allemex.Odpady.ViewModel;
 using Allemex.Odpady.Model;
 using Allemex.Ustawienia;
 namespace Allemex.Odpady
 {	
+	using Magazyn = global::Allemex.Magazyn.Magazyn;
 	/// <summary>
 	/// The header of a waste purchase document. Optimistic locking rejects a save if the row
 	/// changed since it was loaded.
@@ -264,9 +263,9 @@ namespace Allemex.Odpady
 		[DelayedAttribute, Size(-1), DisplayName("Wartość (słownie)")]
 		public string WartoscSlownie
 		{
-			// This value comes from a persistent alias, and writes go through SetPropertyValue
+			// This value is a stored delayed column, and writes go through SetPropertyValue
 			// without a backing field.
-			get{ return (string)EvaluateAlias(nameof(WartoscSlownie)); }
+			get{ return GetDelayedPropertyValue<string>(nameof(WartoscSlownie)); }
 			set{ SetPropertyValue<string>(nameof(WartoscSlownie), value); }
 		}
 		private decimal fKosztTransportu;
@@ -291,7 +290,7 @@ namespace Allemex.Odpady
 		[NonPersistent, Delayed(true)]
 		public string Flaga_WyslanoDeklaracjePCC_Opis
 		{
-			get{ return (string)EvaluateAlias(nameof(Flaga_WyslanoDeklaracjePCC_Opis)); }
+			get{ return Flaga_WyslanoDeklaracjePCC ? "TAK" : "NIE"; }
 		}
 		private bool fZaksiegowano;
 		public bool Zaksiegowano
@@ -349,35 +348,40 @@ namespace Allemex.Odpady
 		[Delayed]
 		public string ProduktyOdpadowe
 		{
-			get { return (String)base.EvaluateAlias(nameof(ProduktyOdpadowe)); }
+			get { return Lista(a => a.Nazwa); }
 		}
 		[NonPersistent]
 		[Delayed]
 		public string KodyOdpadow
 		{
-			get { return (String)base.EvaluateAlias(nameof(KodyOdpadow)); }
+			get { return Lista(a => a.KodOdpadu); }
 		}
 		
 		[NonPersistent]
 		[Delayed]
 		public string RodzajOdpadow
 		{
-			get { return (String)base.EvaluateAlias(nameof(RodzajOdpadow)); }
+			get { return Lista(a => a.RodzajOdpadu); }
+		}
+		/// <summary>The distinct values of the lines' articles, joined with commas.</summary>
+		string Lista(Func<Artykul, string> wartosc)
+		{
+			return string.Join(", ", Pozycje.Where(p => p.Odpad != null).Select(p => wartosc(p.Odpad)).Where(w => !string.IsNullOrEmpty(w)).Distinct());
 		}
 		
 		[NonPersistent]
 		[Delayed]
 		public int Magazyn_Otworz
 		{
-			// The getter casts the alias result straight to Int32, so a null result throws.
-			get { return (Int32)base.EvaluateAlias(nameof(Magazyn_Otworz)); }
+			// The getter gives the warehouse's id, 0 when the document has none.
+			get { return Magazyn?.Id ?? 0; }
 			set { base.SetPropertyValue<Int32>(nameof(Magazyn_Otworz),  value); }
 		}
 		[NonPersistent]
 		[Delayed]
 		public string Status
 		{
-			get { return (String)base.EvaluateAlias(nameof(Status)); }
+			get { return Anulowany ? "Anulowany" : Bufor ? "Bufor" : Zablokowany ? "Zablokowany" : "Zatwierdzony"; }
 		}
 		
 		public xFPOM() : base()
@@ -448,7 +452,7 @@ namespace Allemex.Odpady
             get
             {
                 {
-                    return (List<ViewModel.xFPOMPozycja_ViewModel>)base.EvaluateAlias("PozycjeVM");
+                    return Pozycje.Select(p => new ViewModel.xFPOMPozycja_ViewModel { TypArtykulu = p.Odpad?.TypCeny ?? "", Ilosc = p.Ilosc, CenaTransportu = p.CenaTransportu }).ToList();
 
                 }
             }
@@ -512,8 +516,8 @@ namespace Allemex.Odpady
                 xIloscNetto += xPoz.IloscNetto;	
                 
             }
-            // PozycjeVM is evaluated through an alias each time it is read, so the view-model
-            // lines reflect the database, not unsaved edits to Pozycje.
+            // PozycjeVM is built from Pozycje each time it is read, so the view-model
+            // lines reflect unsaved edits to Pozycje too.
             foreach (var xPozVM in PozycjeVM)
             {
                 // An empty article type is treated the same as "int". Any other value adds nothing
@@ -552,11 +556,20 @@ namespace Allemex.Odpady
 	    }
 	    
 	    public void PrzeliczCeny() {
+	        // Each line's value is its quantity at its price, its tax that value at its rate
+	        // (both to the grosz); the document's totals are their sums.
+	        foreach (xFPOMPozycja xPoz in Pozycje)
+	        {
+	            xPoz.WartoscNetto = Math.Round(xPoz.Ilosc * xPoz.Cena, 2);
+	            xPoz.WartoscPodatku = Math.Round(xPoz.WartoscNetto * xPoz.StawkaPodatku, 2);
+	        }
+	        WartoscOdpadow = Pozycje.Sum(p => p.WartoscNetto);
+	        WartoscPodatku = Pozycje.Sum(p => p.WartoscPodatku);
 	    }
 	    
 	    /// <summary>
-	    /// This only records the line in a private list. It neither removes the line from Pozycje
-	    /// nor deletes it from the database.
+	    /// This removes the line from Pozycje and records it in a private list; Zapisz
+	    /// deletes it from the database.
 	    /// </summary>
 	    public void UsunPozycje(xFPOMPozycja xPozycja)
 	    {
@@ -566,6 +579,7 @@ namespace Allemex.Odpady
             
 			
             Usuniete.Add(xPozycja);
+            Pozycje.Remove(xPozycja);
 	    }
 	    
 	    public bool CzyMoznaUsunac()
@@ -576,12 +590,37 @@ namespace Allemex.Odpady
 	    
 	    public bool Usun()
 	    {
-	        return Archiwalny;
+	        if (!CzyMoznaUsunac())
+	            return false;
+	        // The document goes with its lines and its stock effect.
+	        Anulowany = true;
+	        ZapiszDoMagazynu();
+	        foreach (xFPOMPozycja xPoz in Pozycje)
+	            xPoz.Delete();
+	        Delete();
+	        (Session as UnitOfWork)?.CommitChanges();
+	        return true;
 	    }
 
 		public static void Popraw()
 		{
-
+			// As xPWOdpady.Popraw: each series counter becomes one above the highest number
+			// (parsed as an integer, 0 when it does not parse) of its documents.
+			using (UnitOfWork uow = new UnitOfWork())
+			{
+				uow.UpdateSchema();
+				foreach (xFPOM_SeriaDokumentow serie in new XPCollection<xFPOM_SeriaDokumentow>(uow))
+				{
+					var max = (from c in new XPCollection<xFPOM>(uow) where c.Seria == serie select c.Numer).DefaultIfEmpty().Max(x => { long tmp; long.TryParse(x, out tmp); return tmp; });
+					int nastepny = Convert.ToInt32(max) + 1;
+					if (serie.StanNumeracji != nastepny)
+					{
+						serie.StanNumeracji = nastepny;
+						serie.Save();
+					}
+				}
+				uow.CommitChanges();
+			}
 		}
 		
 		/// <summary>
@@ -608,9 +647,9 @@ namespace Allemex.Odpady
 				// prices down by 1,000,000.
 				pozycja.Cena = pozycja.Cena/1000;
 				pozycja.WartoscNetto = pozycja.Ilosc*pozycja.Cena;
-				// Tax is computed from the transport price, not from the goods value:
-				// CenaTransportu × Ilosc × StawkaPodatku.
-				pozycja.WartoscPodatku = pozycja.CenaTransportu*pozycja.Ilosc*pozycja.StawkaPodatku;
+				// Tax is computed from the goods value, not from the transport price:
+				// WartoscNetto × StawkaPodatku.
+				pozycja.WartoscPodatku = pozycja.WartoscNetto*pozycja.StawkaPodatku;
 				// Each line is saved on its own. A failure partway leaves some lines converted and
 				// others not.
 				pozycja.SaveObject();
@@ -652,11 +691,33 @@ namespace Allemex.Odpady
 		
 		public bool Zapisz()
 		{
+			// A new document takes the next number of its series.
+			if (string.IsNullOrEmpty(Numer) && Seria != null)
+				Numer = Seria.GenerujNumer();
+			DataModyfikacji = DB.DB.ServerDateTime(Session);
+			PrzeliczCeny();
+			Przelicz();
+			WartoscSlownie = Allemex.Dodatki.Slownie.Kwota(WartoscOdpadow);
+			foreach (xFPOMPozycja xPoz in Usuniete ?? new List<xFPOMPozycja>())
+				xPoz.Delete();
+			Usuniete = null;
+			Save();
+			foreach (xFPOMPozycja xPoz in Pozycje)
+				xPoz.Save();
+			(Session as UnitOfWork)?.CommitChanges();
 			return true;
 		}
 		
 		public bool ZapiszDoMagazynu()
 		{
+			// The document's stock rows are written again: one per line with an article, into its
+			// warehouse; none when it is cancelled, has no warehouse or is kept out of stock.
+			foreach (var xRuch in new XPCollection<Allemex.Magazyn.RuchMagazynowy>(Session, new DevExpress.Data.Filtering.BinaryOperator("UUIDDokumentu", UUID)))
+				xRuch.Delete();
+			if (!BezMagazynu && !Anulowany && Magazyn != null)
+				foreach (xFPOMPozycja xPoz in Pozycje.Where(p => p.Odpad != null))
+					new Allemex.Magazyn.RuchMagazynowy(Session) { Magazyn = Magazyn, Artykul = xPoz.Odpad, KodOdpadu = xPoz.Odpad.KodOdpadu, TypDokumentu = "FPO", UUIDDokumentu = UUID, Data = DataWystawienia, Ilosc = xPoz.Ilosc }.Save();
+			(Session as UnitOfWork)?.CommitChanges();
 			return true;
 		}
 		
@@ -666,7 +727,9 @@ namespace Allemex.Odpady
 			if (Flaga_WyslanoDeklaracjePCC)
 			    return false;
 
-			
+			Anulowany = true;
+			Zapisz();
+			ZapiszDoMagazynu();
 			return true;
 	    }
 		
@@ -741,7 +804,8 @@ namespace Allemex.Odpady
 
 		public static decimal SprawdzPCC(Session Sesja, int KontrahentId, DateTime Data)
 		{
-			return 0;
+			// The value of the contractor's documents (not cancelled) issued that day.
+			return Sesja.Query<xFPOM>().Where(p => p.Kontrahent != null && p.Kontrahent.Id == KontrahentId && p.DataWystawienia.Date == Data.Date && !p.Anulowany).Sum(p => p.WartoscOdpadow);
 		}
 		
     }
