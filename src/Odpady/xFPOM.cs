@@ -712,7 +712,7 @@ namespace Allemex.Odpady
 		{
 			// The document's stock rows are written again: one per line with an article, into its
 			// warehouse; none when it is cancelled, has no warehouse or is kept out of stock.
-			foreach (var xRuch in new XPCollection<Allemex.Magazyn.RuchMagazynowy>(Session, new DevExpress.Data.Filtering.BinaryOperator("UUIDDokumentu", UUID)))
+			foreach (var xRuch in new XPCollection<Allemex.Magazyn.RuchMagazynowy>(Session, new DevExpress.Data.Filtering.BinaryOperator("UUIDDokumentu", UUID), null))
 				xRuch.Delete();
 			if (!BezMagazynu && !Anulowany && Magazyn != null)
 				foreach (xFPOMPozycja xPoz in Pozycje.Where(p => p.Odpad != null))
@@ -727,6 +727,7 @@ namespace Allemex.Odpady
 			if (Flaga_WyslanoDeklaracjePCC)
 			    return false;
 
+			
 			Anulowany = true;
 			Zapisz();
 			ZapiszDoMagazynu();

@@ -70,7 +70,7 @@ namespace CYVETO.Okna
         /// <summary>Whether the record may be deleted; the window tells the user why not.</summary>
         protected virtual bool MoznaUsunac(T rekord) => true;
 
-        public void Usun(T rekord)
+        public virtual void Usun(T rekord)
         {
             if (rekord == null || !Ma(UAMUprawnienie.Usuwanie) || !MoznaUsunac(rekord)) return;
             Lista.Remove(rekord);
