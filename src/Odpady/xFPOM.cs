@@ -604,6 +604,7 @@ namespace Allemex.Odpady
 
 		public static void Popraw()
 		{
+
 			// As xPWOdpady.Popraw: each series counter becomes one above the highest number
 			// (parsed as an integer, 0 when it does not parse) of its documents.
 			using (UnitOfWork uow = new UnitOfWork())
