@@ -16,8 +16,8 @@ namespace CYVETO.Kasy
             this.wplaty = wplaty;
             Text = wplaty ? "Wpłaty (KP)" : "Wypłaty (KW)";
             Odswiez();
-            this.Wyborem<xOperacjaKasowa, xRejestrKasowy>("Rejestr");
-            this.Wyborem<xOperacjaKasowa, xKontrahent>("Kontrahent");
+            this.DodajKolumneWyboru<xOperacjaKasowa, xRejestrKasowy>("Rejestr");
+            this.DodajKolumneWyboru<xOperacjaKasowa, xKontrahent>("Kontrahent");
         }
 
         protected override CriteriaOperator Kryteria => new BinaryOperator(nameof(xOperacjaKasowa.Wplata), wplaty);

@@ -16,7 +16,7 @@ namespace CYVETO.Dokumenty.UKS
         public UKS_Lista(uint uprawnienie) : base(uprawnienie, "Numer", "Data", "Kontrahent")
         {
             Text = "Dokumenty UKS";
-            this.Wyborem<xUKS, xKontrahent>("Kontrahent");
+            this.DodajKolumneWyboru<xUKS, xKontrahent>("Kontrahent");
             foreach (string kolumna in new[] { "KodOdpadu", "Nazwa", "Masa" })
                 SiatkaPozycji.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = kolumna, HeaderText = kolumna, Name = kolumna });
             SiatkaPozycji.ReadOnly = Siatka.ReadOnly;

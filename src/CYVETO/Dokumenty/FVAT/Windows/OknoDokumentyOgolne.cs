@@ -11,7 +11,7 @@ namespace CYVETO.Dokumenty.FVAT.Windows
             : base(uprawnienie, "Numer", "DataWystawienia", "Kontrahent", "WartoscNetto", "WartoscVAT", "WartoscBrutto")
         {
             Text = "Faktury VAT";
-            this.Wyborem<FakturaVAT, xKontrahent>("Kontrahent");
+            this.DodajKolumneWyboru<FakturaVAT, xKontrahent>("Kontrahent");
         }
     }
 }
