@@ -27,9 +27,9 @@ namespace CYVETO.Dokumenty.FPO.Windows
             : base(uprawnienie, "Numer", "DataWystawienia", "Kontrahent", "Seria", "Magazyn", "WartoscOdpadow", "WartoscPodatku", "MasaOdpadow", "Status")
         {
             Text = "Dokumenty FPO";
-            this.Wyborem<xFPOM, xKontrahent>("Kontrahent");
-            this.Wyborem<xFPOM, xFPOM_SeriaDokumentow>("Seria");
-            this.Wyborem<xFPOM, Allemex.Magazyn.Magazyn>("Magazyn");
+            this.DodajKolumneWyboru<xFPOM, xKontrahent>("Kontrahent");
+            this.DodajKolumneWyboru<xFPOM, xFPOM_SeriaDokumentow>("Seria");
+            this.DodajKolumneWyboru<xFPOM, Allemex.Magazyn.Magazyn>("Magazyn");
             foreach (string kolumna in new[] { "Numer", "WartoscOdpadow", "WartoscPodatku", "MasaOdpadow", "Status" })
                 Siatka.Columns[kolumna].ReadOnly = true;
 
