@@ -2,32 +2,20 @@ using DevExpress.Xpo;
 using Allemex.Dodatki;
 using DevExpress.Xpo.Metadata;
 using System;
-using DevExpress.XtraReports.UI;
-using Allemex.Dodatki.Kontrole;
 using System.Data.Common;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.Data.Mask;
 using Allemex.Dodatki.ViewModel;
-using Allemex.Dodatki.ViewModels;
-using Allemex.Modules.Integrator;
 using Newtonsoft.Json;
 using Allemex.Odpady.Model;
-using Allemex.Helpers;
 using RestSharp;
 using System.Net.Http;
-using Refit;
-using Allemex.Modules.Indywidualizer;
-using DevExpress.XtraSpreadsheet.Import.Xlsx;
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Helpers;
-using DevExpress.XtraGrid.Columns;
 using System.Runtime.CompilerServices;
 using System.Drawing;
 using Allemex.Odpady.ViewModel;
 
 namespace Allemex.Odpady
 {
+    using Magazyn = Allemex.Magazyn.Magazyn;
     /// <summary>
     /// Persisted XPO record for one source line of an xPPO2 document. Optimistic locking makes a
     /// save fail if another session changed the same row since it was loaded.
@@ -60,7 +48,7 @@ namespace Allemex.Odpady
         public DateTime DataWystawienia
         {
             get { return fDataWystawienia; }
-            set { SetPropertyValue( "Data_Wystawienia", ref fDataWystawienia, value ); }
+            set { SetPropertyValue( "DataWystawienia", ref fDataWystawienia, value ); }
         }
         Magazyn fMagazynZrodlowy;
         public Magazyn MagazynZrodlowy
@@ -94,24 +82,20 @@ namespace Allemex.Odpady
         public xKEO KEO
         {
             get { return fKEO; }
-            // The first argument is the name reported in change notifications. Here it differs
-            // from the property name, so listeners that match on "KEO" do not see this change.
-            set { SetPropertyValue( "IdKEO", ref fKEO, value ); }
+            set { SetPropertyValue( "KEO", ref fKEO, value ); }
         }
         KEZSEiE fKEZSEiE;
         public KEZSEiE KEZSEiE
         {
             get { return fKEZSEiE; }
-            // Change notifications for this property carry the label "Kod ZSEiE" rather than the
-            // property name.
-            set { SetPropertyValue( "Kod ZSEiE", ref fKEZSEiE, value ); }
+            set { SetPropertyValue( "KEZSEiE", ref fKEZSEiE, value ); }
         }
         KEOK fKEOK;
         [DisplayName( "KEOK" )]
         public KEOK KEOK
         {
             get { return fKEOK; }
-            set { SetPropertyValue( "Kod Klasyfikacji Odpadów Komunalnych", ref fKEOK, value ); }
+            set { SetPropertyValue( "KEOK", ref fKEOK, value ); }
         }
         string fBDO_UUID;
         [DisplayName( "BDO_UUID" )]
@@ -182,7 +166,7 @@ namespace Allemex.Odpady
         public string NazwaTowaru
         {
             get { return fNazwaTowaru; }
-            set { SetPropertyValue( "NAZWA_TOWARU", ref fNazwaTowaru, value ); }
+            set { SetPropertyValue( "NazwaTowaru", ref fNazwaTowaru, value ); }
         }
         string fKodOdpadu;
         /// <summary>
@@ -193,7 +177,7 @@ namespace Allemex.Odpady
         public string KodOdpadu
         {
             get { return fKodOdpadu; }
-            set { SetPropertyValue( "Kod_Odpadu", ref fKodOdpadu, value ); }
+            set { SetPropertyValue( "KodOdpadu", ref fKodOdpadu, value ); }
         }
         string fZrodlowaGrupaSprzetu;
         [DisplayName( "Źródłowa grupa ZSEiE" )]
@@ -229,20 +213,19 @@ namespace Allemex.Odpady
         public string KodTowaru
         {
             get { return fKodTowaru; }
-            set { SetPropertyValue( "KOD_TOWARU", ref fKodTowaru, value ); }
+            set { SetPropertyValue( "KodTowaru", ref fKodTowaru, value ); }
         }
         bool fBezMagazynu;
         public bool BezMagazynu
         {
-            // The getter ignores the stored field and always returns true, whatever was assigned.
-            get { return true; }
+            get { return fBezMagazynu; }
             set { SetPropertyValue( "BezMagazynu", ref fBezMagazynu, value ); }
         }
         decimal fKosztMagazynowy;
         public decimal KosztMagazynowy
         {
             get { return fKosztMagazynowy; }
-            set { SetPropertyValue( "KOSZT_MAGAZYNOWY", ref fKosztMagazynowy, value ); }
+            set { SetPropertyValue( "KosztMagazynowy", ref fKosztMagazynowy, value ); }
         }
         Kontener fKontener;
         [DisplayName( "Kontener" )]
@@ -255,8 +238,7 @@ namespace Allemex.Odpady
         [NonPersistent]
         public bool Nowa
         {
-            // Always true on read; the assigned value is kept in fNowa but never returned.
-            get { return true; }
+            get { return fNowa; }
             set { SetPropertyValue( "Nowa", ref fNowa, value ); }
         }
         bool fFlaga;
@@ -264,8 +246,7 @@ namespace Allemex.Odpady
         [NonPersistent]
         public bool Flaga
         {
-            // Always true on read; the field receives assignments but is not read back.
-            get { return true; }
+            get { return fFlaga; }
             set { SetPropertyValue( "Flaga", ref fFlaga, value ); }
         }
 

@@ -1,30 +1,19 @@
 using System;
-using Allemex.Dodatki.Kontrole;
 using DevExpress.Xpo;
 using Allemex.Dodatki;
 using DevExpress.Xpo.Metadata;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Data.Common;
 using Allemex.Dodatki.ViewModel;
-using Allemex.Dodatki.ViewModels;
 using Allemex.Odpady.ViewModel;
 using Allemex.Odpady.Model;
 using Newtonsoft.Json;
 using System.Windows.Forms;
-using DevExpress.PivotGrid.DataSources;
-using DevExpress.XtraRichEdit.Model;
-using DevExpress.XtraSpreadsheet.Import.Xlsx;
 using DevExpress.Data.Filtering;
-using DevExpress.XtraScheduler.Drawing;
-using DevExpress.XtraScheduler.iCalendar;
-using DevExpress.Data.Mask;
-using Allemex.Modules.Integrator;
 using System.Runtime.CompilerServices;
 
 namespace Allemex.Odpady
 {
+    using Magazyn = Allemex.Magazyn.Magazyn;
     /// <summary>
     /// Persisted XPO record for one line of a PPO document, stored in table pozycje_ppo. Optimistic
     /// locking rejects a save over a row changed since load.
@@ -61,17 +50,14 @@ namespace Allemex.Odpady
         public Magazyn Magazyn
         {
             get { return fMagazyn; }
-            // Change notifications use the column name id_magazynu instead of "Magazyn", so
-            // handlers keyed on the property name miss them. The same applies to the other
-            // properties set with snake_case names.
-            set { SetPropertyValue("id_magazynu", ref fMagazyn, value); }
+            set { SetPropertyValue("Magazyn", ref fMagazyn, value); }
         }
         xKEO fKEO;
         [Persistent("id_keo")]
         public xKEO KEO
         {
             get { return fKEO; }
-            set { SetPropertyValue("id_keo", ref fKEO, value); }
+            set { SetPropertyValue("KEO", ref fKEO, value); }
         }
 
         DateTime fDataWystawienia;
@@ -79,14 +65,14 @@ namespace Allemex.Odpady
         public DateTime DataWystawienia
         {
             get { return fDataWystawienia; }
-            set { SetPropertyValue("data_wystawienia", ref fDataWystawienia, value); }
+            set { SetPropertyValue("DataWystawienia", ref fDataWystawienia, value); }
         }
         string fNazwaTowaru;
         [Persistent("nazwa_towaru"), Size(255)]
         public string NazwaTowaru
         {
             get { return fNazwaTowaru; }
-            set { SetPropertyValue("nazwa_towaru", ref fNazwaTowaru, value); }
+            set { SetPropertyValue("NazwaTowaru", ref fNazwaTowaru, value); }
         }
         string fKodOdpadu;
         /// <summary>
@@ -97,8 +83,7 @@ namespace Allemex.Odpady
         public string KodOdpadu
         {
             get { return fKodOdpadu; }
-            // Notifications report "kod_odpadu", not "KodOdpadu".
-            set { SetPropertyValue("kod_odpadu", ref fKodOdpadu, value); }
+            set { SetPropertyValue("KodOdpadu", ref fKodOdpadu, value); }
         }
         string fRodzajOdpadu;
         [Persistent("rodzaj_odpadu")]
@@ -106,14 +91,14 @@ namespace Allemex.Odpady
         public string RodzajOdpadu
         {
             get { return fRodzajOdpadu; }
-            set { SetPropertyValue("rodzaj_odpadu", ref fRodzajOdpadu, value); }
+            set { SetPropertyValue("RodzajOdpadu", ref fRodzajOdpadu, value); }
         }
         decimal fCenaNetto;
         [Persistent("cena_netto")]
         public decimal CenaNetto
         {
             get { return fCenaNetto; }
-            set { SetPropertyValue("cena_netto", ref fCenaNetto, value); }
+            set { SetPropertyValue("CenaNetto", ref fCenaNetto, value); }
         }
         decimal fIloscTowaru;
         /// <summary>
@@ -124,7 +109,7 @@ namespace Allemex.Odpady
         public decimal IloscTowaru
         {
             get { return fIloscTowaru; }
-            set { SetPropertyValue("masa_odpadow", ref fIloscTowaru, value); }
+            set { SetPropertyValue("IloscTowaru", ref fIloscTowaru, value); }
         }
         decimal fPrzekazanoDoRecyklera;
         /// <summary>
@@ -290,8 +275,7 @@ namespace Allemex.Odpady
         [NonPersistent]
         public bool Nowa
         {
-            // Always returns true regardless of the stored field.
-            get { return true; }
+            get { return fNowa; }
             set { SetPropertyValue("Nowa", ref fNowa, value); }
         }
 

@@ -5,10 +5,9 @@ namespace Allemex.Odpady
     using System.Collections.Generic;
     using System.Linq;
     using Allemex.Kontrahenci;
-    using Allemex.Logowanie;
-    using Allemex.CYVETO;
     using Allemex.Ustawienia;
     using DevExpress.Xpo;
+    using Magazyn = Allemex.Magazyn.Magazyn;
 
     /// <summary>
     /// A waste receipt document. Its totals are cached copies of sums over Pozycje and are only
@@ -35,7 +34,7 @@ namespace Allemex.Odpady
                     // Numbers are parsed as integers. A number that cannot be parsed counts as 0,
                     // and a series with no documents gives 0 from DefaultIfEmpty. For example,
                     // "12", "abc" and "7" give 12, so the next number is 13.
-                    var max = (from c in new XPCollection<PWOdpady>(uow) where c.Seria == serie select c.Numer).DefaultIfEmpty().Max(x => { long tmp; long.TryParse(x, out tmp); return tmp; });
+                    var max = (from c in new XPCollection<xPWOdpady>(uow) where c.Seria == serie select c.Numer).DefaultIfEmpty().Max(x => { long tmp; long.TryParse(x, out tmp); return tmp; });
                     // Convert.ToInt32 throws OverflowException if the highest parsed number is
                     // larger than int.MaxValue.
                     int najwyzszy = Convert.ToInt32(max);
@@ -232,6 +231,18 @@ namespace Allemex.Odpady
         public override void AfterConstruction() { base.AfterConstruction(); }
         public bool Zapisz()
         {
+            // A new document takes the next number of its series (StanNumeracji), which moves on.
+            if (Id == 0 && Seria != null)
+            {
+                Numer = Seria.StanNumeracji.ToString();
+                Seria.StanNumeracji++;
+                Seria.Save();
+            }
+            Przelicz();
+            Save();
+            foreach (xPWOdpady_Pozycja pozycja in Pozycje) pozycja.Save();
+            // The warehouse's PW stock is rebuilt from its documents.
+            if (Magazyn != null) Magazyn.Przelicz_PW_Odpady();
             return true;
         }
         public void Przelicz()

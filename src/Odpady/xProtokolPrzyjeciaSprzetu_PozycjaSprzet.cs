@@ -3,6 +3,7 @@
 namespace Allemex.Odpady {
 	using System;
 	using DevExpress.Xpo;
+	using Magazyn = Allemex.Magazyn.Magazyn;
 	using DevExpress.Xpo.DB;
 	using DevExpress.Data.Filtering;
 	using System.Xml.Serialization;

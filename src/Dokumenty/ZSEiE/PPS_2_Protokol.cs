@@ -53,11 +53,14 @@ namespace Allemex.Dokumenty.ZSEiE
         }
         
         /// <summary>
-        /// No defaults are set here, so DataUtworzenia, DataWystawienia and DataModyfikacji start
-        /// as DateTime.MinValue on a new object.
+        /// DataUtworzenia, DataWystawienia and DataModyfikacji start at the database's current time,
+        /// and the series is the default one.
         /// </summary>
         public override void AfterConstruction()
         {
+            base.AfterConstruction();
+            DataUtworzenia = DataWystawienia = DataModyfikacji = DB.DB.ServerDateTime(Session);
+            Seria = Allemex.Odpady.ZSEiE.PPS_2_Protokol_SeriaNumeracji.PobierzDomyslna(Session);
         }
         
         public static void SprawdzWydruki()

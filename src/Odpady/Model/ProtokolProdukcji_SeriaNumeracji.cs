@@ -49,6 +49,8 @@ namespace Allemex.Odpady.Model {
         public ProtokolProdukcji_SeriaNumeracji() : base() { }
 
         public override void AfterConstruction() {
+            base.AfterConstruction();
+            KolejnyNumer = 1;
         }
 
         public override string ToString() {
@@ -64,9 +66,9 @@ namespace Allemex.Odpady.Model {
         public static void Wybierz(ComboBoxEdit Lista, ProtokolProdukcji_SeriaNumeracji xModel) {
             // Cast throws if the combo box holds any item of another type.
             var x = Lista.Properties.Items.Cast<ProtokolProdukcji_SeriaNumeracji>();
-            // Match is by reference, so it only finds the exact object loaded into the list, not
-            // an equal one from another session.
-            var xSeria = x.Where(p => p == xModel).FirstOrDefault();
+            // Match is by Id, so it also finds the same series loaded into the list, from another
+            // session.
+            var xSeria = x.Where(p => p.Id == xModel.Id).FirstOrDefault();
             // If nothing matches, the current selection stays unchanged.
             if (xSeria != null) Lista.SelectedItem = xSeria;
         }
@@ -78,6 +80,12 @@ namespace Allemex.Odpady.Model {
         }
 
         public static void GenerujNumer(ProtokolProdukcji xDokument) {
+            // The document gets the series' next number, formatted by its numbering type; the
+            // counter moves on and the series is saved.
+            ProtokolProdukcji_SeriaNumeracji seria = xDokument.Seria;
+            xDokument.Numer = seria.TypNumeracji.Numer(seria.Seria, seria.KolejnyNumer, xDokument.DataWystawienia);
+            seria.KolejnyNumer++;
+            seria.Save();
         }
     }
 }

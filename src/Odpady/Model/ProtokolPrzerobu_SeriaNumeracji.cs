@@ -67,6 +67,8 @@ namespace Allemex.Odpady.Model
 
         public override void AfterConstruction()
         {
+            base.AfterConstruction();
+            KolejnyNumer = 1;
         }
 
         public override string ToString()
@@ -85,16 +87,20 @@ namespace Allemex.Odpady.Model
         {
             // Cast throws if the list contains items of another type.
             var x = Lista.Properties.Items.Cast<ProtokolPrzerobu_SeriaNumeracji>();
-            // Selection matches on WarunekDostepu through CouldMatch with CouldMatchKind.Left, not
-            // on object identity, so the first series whose condition matches is chosen even if it
-            // is a different series.
-            var xSeria = x.Where(p => p.WarunekDostepu.CouldMatch(xModel.WarunekDostepu, CouldMatchKind.Left)).FirstOrDefault();
+            // Selection matches on Id, so the same series loaded in another session is found.
+            var xSeria = x.Where(p => p.Id == xModel.Id).FirstOrDefault();
             // When no item matches, the previous selection is left as it was.
             if (xSeria != null) Lista.SelectedItem = xSeria;
         }
 
         public static void GenerujNumer(ProtokolPrzerobu xDokument)
         {
+            // The document gets the series' next number, formatted by its numbering type; the
+            // counter moves on and the series is saved.
+            ProtokolPrzerobu_SeriaNumeracji seria = xDokument.Seria;
+            xDokument.Numer = seria.TypNumeracji.Numer(seria.Seria, seria.KolejnyNumer, xDokument.DataWystawienia);
+            seria.KolejnyNumer++;
+            seria.Save();
         }
 
     }

@@ -1,0 +1,26 @@
+using DevExpress.Xpo;
+
+namespace Allemex.Odpady.ZSEiE
+{
+    /// <summary>An equipment line of a PPS_2 protocol.</summary>
+    public class PPS_2_Protokol_Sprzet : XPLiteObject
+    {
+        int fId;
+        [Key(true)]
+        public int Id { get { return fId; } set { SetPropertyValue(nameof(Id), ref fId, value); } }
+        Allemex.Dokumenty.ZSEiE.PPS_2_Protokol fProtokol;
+        [Association("PPS_2_Protokol-PPS_2_Protokol_Sprzet")]
+        public Allemex.Dokumenty.ZSEiE.PPS_2_Protokol Protokol { get { return fProtokol; } set { SetPropertyValue(nameof(Protokol), ref fProtokol, value); } }
+        string fNazwa;
+        [Size(255)]
+        public string Nazwa { get { return fNazwa; } set { SetPropertyValue(nameof(Nazwa), ref fNazwa, value); } }
+        int fIloscSztuk;
+        public int IloscSztuk { get { return fIloscSztuk; } set { SetPropertyValue(nameof(IloscSztuk), ref fIloscSztuk, value); } }
+        decimal fMasa;
+        public decimal Masa { get { return fMasa; } set { SetPropertyValue(nameof(Masa), ref fMasa, value); } }
+
+        public PPS_2_Protokol_Sprzet() : base() { }
+        public PPS_2_Protokol_Sprzet(Session session) : base(session) { }
+        public override void AfterConstruction() { base.AfterConstruction(); }
+    }
+}
