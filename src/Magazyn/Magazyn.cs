@@ -5,7 +5,7 @@ namespace Allemex.Magazyn
     /// <summary>
     /// Warehouse.
     /// </summary>
-    public class Magazyn : XPLiteObject
+    public partial class Magazyn : XPLiteObject
     {
         int fId;
         [Key(true)]

@@ -12,6 +12,8 @@ namespace Allemex.Odpady
         xPWOdpady fDokument;
         [Persistent("IdDokumentu"), Association("xPWOdpady-xPWOdpady_Pozycja")]
         public xPWOdpady Dokument { get { return fDokument; } set { SetPropertyValue(nameof(Dokument), ref fDokument, value); } }
+        Allemex.Odpady.Model.Artykul fArtykul;
+        public Allemex.Odpady.Model.Artykul Artykul { get { return fArtykul; } set { SetPropertyValue(nameof(Artykul), ref fArtykul, value); } }
         string fNazwaTowaru;
         [Size(255)]
         public string NazwaTowaru { get { return fNazwaTowaru; } set { SetPropertyValue(nameof(NazwaTowaru), ref fNazwaTowaru, value); } }
