@@ -12,6 +12,9 @@ namespace Allemex.KontrolaUprawnien
     {
         static ProfilUprawnien profil;
 
+        /// <summary>The rights the report tree's nodes name (B2B rights), as the last tree built named them.</summary>
+        public static HashSet<string> UprawnieniaB2B { get; } = new HashSet<string>();
+
         public static ProfilUprawnien PobierzUprawnienia()
         {
             return profil ?? (profil = new ProfilUprawnien());
@@ -30,6 +33,7 @@ namespace Allemex.KontrolaUprawnien
         /// <summary>Removes the report tree's nodes (by the right name in their Tag) the account has no right to.</summary>
         public static void ZastosujUprawnienia_B2B(TreeList drzewo)
         {
+            UprawnieniaB2B.Clear();
             Zastosuj(drzewo.Nodes);
         }
 
@@ -37,7 +41,7 @@ namespace Allemex.KontrolaUprawnien
         {
             for (int i = wezly.Count - 1; i >= 0; i--)
             {
-                if (wezly[i].Tag is string nazwa && !SprawdzUprawnienie(nazwa)) wezly.RemoveAt(i);
+                if (wezly[i].Tag is string nazwa && UprawnieniaB2B.Add(nazwa) && !SprawdzUprawnienie(nazwa)) wezly.RemoveAt(i);
                 else Zastosuj(wezly[i].Nodes);
             }
         }

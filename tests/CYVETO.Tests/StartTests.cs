@@ -88,6 +88,21 @@ namespace CYVETO.Tests
         }
 
         [Fact]
+        public void UprawnieniaB2B_WezelDrzewaRaportow_KazdyOperatorDostajeJedenWiersz()
+        {
+            TestBaza.Nowa();
+            var drzewo = new DevExpress.XtraTreeList.TreeList();
+            drzewo.Nodes.Add(new TreeNode("Sprzedaż") { Tag = "Raporty.Sprzedaz" });
+            Allemex.KontrolaUprawnien.UprawnieniaManager.ZastosujUprawnienia_B2B(drzewo);
+            OperatorzyWersjiCYVETO.Uprawnienia.OperatorzyManager.UzupelnijUprawnieniaB2B();
+            OperatorzyWersjiCYVETO.Uprawnienia.OperatorzyManager.UzupelnijUprawnieniaB2B();
+
+            Assert.Single(drzewo.Nodes);
+            using (var sesja = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+                Assert.All(new DevExpress.Xpo.XPCollection<Allemex.Dodatki.Uzytkownik>(sesja), u => Assert.Single(u.Uprawnienia, p => p.Nazwa == "Raporty.Sprzedaz"));
+        }
+
+        [Fact]
         public void Cennik_TabelaZUslugi_ZapisujeSieDoPamieciPodrecznej()
         {
             var tabela = new DataTable();

@@ -1,4 +1,7 @@
+using System.Linq;
+using Allemex.Dodatki;
 using Allemex.KontrolaUprawnien;
+using DevExpress.Xpo;
 
 namespace OperatorzyWersjiCYVETO.Uprawnienia
 {
@@ -9,9 +12,19 @@ namespace OperatorzyWersjiCYVETO.Uprawnienia
             return UprawnieniaManager.SprawdzUprawnienie(nazwa);
         }
 
-        /// <summary>Gives every operator a stored row for each B2B right it lacks.</summary>
+        /// <summary>
+        /// Gives every operator a stored row (no rights yet) for each B2B right of the report tree it
+        /// lacks, so the operators window shows it to be set.
+        /// </summary>
         public static void UzupelnijUprawnieniaB2B()
         {
+            using (var sesja = new UnitOfWork(XpoDefault.DataLayer))
+            {
+                foreach (Uzytkownik operator_ in new XPCollection<Uzytkownik>(sesja))
+                    foreach (string nazwa in UprawnieniaManager.UprawnieniaB2B.Where(n => !operator_.Uprawnienia.Any(u => u.Nazwa == n)))
+                        new UprawnieniaUzytkownika(sesja) { Nazwa = nazwa, Modul = "B2B", Uzytkownik = operator_ };
+                sesja.CommitChanges();
+            }
         }
     }
 }
