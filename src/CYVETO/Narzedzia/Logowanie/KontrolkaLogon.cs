@@ -1,4 +1,9 @@
+using System;
+using System.Linq;
+using Allemex.Kontrahenci;
 using Allemex.Modul.Program;
+using Allemex.Odpady.Model;
+using DevExpress.Xpo;
 
 namespace CYVETO.Narzedzia.Logowanie
 {
@@ -21,10 +26,26 @@ namespace CYVETO.Narzedzia.Logowanie
             Akcyza = Domyslne.Akcyza ? "Akcyza: włączona" : "Akcyza: wyłączona";
         }
 
-        public static void AktualizujInformacjeOKPO() { KPO = ""; }
+        public static void AktualizujInformacjeOKPO()
+        {
+            using (var sesja = new UnitOfWork(XpoDefault.DataLayer))
+                KPO = "Karty KPO: " + new XPCollection<KPO_BDO>(sesja).Count;
+        }
 
-        public static void AktualizujInformacjeOKPOK() { KPOK = ""; }
+        public static void AktualizujInformacjeOKPOK()
+        {
+            using (var sesja = new UnitOfWork(XpoDefault.DataLayer))
+                KPOK = "Karty KPOK: " + new XPCollection<KPOK>(sesja).Count;
+        }
 
-        public static void AktualizujInformacjeODecyzjachBDO() { DecyzjeBDO = ""; }
+        /// <summary>The contractors' decisions, and how many of them are no longer valid.</summary>
+        public static void AktualizujInformacjeODecyzjachBDO()
+        {
+            using (var sesja = new UnitOfWork(XpoDefault.DataLayer))
+            {
+                var decyzje = new XPCollection<xKontrahent_Decyzja>(sesja);
+                DecyzjeBDO = "Decyzje: " + decyzje.Count + " (wygasłe: " + decyzje.Count(d => d.DataDo < DateTime.Today) + ")";
+            }
+        }
     }
 }
