@@ -30,21 +30,27 @@ namespace CYVETO.Tests
         }
 
         [Fact]
-        public void StanMagazynowy_PoFPO_IloscIWartoscWgCennika_BezCenyUkrywaCeny()
+        public void StanMagazynowy_PoFPOiPW_IloscIWartoscWgCennika_BezCenyUkrywaCeny()
         {
             TestBaza.Nowa();
-            var uow = new UnitOfWork();
-            var stal = new Artykul(uow) { Nazwa = "Złom stalowy", KodOdpadu = "17 04 05", TypCeny = "int" };
-            var miedz = new Artykul(uow) { Nazwa = "Miedź", KodOdpadu = "17 04 01", TypCeny = "float" };
-            new PozycjaCennika(uow) { KodOdpadu = "17 04 05", Cena = 800m, Jednostka = "Mg" };
-            new PozycjaCennika(uow) { KodOdpadu = "17 04 01", Cena = 20m, Jednostka = "kg" };
-            Fpo(new Magazyn(uow) { Nazwa = "Plac" }, DateTime.Today, (stal, 120m), (miedz, 0.25m));
+            var s = new Session();
+            var stal = new Artykul(s) { Nazwa = "Złom stalowy", KodOdpadu = "17 04 05", TypCeny = "int" };
+            var miedz = new Artykul(s) { Nazwa = "Miedź", KodOdpadu = "17 04 01", TypCeny = "float" };
+            new PozycjaCennika(s) { KodOdpadu = "17 04 05", Cena = 800m, Jednostka = "Mg" }.Save();
+            new PozycjaCennika(s) { KodOdpadu = "17 04 01", Cena = 20m, Jednostka = "kg" }.Save();
+            var plac = new Magazyn(s) { Nazwa = "Plac" };
+            Fpo(plac, DateTime.Today, (stal, 120m), (miedz, 0.25m));
+            var pw = new xPWOdpady(s) { Magazyn = plac };
+            pw.Pozycje.Add(new xPWOdpady_Pozycja(s) { KodOdpadu = "17 04 05", IloscTowaru = 880m, IloscTowaru_Mg = 0.88m });
+            pw.Zapisz();
 
             foreach (var widok in new[] { StanMagazynowy.WybraneWidoki.StanMagazynowy, StanMagazynowy.WybraneWidoki.StanMagazynowy_BezCeny })
                 using (var okno = new StanMagazynowy(Wszystkie))
                 {
                     okno.Text = Widoki.WidokNazwa(widok);
-                    Assert.Equal(new[] { ("Plac", "17 04 01", 250m, 0.25m, 5000m), ("Plac", "17 04 05", 120m, 0.12m, 96m) },
+                    okno.Show();
+                    Assert.Equal(2, okno.Siatka.Rows.Count);
+                    Assert.Equal(new[] { ("Plac", "17 04 01", 250m, 0.25m, 5000m), ("Plac", "17 04 05", 1000m, 1m, 800m) },
                         okno.Stany.Select(p => (p.Magazyn, p.KodOdpadu, p.Ilosc_kg, p.Ilosc_Mg, p.Wartosc)));
                     bool zCena = widok == StanMagazynowy.WybraneWidoki.StanMagazynowy;
                     Assert.Equal(new[] { zCena, zCena }, new[] { "Cena", "Wartosc" }.Select(k => okno.Siatka.Columns[k].Visible));
@@ -65,6 +71,7 @@ namespace CYVETO.Tests
 
             using (var okno = new MagazynyPrzeliczenie(Wszystkie, "Dokument.FPO", false))
             {
+                okno.Show();
                 Assert.Equal(new[] { ("Folia", 100m, 50m), ("Papier", 50m, 25m), ("Szkło", 50m, 25m) },
                     okno.Udzialy.Select(u => (u.Produkt, u.Masa_kg, u.Udzial_procent)).OrderBy(u => u.Produkt));
                 Assert.Equal(100m, okno.Udzialy.Sum(u => u.Udzial_procent));
@@ -92,6 +99,7 @@ namespace CYVETO.Tests
 
             using (var okno = new Cennik_Odpady(Wszystkie))
             {
+                okno.Show();
                 Assert.Equal(("15 01 01", 120.50m), (okno.Pobrane.Single().KodOdpadu, okno.Pobrane.Single().Cena));
                 var p = okno.Dodaj();
                 (p.KodOdpadu, p.Nazwa, p.Cena, p.Jednostka) = ("17 04 05", "Żelazo i stal", 800m, "Mg");
@@ -108,11 +116,11 @@ namespace CYVETO.Tests
             using (var okno = new KodyOdpadow_Lista(Wszystkie))
             {
                 var k = okno.Dodaj();
-                (k.Kod, k.Nazwa) = ("17 04 05", "Żelazo i stal");
+                (k.Kod, k.Nazwa, k.Niebezpieczny) = ("16 06 01*", "Baterie ołowiowe", true);
                 okno.Zapisz();
             }
             using (var okno = new KodyOdpadow_Lista(Wszystkie))
-                Assert.Equal("17 04 05 Żelazo i stal", okno.Lista.Single().ToString());
+                Assert.Equal(("16 06 01*", "Baterie ołowiowe", true), (okno.Lista.Single().Kod, okno.Lista.Single().Nazwa, okno.Lista.Single().Niebezpieczny));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Allemex.Odpady;
 using CYVETO.Okna;
 
@@ -9,6 +10,7 @@ namespace CYVETO.Towary.KodyOdpadow
         public KodyOdpadow_Lista(uint uprawnienie) : base(uprawnienie, "Kod", "Nazwa")
         {
             Text = Widoki.WidokNazwa(Widoki.KodyOdpadow_Lista);
+            Siatka.Columns.Add(new DataGridViewCheckBoxColumn { DataPropertyName = "Niebezpieczny", HeaderText = "Niebezpieczny", Name = "Niebezpieczny" });
         }
     }
 }
