@@ -1,5 +1,5 @@
 // Stand-in for the maker's management service client (dsManagerAPI), which can't be had here.
-// Behind the refused licence the service gives nothing: no blocked keys and an empty price list.
+// Behind the refused licence the service gives nothing: no blocked keys and no price list.
 using System.Collections.Generic;
 using System.Data;
 

@@ -7,15 +7,14 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+    public enum BarItemVisibility { Always, Never }
 
     public class BarItemLink { }
 
+    /// <summary>The program's handlers read neither the item nor the link.</summary>
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
-        public BarItem Item { get; }
-        public BarItemLink Link { get; }
+        public ItemClickEventArgs(BarItem item, BarItemLink link) { }
     }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
@@ -32,7 +31,7 @@ namespace DevExpress.XtraBars
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
-            ItemClick?.Invoke(this, new ItemClickEventArgs(this, new BarItemLink()));
+            ItemClick?.Invoke(this, new ItemClickEventArgs(this, null));
         }
         public void PerformItemClick() => OnClick(EventArgs.Empty);
     }
@@ -73,16 +72,12 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonPage : ToolStripMenuItem
     {
-        public RibbonPage() { }
-        public RibbonPage(string text) : base(text) { }
         public new bool Visible { get => Available; set => Available = value; }
         public void AddGroup(RibbonPageGroup group) => DropDownItems.Add(group);
     }
 
     public class RibbonPageGroup : ToolStripMenuItem
     {
-        public RibbonPageGroup() { }
-        public RibbonPageGroup(string text) : base(text) { }
         public new bool Visible { get => Available; set => Available = value; }
         public void AddItem(DevExpress.XtraBars.BarItem item) => DropDownItems.Add(item);
     }
@@ -124,8 +119,8 @@ namespace DevExpress.XtraBars.Docking
             get => visibility;
             set { visibility = value; Visible = value == DockVisibility.Visible; }
         }
-        public DockPanel TabPanel { get; private set; }
-        public void DockAsTab(DockPanel panel) { panel.TabPanel = this; }
+        /// <summary>Docking as a tab is not reproduced by the Panel stand-in: both panels stay where they are.</summary>
+        public void DockAsTab(DockPanel panel) { }
     }
 }
 

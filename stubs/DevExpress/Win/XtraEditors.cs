@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ColumnFilterPopupMode { Default, Excel, Classic }
+    public enum ColumnFilterPopupMode { Excel }
 
     public static class WindowsFormsSettings
     {
@@ -38,11 +38,10 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component { }
-    public class RepositoryItemTextEdit : RepositoryItem { }
-    public class RepositoryItemHyperLinkEdit : RepositoryItem { }
-    public class RepositoryItemMemoEdit : RepositoryItem { }
-    public class RepositoryItemComboBox : RepositoryItem
+    public class RepositoryItemTextEdit : Component { }
+    public class RepositoryItemHyperLinkEdit : Component { }
+    public class RepositoryItemMemoEdit : Component { }
+    public class RepositoryItemComboBox : Component
     {
         internal RepositoryItemComboBox(ComboBox pole) { Items = pole.Items; }
         public ComboBox.ObjectCollection Items { get; }

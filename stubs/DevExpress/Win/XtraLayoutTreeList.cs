@@ -6,10 +6,9 @@ using System.Windows.Forms;
 namespace DevExpress.XtraLayout
 {
     public class LayoutControl : Panel { }
-    public class BaseLayoutItem : Component { }
-    public class LayoutControlGroup : BaseLayoutItem { }
-    public class LayoutControlItem : BaseLayoutItem { }
-    public class EmptySpaceItem : BaseLayoutItem { }
+    public class LayoutControlGroup : Component { }
+    public class LayoutControlItem : Component { }
+    public class EmptySpaceItem : Component { }
 }
 
 namespace DevExpress.XtraTreeList

@@ -16,7 +16,6 @@ namespace DevExpress.Xpo
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
     public sealed class KeyAttribute : Attribute
     {
-        public KeyAttribute() { }
         public KeyAttribute(bool autoGenerate) { AutoGenerate = autoGenerate; }
         public bool AutoGenerate { get; }
     }
@@ -33,8 +32,8 @@ namespace DevExpress.Xpo
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
     public sealed class AggregatedAttribute : Attribute { }
 
-    /// <summary>The member (or class) is not stored.</summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Property | AttributeTargets.Field)]
+    /// <summary>The member is not stored.</summary>
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
     public sealed class NonPersistentAttribute : Attribute { }
 
     /// <summary>Column size; SQLite does not enforce it.</summary>
@@ -42,8 +41,7 @@ namespace DevExpress.Xpo
     public sealed class SizeAttribute : Attribute
     {
         public const int Unlimited = -1;
-        public SizeAttribute(int size) { Size = size; }
-        public int Size { get; }
+        public SizeAttribute(int size) { }
     }
 
     /// <summary>In XPO the value is fetched on first read; here it is an ordinary column read with the row.</summary>
@@ -65,7 +63,6 @@ namespace DevExpress.Xpo
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class OptimisticLockingAttribute : Attribute
     {
-        public OptimisticLockingAttribute() : this(true) { }
         public OptimisticLockingAttribute(bool enabled) { Enabled = enabled; }
         public bool Enabled { get; }
     }
@@ -74,7 +71,6 @@ namespace DevExpress.Xpo
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class DeferredDeletionAttribute : Attribute
     {
-        public DeferredDeletionAttribute(bool enabled) { Enabled = enabled; }
-        public bool Enabled { get; }
+        public DeferredDeletionAttribute(bool enabled) { }
     }
 }

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
-using System.Globalization;
 using System.Linq;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo.Metadata;
@@ -12,9 +11,9 @@ using Mono.Data.Sqlite;
 
 namespace DevExpress.Xpo.DB
 {
-    public enum AutoCreateOption { DatabaseAndSchema, SchemaOnly, None, SchemaAlreadyExists }
+    public enum AutoCreateOption { DatabaseAndSchema }
 
-    public enum SortingDirection { Ascending, Descending }
+    public enum SortingDirection { Ascending }
 
     public static class SQLiteConnectionProvider
     {
@@ -33,8 +32,6 @@ namespace DevExpress.Xpo
 {
     public interface IDataLayer
     {
-        /// <summary>The connection string the layer was made from.</summary>
-        string ConnectionString { get; }
         /// <summary>The open SQLite connection (a Mono.Data.Sqlite.SqliteConnection).</summary>
         IDbConnection Connection { get; }
     }
@@ -48,27 +45,19 @@ namespace DevExpress.Xpo
     public sealed class SimpleDataLayer : IDataLayer, IDisposable
     {
         readonly SqliteConnection connection;
-        readonly AutoCreateOption option;
         readonly HashSet<Type> checkedClasses = new HashSet<Type>();
 
         /// <summary>Kept for the program's start-up call; this layer always locks its connection.</summary>
         public static bool SuppressReentrancyAndThreadSafetyCheck { get; set; }
 
-        internal SimpleDataLayer(string connectionString, AutoCreateOption option)
+        internal SimpleDataLayer(string connectionString)
         {
-            ConnectionString = connectionString;
-            this.option = option;
-            var given = new DbConnectionStringBuilder { ConnectionString = connectionString };
-            object path = null;
-            if (!given.TryGetValue("Data Source", out path) && !given.TryGetValue("DataSource", out path))
-                throw new ArgumentException("The connection string has no Data Source: " + connectionString);
-            var b = new DbConnectionStringBuilder { ["Data Source"] = Convert.ToString(path, CultureInfo.InvariantCulture) };
-            if (option != AutoCreateOption.DatabaseAndSchema) b["FailIfMissing"] = "True";
+            var b = new DbConnectionStringBuilder { ConnectionString = connectionString };
+            b.Remove("XpoProvider");
             connection = new SqliteConnection(b.ConnectionString);
             connection.Open();
         }
 
-        public string ConnectionString { get; }
         public IDbConnection Connection => connection;
         internal SqliteConnection SqliteConnection => connection;
         internal object SyncRoot => connection;
@@ -111,7 +100,6 @@ namespace DevExpress.Xpo
         /// <summary>CREATE TABLE IF NOT EXISTS and ALTER TABLE ADD COLUMN for what the class needs (once per class).</summary>
         internal void EnsureSchema(XPClassInfo ci)
         {
-            if (option == AutoCreateOption.None || option == AutoCreateOption.SchemaAlreadyExists) return;
             lock (SyncRoot)
             {
                 if (checkedClasses.Contains(ci.ClassType)) return;
@@ -144,9 +132,9 @@ namespace DevExpress.Xpo
             set => session = value;
         }
 
-        /// <summary>Opens the SQLite file named by the connection string (see SQLiteConnectionProvider.GetConnectionString).
-        /// DatabaseAndSchema creates a missing file; None and SchemaAlreadyExists leave the schema alone.</summary>
+        /// <summary>Opens the SQLite file named by the connection string (see SQLiteConnectionProvider.GetConnectionString);
+        /// DatabaseAndSchema creates a missing file.</summary>
         public static IDataLayer GetDataLayer(string connectionString, AutoCreateOption autoCreateOption)
-            => new SimpleDataLayer(connectionString, autoCreateOption);
+            => new SimpleDataLayer(connectionString);
     }
 }

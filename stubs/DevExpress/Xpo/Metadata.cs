@@ -17,7 +17,7 @@ namespace DevExpress.Xpo.Metadata
     {
         internal const string LockColumn = "OptimisticLockField";
         static readonly ConcurrentDictionary<Type, XPClassInfo> cache = new ConcurrentDictionary<Type, XPClassInfo>();
-        static readonly Type[] baseTypes = { typeof(PersistentBase), typeof(XPBaseObject), typeof(XPLiteObject), typeof(XPCustomObject) };
+        static readonly Type[] baseTypes = { typeof(PersistentBase), typeof(XPBaseObject), typeof(XPLiteObject) };
         static readonly HashSet<Type> simpleTypes = new HashSet<Type> {
             typeof(string), typeof(bool), typeof(byte), typeof(sbyte), typeof(short), typeof(ushort), typeof(int), typeof(uint),
             typeof(long), typeof(ulong), typeof(decimal), typeof(double), typeof(float), typeof(DateTime), typeof(Guid), typeof(byte[]) };
@@ -35,7 +35,7 @@ namespace DevExpress.Xpo.Metadata
             var pa = (PersistentAttribute)Attribute.GetCustomAttribute(type, typeof(PersistentAttribute), false);
             TableName = string.IsNullOrEmpty(pa?.MapTo) ? type.Name : pa.MapTo;
             var ol = (OptimisticLockingAttribute)Attribute.GetCustomAttribute(type, typeof(OptimisticLockingAttribute), true);
-            Locking = ol?.Enabled ?? typeof(XPCustomObject).IsAssignableFrom(type);
+            Locking = ol?.Enabled ?? typeof(XPObject).IsAssignableFrom(type);
 
             var seenProps = new HashSet<string>();
             var seenColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { LockColumn };

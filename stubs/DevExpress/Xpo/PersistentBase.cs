@@ -98,10 +98,6 @@ namespace DevExpress.Xpo
                 collections[propertyName] = c = new XPCollection<T>(session, this, XPClassInfo.Get(GetType()).GetAssociation(propertyName));
             return (XPCollection<T>)c;
         }
-
-        /// <summary>No member of the program carries a [PersistentAlias] expression, so there is nothing to evaluate.</summary>
-        protected object EvaluateAlias(string propertyName)
-            => throw new InvalidOperationException($"'{GetType().Name}.{propertyName}' has no PersistentAlias expression to evaluate.");
     }
 
     public abstract class XPBaseObject : PersistentBase
@@ -117,15 +113,8 @@ namespace DevExpress.Xpo
         protected XPLiteObject(Session session) : base(session) { }
     }
 
-    /// <summary>Optimistic locking on unless the class says [OptimisticLocking(false)].</summary>
-    public abstract class XPCustomObject : XPBaseObject
-    {
-        protected XPCustomObject() { }
-        protected XPCustomObject(Session session) : base(session) { }
-    }
-
-    /// <summary>Adds the auto-increment integer key Oid (column OID).</summary>
-    public abstract class XPObject : XPCustomObject
+    /// <summary>Adds the auto-increment integer key Oid (column OID); optimistic locking on unless the class says [OptimisticLocking(false)].</summary>
+    public abstract class XPObject : XPBaseObject
     {
         int oid;
         protected XPObject() { }

@@ -279,17 +279,13 @@ namespace DevExpress.Xpo
                 Type[] types;
                 try { types = asm.GetTypes(); }
                 catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
-                foreach (var t in types.Where(t => typeof(PersistentBase).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters
-                                                   && !t.IsDefined(typeof(NonPersistentAttribute), false)))
+                foreach (var t in types.Where(t => typeof(PersistentBase).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters))
                 {
                     var ci = XPClassInfo.Get(t);
                     if (ci.Key != null) Layer.EnsureSchema(ci);
                 }
             }
         }
-
-        /// <summary>Runs the given SQL as it is on the data layer's connection.</summary>
-        public int ExecuteNonQuery(string sql) => Layer.Execute(sql, null);
 
         // ---- writing --------------------------------------------------------------------------
 

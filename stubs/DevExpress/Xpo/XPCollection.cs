@@ -15,32 +15,24 @@ namespace DevExpress.Xpo
 {
     public sealed class SortProperty
     {
-        public SortProperty(string propertyName, SortingDirection direction)
-        {
-            PropertyName = propertyName;
-            Direction = direction;
-        }
+        /// <summary>Ascending is the only direction the program sorts in.</summary>
+        public SortProperty(string propertyName, SortingDirection direction) { PropertyName = propertyName; }
 
         public string PropertyName { get; }
-        public SortingDirection Direction { get; }
     }
 
     public sealed class SortingCollection : Collection<SortProperty>
     {
         internal int Version;
         protected override void InsertItem(int index, SortProperty item) { base.InsertItem(index, item); Version++; }
-        protected override void SetItem(int index, SortProperty item) { base.SetItem(index, item); Version++; }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Version++; }
-        protected override void ClearItems() { base.ClearItems(); Version++; }
     }
 
-    public class XPCollection<T> : IList<T>, IList where T : class
+    public class XPCollection<T> : IEnumerable<T>, IList where T : class
     {
         readonly Session session;
         readonly PersistentBase owner;
         readonly AssociationMap association;
         readonly int topReturnedObjects;
-        CriteriaOperator criteria;
         List<T> items;
         bool loaded;
         int seenVersion = -1, sortedVersion = -1;
@@ -51,7 +43,7 @@ namespace DevExpress.Xpo
         public XPCollection(Session session, CriteriaOperator criteria, SortingCollection sorting, int topReturnedObjects = 0)
         {
             this.session = session ?? Session.DefaultSession;
-            this.criteria = criteria;
+            Criteria = criteria;
             this.topReturnedObjects = topReturnedObjects;
             if (sorting != null) foreach (var s in sorting) Sorting.Add(s);
         }
@@ -65,11 +57,7 @@ namespace DevExpress.Xpo
 
         public SortingCollection Sorting { get; } = new SortingCollection();
 
-        public CriteriaOperator Criteria
-        {
-            get => criteria;
-            set { criteria = value; loaded = false; }
-        }
+        public CriteriaOperator Criteria { get; }
 
         List<T> Items
         {
@@ -88,7 +76,7 @@ namespace DevExpress.Xpo
                 }
                 else if (!loaded)
                 {
-                    items = session.LoadAll<T>().Where(o => CriteriaOperator.Fit(criteria, o)).ToList();
+                    items = session.LoadAll<T>().Where(o => CriteriaOperator.Fit(Criteria, o)).ToList();
                     loaded = true;
                     seenVersion = session.Version;
                     sortedVersion = -1;
@@ -117,21 +105,14 @@ namespace DevExpress.Xpo
                 var comparer = Comparer<object>.Create((a, b) => a is string sa && b is string sb
                     ? string.Compare(sa, sb, StringComparison.CurrentCulture) : ValueComparer.Compare(a, b));
                 Func<T, object> key = o => OperandProperty.GetPath(o, sp.PropertyName);
-                bool desc = sp.Direction == SortingDirection.Descending;
-                ordered = ordered == null
-                    ? (desc ? list.OrderByDescending(key, comparer) : list.OrderBy(key, comparer))
-                    : (desc ? ordered.ThenByDescending(key, comparer) : ordered.ThenBy(key, comparer));
+                ordered = ordered == null ? list.OrderBy(key, comparer) : ordered.ThenBy(key, comparer);
             }
             return ordered.ToList();
         }
 
         public int Count => Items.Count;
 
-        public T this[int index]
-        {
-            get => Items[index];
-            set => throw new NotSupportedException();
-        }
+        public T this[int index] => Items[index];
 
         /// <summary>On an association collection sets the item's reference back to the owner.</summary>
         public void Add(T item)
@@ -153,22 +134,16 @@ namespace DevExpress.Xpo
 
         public bool Contains(T item) => Items.Contains(item);
         public int IndexOf(T item) => Items.IndexOf(item);
-        public void CopyTo(T[] array, int arrayIndex) => Items.CopyTo(array, arrayIndex);
 
         /// <summary>Enumerates a snapshot, so items may be changed or deleted while looping.</summary>
         public IEnumerator<T> GetEnumerator() => Items.ToList().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
-        bool ICollection<T>.IsReadOnly => false;
-        void ICollection<T>.Clear() { foreach (var i in Items.ToList()) Remove(i); }
-        void IList<T>.Insert(int index, T item) => Add(item);
-        void IList<T>.RemoveAt(int index) => Remove(Items[index]);
-
         object IList.this[int index] { get => this[index]; set => throw new NotSupportedException(); }
         bool IList.IsReadOnly => false;
         bool IList.IsFixedSize => false;
         int IList.Add(object value) { Add((T)value); return IndexOf((T)value); }
-        void IList.Clear() => ((ICollection<T>)this).Clear();
+        void IList.Clear() { foreach (var i in Items.ToList()) Remove(i); }
         bool IList.Contains(object value) => value is T t && Contains(t);
         int IList.IndexOf(object value) => value is T t ? IndexOf(t) : -1;
         void IList.Insert(int index, object value) => Add((T)value);
