@@ -20,11 +20,15 @@ namespace CYVETO
             PasekStanu_Uzytkownik.Caption = "Użytkownik: " + Uzytkownik.NazwaZalogowanego;
         }
 
-        /// <summary>Brings the schema of every database on the loaded profile's server up to date.</summary>
+        /// <summary>
+        /// Brings the schema of every database on the loaded profile's server up to date; with no
+        /// profile loaded yet (a start with UPDATEALL), the profile chosen in the settings.
+        /// </summary>
         void AktualizujWszystkieBazy()
         {
             int typ = dsFirma.Wspolne.sTypProgramu == Wspolne.sTypProgramu ? 2 : 1;
-            string serwer = PolaczenieProfileSQL.ProfilSQL?.GlownyAdres(typ);
+            ProfilSQL profil = PolaczenieProfileSQL.ProfilSQL ?? PolaczenieProfileSQL.WczytajProfilSQL(Wspolne.PobierzProfil());
+            string serwer = profil?.GlownyAdres(typ);
             if (!Directory.Exists(serwer)) return;
             foreach (string plik in Directory.GetFiles(serwer, "*.db"))
             {

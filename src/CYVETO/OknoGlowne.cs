@@ -709,6 +709,13 @@ namespace CYVETO
                 Wspolne.mGenerator = Generator.dsFirma;
             }
 
+            // Started with UPDATEALL: the schema of every database on the SQL profile's server is
+            // brought up to date before the data state is read.
+            if (Moduly.AktualizujBazy)
+            {
+                AktualizujWszystkieBazy();
+            }
+
             if (Debugger.IsAttached)
             {
                 Wspolne.StanDanych = Wspolne.StanDanych_Debugowanie;

@@ -18,11 +18,14 @@ namespace Allemex.Dodatki
         private string fWartoscString;
 
         /// <summary>
-        /// Static fields are shared process-wide and are not mapped to any column.
+        /// Static settings are shared process-wide, each kept in its own row (see _Get/_Set), not
+        /// in a column.
         /// </summary>
-        public static string Synchronizacja_Magazyn_BezKontrahentow;
+        [NonPersistent]
+        public static string Synchronizacja_Magazyn_BezKontrahentow { get => _GetString(nameof(Synchronizacja_Magazyn_BezKontrahentow)); set => _Set(nameof(Synchronizacja_Magazyn_BezKontrahentow), value); }
 
-        public static string Synchronizacja_Magazyn_BezPMM;
+        [NonPersistent]
+        public static string Synchronizacja_Magazyn_BezPMM { get => _GetString(nameof(Synchronizacja_Magazyn_BezPMM)); set => _Set(nameof(Synchronizacja_Magazyn_BezPMM), value); }
 
         public KonfiguracjaUstawien()
         {

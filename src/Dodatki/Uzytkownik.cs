@@ -1606,7 +1606,7 @@ namespace Allemex.Dodatki
         /// <summary>
         /// Searches the logged-in operator's permission list and returns the first entry whose name
         /// matches exactly. When none matches, the permission is created for the logged-in account
-        /// in the given session, saved and returned.
+        /// in the given session, saved, added to that list (so a second call finds it) and returned.
         /// </summary>
         public static UprawnieniaUzytkownika UtworzUprawnienie(Session sesja, string Nazwa, string NazwaModulu, string Opis, int WartoscInt, string WartoscString)
         {
@@ -1620,6 +1620,7 @@ namespace Allemex.Dodatki
             if (Zalogowany != null)
                 Nowe.Uzytkownik = sesja.GetObjectByKey<Uzytkownik>(Zalogowany.Id);
             Nowe.Save();
+            OpContext.Zalogowany.UzytkownikUprawnienia = OpContext.Zalogowany.UzytkownikUprawnienia.Concat(new[] { Nowe }).ToList();
             return Nowe;
         }
 

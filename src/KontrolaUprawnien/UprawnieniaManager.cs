@@ -41,7 +41,8 @@ namespace Allemex.KontrolaUprawnien
         {
             for (int i = wezly.Count - 1; i >= 0; i--)
             {
-                if (wezly[i].Tag is string nazwa && UprawnieniaB2B.Add(nazwa) && !SprawdzUprawnienie(nazwa)) wezly.RemoveAt(i);
+                if (wezly[i].Tag is string nazwa) UprawnieniaB2B.Add(nazwa);
+                if (wezly[i].Tag is string prawo && !SprawdzUprawnienie(prawo)) wezly.RemoveAt(i);
                 else Zastosuj(wezly[i].Nodes);
             }
         }

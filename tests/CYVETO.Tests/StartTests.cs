@@ -47,6 +47,35 @@ namespace CYVETO.Tests
         }
 
         [Fact]
+        public void Start_ZUPDATEALL_AktualizujeSchematBazNaSerwerzeProfiluZUstawien()
+        {
+            TestBaza.Nowa();
+            string serwer = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "cyveto-serwer-" + System.Guid.NewGuid().ToString("N"))).FullName;
+            string baza = Path.Combine(serwer, "firma.db");
+            File.WriteAllBytes(baza, new byte[0]);
+            var profil = new CYVETO.Funkcje.PolaczenieSQL.ProfilSQL { Nazwa = "P", Adresy = { serwer, serwer } };
+            Properties.Settings.Default.UstawieniaPolaczeniaSQL = Newtonsoft.Json.JsonConvert.SerializeObject(new[] { profil });
+            Properties.Settings.Default.PolaczenieSQLProfile = "P";
+            Allemex.Dodatki.Moduly.AktualizujBazy = true;
+            try
+            {
+                using (var okno = new OknoGlowne())
+                    okno.OknoGlowne_Load(okno, System.EventArgs.Empty);
+            }
+            finally
+            {
+                Allemex.Dodatki.Moduly.AktualizujBazy = false;
+                Properties.Settings.Default.PolaczenieSQLProfile = "";
+            }
+            using (var polaczenie = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + baza))
+            using (var polecenie = new Mono.Data.Sqlite.SqliteCommand("SELECT count(*) FROM sqlite_master WHERE name = 'uzytkownicy'", polaczenie))
+            {
+                polaczenie.Open();
+                Assert.Equal(1L, polecenie.ExecuteScalar());
+            }
+        }
+
+        [Fact]
         public void Baza_BezBazyNieOK_PoPolaczeniuOK_WyborPrzetrwaRestart()
         {
             Properties.Settings.Default.DomyslnaBazaDanych = "";

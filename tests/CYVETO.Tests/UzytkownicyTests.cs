@@ -60,6 +60,7 @@ namespace CYVETO.Tests
                 var up = Uzytkownik.UtworzUprawnienie(uow, "Funkcje.Nowa", "M", "O", 2, "s"); // missing: created for the logged-in account
                 uow.CommitChanges();
                 Assert.Equal(Uzytkownik.Zalogowany.Id, up.Uzytkownik.Id);
+                Assert.Same(up, Uzytkownik.UtworzUprawnienie(uow, "Funkcje.Nowa", "M", "O", 5, "")); // a second call finds it
                 Assert.Equal(2, Uzytkownik.PobierzWartoscUprawnienia("Funkcje.Nowa", Uzytkownik.Zalogowany.Id));
             }
         }
@@ -87,6 +88,12 @@ namespace CYVETO.Tests
             Assert.False(UprawnieniaManager.SprawdzUprawnienie("Funkcje.Kontrahenci.ListaKontrahenci"));
             Assert.False(OperatorzyManager.SprawdzUprawnienieUzytkownika("Operatorzy.Pokaz.Niniejsze"));
             Assert.False(UprawnieniaManager.PobierzUprawnienia().Uprawnienie_Z_WIDOKU_NA_ITEM("Funkcje.Menu.Uzytkownik", (int)Uprawnienia.wymaga_Zapisu));
+
+            var drzewo = new DevExpress.XtraTreeList.TreeList(); // report nodes without the right go, each of them
+            foreach (string prawo in new[] { "Raporty.A", "Funkcje.Menu.Uzytkownik", "Raporty.A" })
+                drzewo.Nodes.Add(new System.Windows.Forms.TreeNode(prawo) { Tag = prawo });
+            UprawnieniaManager.ZastosujUprawnienia_B2B(drzewo);
+            Assert.Equal(new[] { "Funkcje.Menu.Uzytkownik" }, drzewo.Nodes.Cast<System.Windows.Forms.TreeNode>().Select(w => w.Text));
         }
 
         [Fact]

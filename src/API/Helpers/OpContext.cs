@@ -6,7 +6,7 @@ namespace Allemex.API.Helpers
 {
     /// <summary>
     /// The operator context of the running program: what the logged-in account may do and its
-    /// defaults, taken from its stored permissions when it logs in (Uzytkownik.Zaloguj). Before
+    /// defaults, taken from its stored permissions when it logs in (Uzytkownik.ZalogujDomyslne). Before
     /// any login it is an empty context: no locks, no defaults, no permissions.
     /// </summary>
     public class OpContext
