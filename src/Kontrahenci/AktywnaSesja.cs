@@ -7,7 +7,9 @@ namespace Allemex.Kontrahenci
     {
         public AktywnaSesja(IDataLayer warstwa) : base(warstwa) { }
 
-        /// <summary>While true, the lookups also find inactive (Nieaktywny) contractors.</summary>
-        public bool UzytkownikPracuje { get; set; }
+        static bool uzytkownikPracuje;
+
+        /// <summary>While true, the lookups also find inactive (Nieaktywny) contractors; kept for the program, not the session.</summary>
+        public bool UzytkownikPracuje { get => uzytkownikPracuje; set => uzytkownikPracuje = value; }
     }
 }

@@ -168,21 +168,11 @@ namespace Allemex.Kontrahenci
             public static readonly OperandProperty WlasnaFirma = new OperandProperty(nameof(xKontrahent.WlasnaFirma));
         }
 
-        private static AktywnaSesja fActiveSession;
-
         /// <summary>
-        /// The session of the connected database that the static lookups read through; a new one is
-        /// made when the default data layer changes (another database connected).
+        /// A session of the connected database for a static lookup, new at each use, so the lookup
+        /// reads what is saved now.
         /// </summary>
-        public static AktywnaSesja ActiveSession
-        {
-            get
-            {
-                if (fActiveSession == null || fActiveSession.DataLayer != XpoDefault.DataLayer)
-                    fActiveSession = new AktywnaSesja(XpoDefault.DataLayer);
-                return fActiveSession;
-            }
-        }
+        public static AktywnaSesja ActiveSession => new AktywnaSesja(XpoDefault.DataLayer);
 
         /// <summary>True when a row of typ has the property pole equal to id.</summary>
         public static bool IsReferenced(Session sesja, Type typ, string pole, int id)

@@ -31,14 +31,6 @@ namespace Allemex.Odpady
             set { SetPropertyValue(nameof(Nazwa), ref fNazwa, value); }
         }
 
-        bool fNiebezpieczny;
-        /// <summary>Whether the waste is hazardous (its code marked with an asterisk in the catalogue).</summary>
-        public bool Niebezpieczny
-        {
-            get { return fNiebezpieczny; }
-            set { SetPropertyValue(nameof(Niebezpieczny), ref fNiebezpieczny, value); }
-        }
-
         public override string ToString() { return Kod + " " + Nazwa; }
 
         public xKodOdpadu(Session session) : base(session) { }

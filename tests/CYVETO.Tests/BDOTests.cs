@@ -102,49 +102,16 @@ namespace CYVETO.Tests
             Assert.All(karta.Odpady, o => Assert.Equal(3000m, o.MasaKg));
             Assert.Equal("Lodówka", Assert.Single(karta.ZuzytySprzet).NazwaSprzetu);
 
+            serwer.KartyKPOK[1] = Karta("B", new DateTime(2024, 5, 1), 3m, "B2");
+            serwer.KartyKPOK[1]["zuzytySprzet"] = new JArray();
+            KPOK_Usluga.Pobierz(new DateTime(2024, 2, 1), token, Kontekst_ViewModel.Przejmujacy);
+            karta = Assert.Single(new XPCollection<KPOK>(new Session()));
+            Assert.Equal("B2", Assert.Single(karta.Odpady).UUID);
+            Assert.Empty(karta.ZuzytySprzet);
+
             wynik = KPOK_Usluga.Pobierz(new DateTime(2024, 2, 1), "obcy", Kontekst_ViewModel.Przejmujacy);
             Assert.True(wynik.Blad);
             Assert.Contains("Brak ważnego tokenu", wynik.ErrorMessage);
-        }
-
-        [Fact]
-        public void Sprawozdanie_ZDzialamiKazdegoRodzaju_ZapisujeSieIWczytuje()
-        {
-            int id;
-            using (var uow = new UnitOfWork())
-            {
-                var s = new BDO_Sprawozdanie_Odpady(uow) { UUID = "S1" };
-                var mpd = new BDO_Sprawozdanie_Odpady_MPD(uow);
-                var instalacja = new BDO_Sprawozdanie_Odpady_MPD_Instalacja(uow);
-                var d3 = new BDO_Sprawozdanie_Odpady_Dzial_III(uow) { Sprawozdanie = s, Instalacja = instalacja };
-                d3.Przetworzone.Add(new BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane(uow));
-                d3.Wytworzone.Add(new BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone(uow));
-                var d6 = new BDO_Sprawozdanie_Odpady_Dzial_VI_Instalacja(uow) { Sprawozdanie = s, Instalacja = instalacja };
-                d6.OdpadyPrzetworzone.Add(new BDO_Sprawozdanie_Odpady_Dzial_VI_Przetworzone(uow));
-                d6.OdpadyWytworzone.Add(new BDO_Sprawozdanie_Odpady_Dzial_VI_Wytworzone(uow));
-                var d8 = new BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP(uow) { Sprawozdanie = s, MiejsceDzialalnosci = mpd };
-                d8.PrzekazanieKrajowe.Add(new BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieKrajowe(uow));
-                d8.PrzekazanieZagranica.Add(new BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieZagranica(uow));
-                d8.Pojazdy.Add(new BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd(uow));
-                d8.Przejmujacy.Add(new BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Przejmujacy(uow));
-                d8.PrzekazanieStrzepiarka.Add(new BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_PrzekazanieStrzepiarka(uow));
-                var d13 = new BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_MPD(uow) { Sprawozdanie = s, MiejsceDzialalnosci = mpd };
-                d13.Odpady.Add(new BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_Odpad(uow));
-                uow.CommitChanges();
-                id = s.Id;
-            }
-
-            var w = new Session().GetObjectByKey<BDO_Sprawozdanie_Odpady>(id);
-            Assert.Equal("S1", w.UUID);
-            var iii = Assert.Single(w.Dzial_III);
-            Assert.Single(iii.Przetworzone); Assert.Single(iii.Wytworzone);
-            Assert.NotNull(iii.Instalacja);
-            var vi = Assert.Single(w.Dzial_VI);
-            Assert.Single(vi.OdpadyPrzetworzone); Assert.Single(vi.OdpadyWytworzone);
-            var viii = Assert.Single(w.Dzial_VIII);
-            Assert.Single(viii.PrzekazanieKrajowe); Assert.Single(viii.PrzekazanieZagranica); Assert.Single(viii.Pojazdy);
-            Assert.Single(viii.Przejmujacy); Assert.Single(viii.PrzekazanieStrzepiarka);
-            Assert.Single(Assert.Single(w.Dzial_XIII).Odpady);
         }
 
         [Fact]

@@ -152,37 +152,38 @@ namespace CYVETO.Tests
         public void Okno_ZapisujeDokumentZDwiemaPozycjami_NumerSumyMagazyn()
         {
             TestBaza.Nowa();
-            int magazyn, kg, mg;
             using (var uow = new UnitOfWork())
             {
                 new xFPOM_SeriaDokumentow(uow) { Nazwa = "FPO" };
                 new xKontrahent(uow) { NazwaSkrocona = "Kowalski" };
-                var m = new Magazyn(uow) { Nazwa = "Plac" };
-                var a1 = new Artykul(uow) { Nazwa = "Złom stalowy", KodOdpadu = "17 04 05", TypCeny = "int" };
-                var a2 = new Artykul(uow) { Nazwa = "Miedź", KodOdpadu = "17 04 01", TypCeny = "float" };
+                new Magazyn(uow) { Nazwa = "Plac" };
+                new Artykul(uow) { Nazwa = "Złom stalowy", KodOdpadu = "17 04 05", TypCeny = "int" };
+                new Artykul(uow) { Nazwa = "Miedź", KodOdpadu = "17 04 01", TypCeny = "float" };
                 uow.CommitChanges();
-                (magazyn, kg, mg) = (m.Id, a1.Id, a2.Id);
             }
             using (var okno = new OknoOdpadFPO((uint)UAMUprawnienie.Wszystkie))
             {
                 okno.Show();
-                var d = okno.Dodaj();
-                Assert.Same(d, okno.Biezacy);
-                d.Kontrahent = okno.Sesja.Query<xKontrahent>().Single();
-                d.Seria = okno.Sesja.Query<xFPOM_SeriaDokumentow>().Single();
-                d.Magazyn = okno.Sesja.GetObjectByKey<Magazyn>(magazyn);
-                var p1 = okno.DodajPozycje();
-                (p1.Odpad, p1.Ilosc, p1.Cena) = (okno.Sesja.GetObjectByKey<Artykul>(kg), 120m, 1.5m);
-                var p2 = okno.DodajPozycje();
-                (p2.Odpad, p2.Ilosc, p2.Cena) = (okno.Sesja.GetObjectByKey<Artykul>(mg), 0.25m, 20000m);
+                TestBaza.Nacisnij(okno, "Dodaj");
+                Assert.Same(okno.Lista.Single(), okno.Biezacy);
+                foreach (var (kolumna, tekst) in new[] { ("Kontrahent", "Kowalski"), ("Seria", "FPO"), ("Magazyn", "Plac") })
+                    TestBaza.Wpisz(okno.Siatka, 0, kolumna, tekst);
+                foreach (var (odpad, ilosc, cena, stawka, transport) in new[] { ("Złom stalowy", 120m, 1.5m, 0.02m, 0.1m), ("Miedź", 0.25m, 20000m, 0m, 0m) })
+                {
+                    TestBaza.Nacisnij(okno, "Dodaj pozycję");
+                    int w = okno.Pozycje.Rows.Count - 1;
+                    TestBaza.Wpisz(okno.Pozycje, w, "Odpad", odpad);
+                    foreach (var (kolumna, wartosc) in new[] { ("Ilosc", ilosc), ("Cena", cena), ("StawkaPodatku", stawka), ("CenaTransportu", transport) })
+                        TestBaza.Wpisz(okno.Pozycje, w, kolumna, wartosc.ToString());
+                }
                 Assert.Equal(2, okno.Pozycje.Rows.Count);
-                okno.Zapisz();
+                TestBaza.Nacisnij(okno, "Zapisz");
             }
             using (var okno = new OknoOdpadFPO((uint)UAMUprawnienie.Odczyt))
             {
                 var d = Assert.Single(okno.Lista);
                 Assert.Equal("1", d.Numer);
-                Assert.Equal(5180m, d.WartoscOdpadow);
+                Assert.Equal((5180m, 3.6m, 12m), (d.WartoscOdpadow, d.WartoscPodatku, d.KosztTransportu));
                 Assert.Equal(370m, d.MasaOdpadow);
                 Assert.Equal("pięć tysięcy sto osiemdziesiąt złotych 00/100", d.WartoscSlownie);
                 Assert.Equal("17 04 05, 17 04 01", d.KodyOdpadow);

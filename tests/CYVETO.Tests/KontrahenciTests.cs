@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Allemex.CRM;
 using Allemex.Dodatki;
 using Allemex.Dodatki.BialaKsiega;
 using Allemex.Dokumenty;
@@ -121,18 +120,39 @@ namespace CYVETO.Tests
             }
         }
 
+        /// <summary>Presses "Kopiuj" and names the copy in the dialog it opens.</summary>
+        static void Kopiuj(CYVETO.Kontrahenci.Okno okno, string nazwa)
+        {
+            using (var zegar = new Timer { Interval = 100 })
+            {
+                zegar.Tick += (o, e) =>
+                {
+                    var f = Application.OpenForms.OfType<Formularz_Nazwa>().FirstOrDefault();
+                    if (f == null) return;
+                    f.PoleNazwa.Text = nazwa;
+                    f.DialogResult = DialogResult.OK;
+                };
+                zegar.Start();
+                TestBaza.Nacisnij(okno, "Kopiuj");
+            }
+        }
+
         [Fact]
-        public void Czynnosc_ZapisujeSieZKontrahentem()
+        public void KopiaINazwa_PoEdycjiWOknie_NiosaZapisaneDane()
         {
             TestBaza.Nowa();
-            var s = new Session(XpoDefault.DataLayer);
-            var k = Nowy(s, "Alfa");
-            var c = new Czynnosc(s) { Kontrahent = k, Temat = "Telefon", Tresc = "Oferta" };
-            Assert.Equal(DateTime.Today, c.DataWykonania.Date);
-            c.Save();
-            var wczytana = new Session(XpoDefault.DataLayer).GetObjectByKey<Czynnosc>(c.Id);
-            Assert.Equal(k.Id, wczytana.Kontrahent.Id);
-            Assert.Equal("Oferta", wczytana.Tresc);
+            var alfa = Nowy(new Session(XpoDefault.DataLayer), "Alfa");
+            Assert.Equal("Alfa", xKontrahent.PobierzNazwe(alfa.Id));
+            using (var okno = new CYVETO.Kontrahenci.Okno((uint)UAMUprawnienie.Wszystkie))
+            {
+                okno.Show();
+                TestBaza.Wpisz(okno.Siatka, 0, "Nazwa", "Alfa Sp. z o.o.");
+                TestBaza.Wpisz(okno.Siatka, 0, "Telefon", "22 123 45 67");
+                TestBaza.Nacisnij(okno, "Zapisz");
+                Assert.Equal("Alfa Sp. z o.o.", xKontrahent.PobierzNazwe(alfa.Id));
+                Kopiuj(okno, "Alfa kopia");
+                Assert.Contains(okno.Lista, k => k.Nazwa == "Alfa kopia" && k.Telefon == "22 123 45 67");
+            }
         }
 
         [Fact]
@@ -166,18 +186,7 @@ namespace CYVETO.Tests
                 Assert.NotNull(new Session(XpoDefault.DataLayer).GetObjectByKey<xKontrahent>(alfa.Id));
 
                 okno.Siatka.CurrentCell = okno.Siatka.Rows[okno.Lista.IndexOf(doUsuniecia)].Cells[0];
-                using (var zegar = new Timer { Interval = 100 })
-                {
-                    zegar.Tick += (o, e) =>
-                    {
-                        var f = Application.OpenForms.OfType<Formularz_Nazwa>().FirstOrDefault();
-                        if (f == null) return;
-                        f.PoleNazwa.Text = "Alfa kopia";
-                        f.DialogResult = DialogResult.OK;
-                    };
-                    zegar.Start();
-                    okno.UtworzKopie();
-                }
+                Kopiuj(okno, "Alfa kopia");
                 Assert.Equal(4, okno.Lista.Count);
                 Assert.Contains(okno.Lista, k => k.Nazwa == "Alfa kopia" && k.NazwaSkrocona == "Alfa");
             }

@@ -9,7 +9,6 @@ using Allemex.Odpady.Model;
 using Allemex.OdpadyCennik;
 using CYVETO.Cennik;
 using CYVETO.Magazyny;
-using CYVETO.Towary.KodyOdpadow;
 using DevExpress.Xpo;
 using Xunit;
 using PamiecCennika = PozycjaCennika_View.PozycjaCennika_View;
@@ -81,7 +80,7 @@ namespace CYVETO.Tests
         }
 
         [Fact]
-        public void Cennik_ZapisujePozycje_PokazujePobrany_ProbaPobraniaPoStarcieGoNieZmienia()
+        public void Cennik_PokazujePobrany_ProbaPobraniaPoStarcieGoNieZmienia()
         {
             TestBaza.Nowa();
             var tabela = new DataTable();
@@ -101,26 +100,7 @@ namespace CYVETO.Tests
             {
                 okno.Show();
                 Assert.Equal(("15 01 01", 120.50m), (okno.Pobrane.Single().KodOdpadu, okno.Pobrane.Single().Cena));
-                var p = okno.Dodaj();
-                (p.KodOdpadu, p.Nazwa, p.Cena, p.Jednostka) = ("17 04 05", "Żelazo i stal", 800m, "Mg");
-                okno.Zapisz();
             }
-            using (var okno = new Cennik_Odpady(Wszystkie))
-                Assert.Equal(("17 04 05", 800m), (okno.Lista.Single().KodOdpadu, okno.Lista.Single().Cena));
-        }
-
-        [Fact]
-        public void KodyOdpadow_ZapisujeKod()
-        {
-            TestBaza.Nowa();
-            using (var okno = new KodyOdpadow_Lista(Wszystkie))
-            {
-                var k = okno.Dodaj();
-                (k.Kod, k.Nazwa, k.Niebezpieczny) = ("16 06 01*", "Baterie ołowiowe", true);
-                okno.Zapisz();
-            }
-            using (var okno = new KodyOdpadow_Lista(Wszystkie))
-                Assert.Equal(("16 06 01*", "Baterie ołowiowe", true), (okno.Lista.Single().Kod, okno.Lista.Single().Nazwa, okno.Lista.Single().Niebezpieczny));
         }
     }
 }

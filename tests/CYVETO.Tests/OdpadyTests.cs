@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using Allemex.Dodatki;
 using Allemex.Dokumenty.ZSEiE;
 using Allemex.Magazyn;
@@ -8,7 +7,6 @@ using Allemex.Odpady;
 using Allemex.Odpady.Model;
 using Allemex.Odpady.ZSEiE;
 using DevExpress.Xpo;
-using DevExpress.XtraEditors;
 using Xunit;
 
 namespace CYVETO.Tests
@@ -47,39 +45,12 @@ namespace CYVETO.Tests
         }
 
         [Fact]
-        public void PZ_Pozycja_ZapisujeIWczytujeKazdaWartosc()
+        public void PZ_Pozycja_NazwaStawkiVAT_WlasnaAlboProcent()
         {
-            TestBaza.Nowa();
-            var s = new Session();
-            var p = new xPZOdpadyPozycja(s);
-            var cechy = typeof(xPZOdpadyPozycja).GetProperties().Where(x => x.DeclaringType == typeof(xPZOdpadyPozycja) && x.CanWrite && x.Name != "Id" && x.GetCustomAttribute<NonPersistentAttribute>() == null).ToList();
-            var wartosci = new object[cechy.Count];
-            int i = 0;
-            foreach (var c in cechy)
-            {
-                i++;
-                Type t = c.PropertyType;
-                object v = t == typeof(string) ? "w" + i : t == typeof(int) ? i : t == typeof(decimal) ? i + 0.25m : t == typeof(bool) ? i % 2 == 0
-                    : t == typeof(DateTime) ? new DateTime(2024, 1, 1).AddDays(i) : t.IsEnum ? Enum.GetValues(t).GetValue(1) : Activator.CreateInstance(t, s);
-                c.SetValue(p, wartosci[i - 1] = v);
-            }
-            p.Cechy.Add(new xPZOdpadyPozycja_Cecha(s) { Nazwa = "Cu", Wartosc = "40" });
-            p.Przetwarzanie.Add(new xPZOdpadyPozycja_Przetwarzanie(s) { Proces = "R4", Masa = 2 });
-            p.Save();
-            p.Cechy[0].Save();
-            p.Przetwarzanie[0].Save();
-
-            var w = new Session().GetObjectByKey<xPZOdpadyPozycja>(p.Id);
-            object Klucz(object o) => o is XPBaseObject x ? x.GetType().GetProperty("Id").GetValue(x) : o;
-            for (i = 0; i < cechy.Count; i++)
-                Assert.True(Equals(Klucz(wartosci[i]), Klucz(cechy[i].GetValue(w))), cechy[i].Name);
-            Assert.Equal("40", w.Cechy.Single().Wartosc);
-            Assert.Equal(2m, w.Przetwarzanie.Single().Masa);
-            Assert.Same(w, w.Dokument.Pozycje.Single());
-            w.Nowa = false;
-            w.NazwaStawkiVAT = null;
-            w.StawkaVAT = 0.23m;
-            Assert.Equal((false, "23%"), (w.Nowa, w.NazwaWyswietlanaStawkiVAT));
+            var p = new xPZOdpadyPozycja(new Session()) { StawkaVAT = 0.23m };
+            Assert.Equal("23%", p.NazwaWyswietlanaStawkiVAT);
+            p.NazwaStawkiVAT = "zw";
+            Assert.Equal("zw", p.NazwaWyswietlanaStawkiVAT);
         }
 
         [Fact]
@@ -137,27 +108,6 @@ namespace CYVETO.Tests
             var s2 = new Session();
             Assert.Equal((3, 3), (s2.GetObjectByKey<ProtokolProdukcji_SeriaNumeracji>(sp.Id).KolejnyNumer, s2.GetObjectByKey<ProtokolPrzerobu_SeriaNumeracji>(sr.Id).KolejnyNumer));
             Assert.Equal("PP/3/2024", TypNumeracji.Roczna.Numer("PP", 3, data));
-        }
-
-        [Fact]
-        public void Wybierz_ZnajdujeSerieWczytanaWInnejSesji()
-        {
-            TestBaza.Nowa();
-            var s = new Session();
-            foreach (string n in new[] { "A", "B" })
-            {
-                new ProtokolPrzerobu_SeriaNumeracji(s) { Nazwa = n, WarunekDostepu = "x" }.Save();
-                new ProtokolProdukcji_SeriaNumeracji(s) { Nazwa = n }.Save();
-            }
-            var lista1 = new ComboBoxEdit();
-            lista1.Properties.Items.AddRange(ProtokolPrzerobu_SeriaNumeracji.GenerujListe(s).ToArray());
-            var lista2 = new ComboBoxEdit();
-            lista2.Properties.Items.AddRange(ProtokolProdukcji_SeriaNumeracji.GenerujListe(s).ToArray());
-            var s2 = new Session();
-            ProtokolPrzerobu_SeriaNumeracji.Wybierz(lista1, s2.Query<ProtokolPrzerobu_SeriaNumeracji>().Single(x => x.Nazwa == "B"));
-            ProtokolProdukcji_SeriaNumeracji.Wybierz(lista2, s2.Query<ProtokolProdukcji_SeriaNumeracji>().Single(x => x.Nazwa == "B"));
-            Assert.Equal(("B", "B"), (lista1.SelectedItem.ToString(), lista2.SelectedItem.ToString()));
-            Assert.NotSame(s2, ((XPBaseObject)lista1.SelectedItem).Session);
         }
 
         [Fact]

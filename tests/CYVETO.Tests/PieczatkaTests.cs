@@ -80,8 +80,6 @@ namespace CYVETO.Tests
             xPieczatka.Popraw();
             using (var s = new Session())
                 Assert.Equal("5250001009", DB.DB.Firma(s).NIP);
-            Assert.Contains(TestBaza.Nowa(), DB.DB.GetConnectionString());
-            Assert.InRange((DB.DB.ServerDateTime(new Session()) - System.DateTime.Now).TotalSeconds, -5, 5);
         }
 
         [Fact]

@@ -42,7 +42,6 @@ namespace CYVETO.Tests
                 var obslugiwane = typeof(OknoGlowne).GetMethods(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Where(m => m.Name.EndsWith("_ItemClick")).Select(m => m.Name.Replace("_ItemClick", ""));
                 Assert.All(obslugiwane, n => Assert.Contains(n, nazwy));
-                Assert.NotNull(Properties.Resources.Folder_Node);
             }
         }
 

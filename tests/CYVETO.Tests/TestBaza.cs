@@ -39,5 +39,29 @@ namespace CYVETO.Tests
             }
             return ile;
         }
+
+        /// <summary>Presses the window's toolbar button of that text.</summary>
+        public static void Nacisnij(Control okno, string przycisk)
+            => okno.Controls.OfType<ToolStrip>().SelectMany(p => p.Items.OfType<ToolStripButton>()).First(b => b.Text == przycisk).PerformClick();
+
+        /// <summary>
+        /// Works a grid cell as a user does: into edit, the text typed or the item of that text picked
+        /// from the drop-down (the last item when none is given), then on to the next cell. Returns
+        /// the text the cell took.
+        /// </summary>
+        public static string Wpisz(DataGridView siatka, int wiersz, string kolumna, string tekst = null)
+        {
+            siatka.CurrentCell = siatka.Rows[wiersz].Cells[kolumna];
+            Assert.True(siatka.BeginEdit(true));
+            if (siatka.EditingControl is ComboBox lista)
+            {
+                lista.SelectedIndex = tekst == null ? lista.Items.Count - 1 : lista.FindStringExact(tekst);
+                tekst = lista.Text;
+            }
+            else siatka.EditingControl.Text = tekst;
+            siatka.CurrentCell = siatka.Rows[wiersz].Cells[(siatka.CurrentCell.ColumnIndex + 1) % siatka.ColumnCount];
+            Assert.False(siatka.IsCurrentCellInEditMode, kolumna);
+            return tekst;
+        }
     }
 }

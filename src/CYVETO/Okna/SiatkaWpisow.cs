@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Linq;
 using System.Windows.Forms;
 using Allemex.KontrolaUprawnien;
 using DevExpress.Xpo;
@@ -24,19 +26,24 @@ namespace CYVETO.Okna
             AllowUserToAddRows = false;
             ReadOnly = okno.Siatka.ReadOnly;
             foreach (string kolumna in kolumny)
-                Columns.Add(new DataGridViewTextBoxColumn
-                {
-                    DataPropertyName = kolumna, HeaderText = kolumna, Name = kolumna,
-                    ReadOnly = typeof(XPBaseObject).IsAssignableFrom(typeof(TWpis).GetProperty(kolumna).PropertyType)
-                });
+            {
+                // A reference to another record is picked from all records of its class.
+                Type typ = typeof(TWpis).GetProperty(kolumna).PropertyType;
+                if (typeof(XPBaseObject).IsAssignableFrom(typ))
+                    this.DodajKolumneWyboru(kolumna, () => (IList)Activator.CreateInstance(typeof(XPCollection<>).MakeGenericType(typ), okno.Sesja));
+                else Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = kolumna, HeaderText = kolumna, Name = kolumna });
+            }
             okno.Siatka.CurrentCellChanged += (s, e) => Pokaz();
         }
 
-        /// <summary>Shows the entries of the card selected in the window.</summary>
+        /// <summary>
+        /// Shows the entries of the card selected in the window, bound as a new list each time (the
+        /// grid keeps its position in a list it was bound to before, past the end after a delete).
+        /// </summary>
         public void Pokaz()
         {
             DataSource = null;
-            if (okno.Biezacy != null) DataSource = wpisy(okno.Biezacy);
+            if (okno.Biezacy != null) DataSource = wpisy(okno.Biezacy).ToList();
         }
 
         void SiatkaWpisow.Dodaj() => Dodaj();

@@ -63,6 +63,9 @@ namespace Allemex.Odpady.Model
                     karta.NumerRejestracyjny = (string)k["numerRejestracyjny"];
                     karta.MasaOdpadow = (decimal?)k["masa"] ?? 0;
 
+                    // The lines the registry no longer gives are dropped.
+                    foreach (KPOK_Odpad stary in karta.Odpady.Where(p => !(k["odpady"] ?? new JArray()).Any(o => (string)o["uuid"] == p.UUID)).ToList()) stary.Delete();
+                    foreach (KPOK_ZuzytySprzet stary in karta.ZuzytySprzet.Where(p => !(k["zuzytySprzet"] ?? new JArray()).Any(o => (string)o["uuid"] == p.UUID)).ToList()) stary.Delete();
                     foreach (JObject o in k["odpady"] ?? new JArray())
                     {
                         string id = (string)o["uuid"];

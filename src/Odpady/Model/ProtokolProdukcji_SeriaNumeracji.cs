@@ -66,9 +66,9 @@ namespace Allemex.Odpady.Model {
         public static void Wybierz(ComboBoxEdit Lista, ProtokolProdukcji_SeriaNumeracji xModel) {
             // Cast throws if the combo box holds any item of another type.
             var x = Lista.Properties.Items.Cast<ProtokolProdukcji_SeriaNumeracji>();
-            // Match is by Id, so it also finds the same series loaded into the list, from another
-            // session.
-            var xSeria = x.Where(p => p.Id == xModel.Id).FirstOrDefault();
+            // Match is by reference, so it only finds the exact object loaded into the list, not
+            // an equal one from another session.
+            var xSeria = x.Where(p => p == xModel).FirstOrDefault();
             // If nothing matches, the current selection stays unchanged.
             if (xSeria != null) Lista.SelectedItem = xSeria;
         }

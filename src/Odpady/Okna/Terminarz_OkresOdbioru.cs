@@ -28,9 +28,6 @@ namespace Allemex.Odpady.Okna
             Pasek.Items.AddRange(new ToolStripItem[] { new ToolStripLabel("Od"), new ToolStripControlHost(wyborOd), new ToolStripLabel("Do"), new ToolStripControlHost(wyborDo) });
         }
 
-        public DateTime Od => od;
-        public DateTime Do => doDnia;
-
         /// <summary>Shows the pickups that fall (even partly) within the days from od to doDnia.</summary>
         public void UstawOkres(DateTime od, DateTime doDnia)
         {

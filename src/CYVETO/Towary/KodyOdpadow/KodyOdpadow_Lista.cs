@@ -10,7 +10,6 @@ namespace CYVETO.Towary.KodyOdpadow
         public KodyOdpadow_Lista(uint uprawnienie) : base(uprawnienie, "Kod", "Nazwa")
         {
             Text = Widoki.WidokNazwa(Widoki.KodyOdpadow_Lista);
-            Siatka.Columns.Add(new DataGridViewCheckBoxColumn { DataPropertyName = "Niebezpieczny", HeaderText = "Niebezpieczny", Name = "Niebezpieczny" });
         }
     }
 }

@@ -14,16 +14,16 @@ namespace Allemex.Dodatki.BDO.ViewModel
         public string? calendarYear { get; set; }
         public string? wasteCodeAndDescription { get; set; }
         /// <summary>
-        /// The activity flags and the waste-code flags below all start as false, so a card built
-        /// without setting them reports no activity or option as applying.
+        /// The activity flags and the waste-code flags below all start as true, so a card built
+        /// without setting them reports every activity and option as applying.
         /// </summary>
-        public bool isWasteGenerating { get; set; }
-        public bool isWasteCollecting { get; set; }
-        public bool isSalvage { get; set; }
-        public bool isNeutralization { get; set; }
-        public bool wasteCodeExtended { get; set; }
-        public bool wasteCodeExtendedDescription { get; set; }
-        public bool hazardousWasteReclassification { get; set; }
+        public bool isWasteGenerating { get; set; } = true;
+        public bool isWasteCollecting { get; set; } = true;
+        public bool isSalvage { get; set; } = true;
+        public bool isNeutralization { get; set; } = true;
+        public bool wasteCodeExtended { get; set; } = true;
+        public bool wasteCodeExtendedDescription { get; set; } = true;
+        public bool hazardousWasteReclassification { get; set; } = true;
         public string? hazardousWasteReclassificationDescription { get; set; }
         public string? companyName { get; set; }
         public string? companyAdress { get; set; }

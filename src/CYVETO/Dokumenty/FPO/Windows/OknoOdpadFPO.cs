@@ -6,7 +6,6 @@ using Allemex.Kontrahenci;
 using Allemex.Odpady;
 using Allemex.Odpady.Model;
 using CYVETO.Okna;
-using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 
 namespace CYVETO.Dokumenty.FPO.Windows
@@ -33,11 +32,7 @@ namespace CYVETO.Dokumenty.FPO.Windows
             foreach (string kolumna in new[] { "Numer", "WartoscOdpadow", "WartoscPodatku", "MasaOdpadow", "Status" })
                 Siatka.Columns[kolumna].ReadOnly = true;
 
-            Pozycje = new SiatkaWpisow<xFPOM, xFPOMPozycja>(this, d => d.Pozycje, "Odpad", "Ilosc", "Cena", "WartoscNetto") { Dock = DockStyle.Bottom, Height = 250 };
-            var artykul = new DataGridViewComboBoxColumn { DataPropertyName = "Odpad", HeaderText = "Odpad", Name = "Odpad" };
-            Pozycje.Columns.RemoveAt(0);
-            Pozycje.Columns.Insert(0, artykul);
-            Pozycje.DataSourceChanged += (s, e) => artykul.DataSource = new XPCollection<Artykul>(Sesja).ToList();
+            Pozycje = new SiatkaWpisow<xFPOM, xFPOMPozycja>(this, d => d.Pozycje, "Odpad", "Ilosc", "Cena", "StawkaPodatku", "CenaTransportu", "WartoscNetto") { Dock = DockStyle.Bottom, Height = 250 };
             Controls.Add(Pozycje);
             Siatka.DataSourceChanged += (s, e) => zmienione.Clear();
             Siatka.CellValueChanged += (s, e) => Oznacz(Biezacy);
