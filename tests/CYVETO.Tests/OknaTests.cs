@@ -30,7 +30,7 @@ namespace CYVETO.Tests
     {
         const uint Wszystkie = (uint)UAMUprawnienie.Wszystkie;
 
-        /// <summary>The window's grids with choice columns: the list first, then the lines grids.</summary>
+        /// <summary>The window's grids with choice columns (its list, its lines grids), in the window's order.</summary>
         static IEnumerable<GridControl> SiatkiWyboru(Control okno)
         {
             foreach (Control c in okno.Controls)
@@ -124,7 +124,7 @@ namespace CYVETO.Tests
                     var siatki = SiatkiWyboru(okno).ToList();
                     for (int i = 0; i < siatki.Count; i++)
                     {
-                        if (siatki[i] != Lista(okno))
+                        if (siatki[i] != lista)
                         {
                             if (siatki[i].Parent is TabPage zakladka) ((TabControl)zakladka.Parent).SelectedTab = zakladka;
                             TestBaza.Nacisnij(okno, okno is OknoOdpadFPO ? "Dodaj pozycję" : "Dodaj wpis");
