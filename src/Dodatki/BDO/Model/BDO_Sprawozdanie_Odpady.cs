@@ -1,5 +1,4 @@
 using DevExpress.Xpo;
-using Allemex.Dodatki.Model;
 
 namespace Allemex.Dodatki.BDO.Model
 {
@@ -7,7 +6,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// Annual BDO waste report: the header its sections hang from.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady : XPLiteObject, IdsObiekt
+    public class BDO_Sprawozdanie_Odpady : XPLiteObject
     {
         int fId;
         [Key(true)]
@@ -15,14 +14,6 @@ namespace Allemex.Dodatki.BDO.Model
         {
             get { return fId; }
             set { SetPropertyValue(nameof(Id), ref fId, value); }
-        }
-
-        string fUUID;
-        [Size(40)]
-        public string UUID
-        {
-            get { return fUUID; }
-            set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
         }
 
         [Association("BDO_Sprawozdanie_Odpady-BDO_Sprawozdanie_Odpady_Dzial_III"), Aggregated]
@@ -46,7 +37,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// A place of business (MPD) the report's sections refer to.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_MPD : XPLiteObject, IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_MPD : XPLiteObject
     {
         int fId;
         [Key(true)]
@@ -54,14 +45,6 @@ namespace Allemex.Dodatki.BDO.Model
         {
             get { return fId; }
             set { SetPropertyValue(nameof(Id), ref fId, value); }
-        }
-
-        string fUUID;
-        [Size(40)]
-        public string UUID
-        {
-            get { return fUUID; }
-            set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
         }
 
         public BDO_Sprawozdanie_Odpady_MPD(Session session) : base(session) { }
@@ -73,7 +56,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// An installation at a place of business that the report's sections refer to.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_MPD_Instalacja : XPLiteObject, IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_MPD_Instalacja : XPLiteObject
     {
         int fId;
         [Key(true)]
@@ -81,14 +64,6 @@ namespace Allemex.Dodatki.BDO.Model
         {
             get { return fId; }
             set { SetPropertyValue(nameof(Id), ref fId, value); }
-        }
-
-        string fUUID;
-        [Size(40)]
-        public string UUID
-        {
-            get { return fUUID; }
-            set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
         }
 
         public BDO_Sprawozdanie_Odpady_MPD_Instalacja(Session session) : base(session) { }

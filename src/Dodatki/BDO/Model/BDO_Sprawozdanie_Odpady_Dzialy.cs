@@ -1,5 +1,4 @@
 using DevExpress.Xpo;
-using Allemex.Dodatki.Model;
 
 namespace Allemex.Dodatki.BDO.Model
 {
@@ -7,7 +6,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// Waste processed in a Section III installation.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane : XPLiteObject, IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane : XPLiteObject
     {
         int fId;
         [Key(true)]
@@ -15,14 +14,6 @@ namespace Allemex.Dodatki.BDO.Model
         {
             get { return fId; }
             set { SetPropertyValue(nameof(Id), ref fId, value); }
-        }
-
-        string fUUID;
-        [Size(40)]
-        public string UUID
-        {
-            get { return fUUID; }
-            set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
         }
 
         BDO_Sprawozdanie_Odpady_Dzial_III fDzial_III;
@@ -42,7 +33,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// Waste produced in a Section III installation.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone : XPLiteObject, IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone : XPLiteObject
     {
         int fId;
         [Key(true)]
@@ -50,14 +41,6 @@ namespace Allemex.Dodatki.BDO.Model
         {
             get { return fId; }
             set { SetPropertyValue(nameof(Id), ref fId, value); }
-        }
-
-        string fUUID;
-        [Size(40)]
-        public string UUID
-        {
-            get { return fUUID; }
-            set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
         }
 
         BDO_Sprawozdanie_Odpady_Dzial_III fDzial_III;
@@ -77,7 +60,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// Waste processed in a Section VI installation.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_VI_Przetworzone : XPLiteObject, IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_Dzial_VI_Przetworzone : XPLiteObject
     {
         int fId;
         [Key(true)]
@@ -85,14 +68,6 @@ namespace Allemex.Dodatki.BDO.Model
         {
             get { return fId; }
             set { SetPropertyValue(nameof(Id), ref fId, value); }
-        }
-
-        string fUUID;
-        [Size(40)]
-        public string UUID
-        {
-            get { return fUUID; }
-            set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
         }
 
         BDO_Sprawozdanie_Odpady_Dzial_VI_Instalacja fInstalacja;
@@ -112,7 +87,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// Waste produced in a Section VI installation.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_VI_Wytworzone : XPLiteObject, IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_Dzial_VI_Wytworzone : XPLiteObject
     {
         int fId;
         [Key(true)]
@@ -120,14 +95,6 @@ namespace Allemex.Dodatki.BDO.Model
         {
             get { return fId; }
             set { SetPropertyValue(nameof(Id), ref fId, value); }
-        }
-
-        string fUUID;
-        [Size(40)]
-        public string UUID
-        {
-            get { return fUUID; }
-            set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
         }
 
         BDO_Sprawozdanie_Odpady_Dzial_VI_Instalacja fInstalacja;
@@ -147,7 +114,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// Waste a dismantling station handed over within the country.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieKrajowe : XPLiteObject, IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieKrajowe : XPLiteObject
     {
         int fId;
         [Key(true)]
@@ -155,14 +122,6 @@ namespace Allemex.Dodatki.BDO.Model
         {
             get { return fId; }
             set { SetPropertyValue(nameof(Id), ref fId, value); }
-        }
-
-        string fUUID;
-        [Size(40)]
-        public string UUID
-        {
-            get { return fUUID; }
-            set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
         }
 
         BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP fStacjaDemontazu;
@@ -182,7 +141,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// Waste a dismantling station handed over abroad.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieZagranica : XPLiteObject, IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieZagranica : XPLiteObject
     {
         int fId;
         [Key(true)]
@@ -190,14 +149,6 @@ namespace Allemex.Dodatki.BDO.Model
         {
             get { return fId; }
             set { SetPropertyValue(nameof(Id), ref fId, value); }
-        }
-
-        string fUUID;
-        [Size(40)]
-        public string UUID
-        {
-            get { return fUUID; }
-            set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
         }
 
         BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP fStacjaDemontazu;
