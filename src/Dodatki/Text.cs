@@ -23,10 +23,10 @@ namespace Allemex.Dodatki
             return s.StartsWith("PL", System.StringComparison.OrdinalIgnoreCase) ? s.Substring(2).Trim() : s;
         }
 
-        /// <summary>Whether the text matches the other as the kind says (Left: it begins with it).</summary>
+        /// <summary>Whether the text matches the other as the kind says (Left: it begins with it); a missing text is empty.</summary>
         public static bool CouldMatch(this string s, string wzor, CouldMatchKind rodzaj)
         {
-            return s.StartsWith(wzor, System.StringComparison.Ordinal);
+            return (s ?? "").StartsWith(wzor ?? "", System.StringComparison.Ordinal);
         }
 
         public static string UsunPolskieZnaki(string s)

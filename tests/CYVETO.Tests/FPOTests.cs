@@ -177,7 +177,11 @@ namespace CYVETO.Tests
                         TestBaza.Wpisz(okno.Pozycje, w, kolumna, wartosc.ToString());
                 }
                 Assert.Equal(2, okno.Pozycje.Rows.Count);
+                bool odmalowane = false;
+                okno.Pozycje.Paint += (s, e) => odmalowane = true;
                 TestBaza.Nacisnij(okno, "Zapisz");
+                Assert.True(odmalowane, "the lines grid shows the recomputed values");
+                Assert.Equal(180m, okno.Pozycje.Rows[0].Cells["WartoscNetto"].Value);
             }
             using (var okno = new OknoOdpadFPO((uint)UAMUprawnienie.Odczyt))
             {

@@ -7,6 +7,7 @@ using Allemex.Odpady;
 using Allemex.Odpady.Model;
 using Allemex.Odpady.ZSEiE;
 using DevExpress.Xpo;
+using DevExpress.XtraEditors;
 using Xunit;
 
 namespace CYVETO.Tests
@@ -108,6 +109,18 @@ namespace CYVETO.Tests
             var s2 = new Session();
             Assert.Equal((3, 3), (s2.GetObjectByKey<ProtokolProdukcji_SeriaNumeracji>(sp.Id).KolejnyNumer, s2.GetObjectByKey<ProtokolPrzerobu_SeriaNumeracji>(sr.Id).KolejnyNumer));
             Assert.Equal("PP/3/2024", TypNumeracji.Roczna.Numer("PP", 3, data));
+        }
+
+        [Fact]
+        public void Wybierz_SerieBezWarunkuDostepu_Pierwsza()
+        {
+            TestBaza.Nowa();
+            var s = new Session();
+            var lista = new ComboBoxEdit();
+            var serie = new[] { "PR", "PX" }.Select(n => new ProtokolPrzerobu_SeriaNumeracji(s) { Seria = n }).ToArray();
+            foreach (var seria in serie) lista.Properties.Items.Add(seria);
+            ProtokolPrzerobu_SeriaNumeracji.Wybierz(lista, serie[1]);
+            Assert.Same(serie[0], lista.SelectedItem);
         }
 
         [Fact]

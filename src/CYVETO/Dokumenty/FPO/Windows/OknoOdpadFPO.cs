@@ -81,6 +81,7 @@ namespace CYVETO.Dokumenty.FPO.Windows
                     dokument.ZapiszDoMagazynu();
             zmienione.Clear();
             Siatka.Refresh();
+            Pozycje.Refresh();
         }
 
         public override void Usun(xFPOM dokument)
