@@ -585,10 +585,12 @@ namespace CYVETO
         /// <summary>
         /// Runs on the thread that started the worker. If the help button is still pressed when the
         /// price-list download ends, the barcode search handler is invoked with null event args and
-        /// the button is released.
+        /// the button is released. A failed download is shown to the user.
         /// </summary>
         private void PobieranieCennika_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+                Allemex.MessageBox.MessageBox.Show(Wspolne.BladAplikacjiKomunikat("PobieranieCennika", "Nie udało się pobrać cennika.", e.Error.Message), "Uwaga !", MessageBoxButtons.OK, Allemex.MessageBox.MessageBoxIcon.Warning);
             if (PrzyciskPomoc.Down)
             {
                 Narzedzia_SzukajKodKreskowy_ItemClick(Narzedzia_SzukajKodKreskowy, null);
@@ -1703,7 +1705,7 @@ namespace CYVETO
             uint uprawnienie = Uzytkownik.UprawnienieNaWidok((int)EntitiesUAM.DokumentyOgolne.IDUAM);
 
             // The window object is created before the licence check and is shown only when there
-            // is no conflict.
+            // is no conflict; otherwise it is disposed.
             CYVETO.Dokumenty.FVAT.Windows.OknoDokumentyOgolne okno = new CYVETO.Dokumenty.FVAT.Windows.OknoDokumentyOgolne(uprawnienie);
 
             if (Uzycie.Blokada((int)EntitiesUAM.DokumentyOgolne.IDUAM, uprawnienie) == Uzycie.WynikBlokady.NieKolidujeZLicencja)
@@ -1713,6 +1715,7 @@ namespace CYVETO
                 okno.Show();
                 Wspolne.SledzDzialanie((int)MiejsceWywolania.OknoGlowne, (int)EntitiesUAM.DokumentyOgolne.IDUAM, uprawnienie);
             }
+            else okno.Dispose();
         }
 
         #endregion FakturyVAT

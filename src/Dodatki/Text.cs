@@ -3,9 +3,6 @@ using Allemex.Dodatki.Slowniki;
 
 namespace Allemex.Dodatki
 {
-    /// <summary>How <see cref="Text.CouldMatch"/> compares: Left, the text begins with the other.</summary>
-    public enum CouldMatchKind { Left }
-
     /// <summary>Text clean-up and formatting helpers for identifiers and addresses.</summary>
     public static class Text
     {
@@ -21,12 +18,6 @@ namespace Allemex.Dodatki
             if (s == null) return null;
             s = s.Trim();
             return s.StartsWith("PL", System.StringComparison.OrdinalIgnoreCase) ? s.Substring(2).Trim() : s;
-        }
-
-        /// <summary>Whether the text matches the other as the kind says (Left: it begins with it); a missing text is empty.</summary>
-        public static bool CouldMatch(this string s, string wzor, CouldMatchKind rodzaj)
-        {
-            return (s ?? "").StartsWith(wzor ?? "", System.StringComparison.Ordinal);
         }
 
         public static string UsunPolskieZnaki(string s)

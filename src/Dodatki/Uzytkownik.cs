@@ -521,7 +521,7 @@ namespace Allemex.Dodatki
 
             // Uses its own Session on the Podmiotowe data layer, separate from any session the
             // caller holds. The saved token only shows up in other sessions after they reload.
-            Session Sesja = new Session(Baza.GetDataLayer(Baza.Typ.Podmiotowe));
+            using Session Sesja = new Session(Baza.GetDataLayer(Baza.Typ.Podmiotowe));
             Uzytkownik Og = Sesja.GetObjectByKey<Uzytkownik>(KontoUzytkownika);
             if (Og == null)
             {
@@ -688,7 +688,7 @@ namespace Allemex.Dodatki
         public static int PobierzWartoscUprawnienia(string nazwa_uprawnienia, int id_konta)
         {
 
-            UnitOfWork unitOfWork = new UnitOfWork();
+            using UnitOfWork unitOfWork = new UnitOfWork();
 
             // Both transaction calls are made so that the lookup and the read happen inside an
             // explicit transaction. The unit is committed on the success path and rolled back on

@@ -604,7 +604,7 @@ namespace Allemex.Kontrahenci
             return NazwaSkrocona;
         }
         /// <summary>
-        /// Builds a city list from companies only (Typ 0). The first record seen for a city name
+        /// Builds a city list from companies (Typ 0) with a city. The first record seen for a city name
         /// supplies its postal code, and later duplicates are skipped. The result is sorted by city
         /// name.
         /// </summary>
@@ -614,7 +614,7 @@ namespace Allemex.Kontrahenci
             foreach (xKontrahent z in Sesja.Query<xKontrahent>().ToList())
             {
                 xKontrahent Kontrahent = Sesja.GetObjectByKey<xKontrahent>(z.Id);
-                if ((Kontrahent != null) && (Kontrahent.Typ == 0)) // Typ = 0 - Firmy , 1 Osoby fizyczne
+                if ((Kontrahent != null) && (Kontrahent.Typ == 0) && (Kontrahent.Miasto != null)) // Typ = 0 - Firmy , 1 Osoby fizyczne
                 {
                     Miasto Pozycja = new Miasto(Kontrahent.Miasto, Kontrahent.KodPocztowy);
                     var Miast =  from m in Miasta
@@ -648,8 +648,8 @@ namespace Allemex.Kontrahenci
         }
 
         /// <summary>
-        /// Pole must name a public property of xKontrahent, read by reflection. A null property
-        /// value makes ToString throw. Values are deduplicated with exact string equality, and
+        /// Pole must name a public property of xKontrahent, read by reflection. Contractors whose
+        /// value is null are skipped. Values are deduplicated with exact string equality, and
         /// first-seen order is kept.
         /// </summary>
         public static List<string> GenerujPodpowiedzi(Session Sesja, string Pole)
@@ -658,7 +658,7 @@ namespace Allemex.Kontrahenci
             List<string> autoCompleteCollection = new List<string>();
             foreach (xKontrahent kontrahent in Sesja.Query<xKontrahent>().ToList())
             {
-                if (kontrahent != null)
+                if (kontrahent?.GetType().GetProperty(Pole).GetValue(kontrahent, null) != null)
                 {
                     if (!(from m in autoCompleteCollection where m == kontrahent.GetType().GetProperty(Pole).GetValue(kontrahent, null).ToString() select m).Any())
                         autoCompleteCollection.Add(kontrahent.GetType().GetProperty(Pole).GetValue(kontrahent, null).ToString());

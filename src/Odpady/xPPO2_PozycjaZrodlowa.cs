@@ -126,7 +126,7 @@ namespace Allemex.Odpady
                         if( TypDokumentuZrodlowego == TypDokumentu.EBOK || TypDokumentuZrodlowego == TypDokumentu.PPO )
                         {
                             var pozycja = Session.FindObject<xPPO_Pozycja>(CriteriaOperator.Parse("Dokument.Id = ? AND KodOdpadu = ?", DokumentZrodlowy, KodOdpadu));
-                            if (pozycja != null && pozycja.KEO != null)
+                            if (pozycja != null && pozycja.KEO?.KEZSEiE != null)
                                 return "KEZSEiE - " + pozycja.KEO.KEZSEiE.Kod;
                             else
                                 return "KEOK";
@@ -136,7 +136,7 @@ namespace Allemex.Odpady
                             // Inventory sources match on Kod_Odpadu, the member name passed to the
                             // criteria, not on KodOdpadu as for PPO lines.
                             var pozycja = Session.FindObject<xInwPozycja>(CriteriaOperator.Parse("Dokument.Id = ? AND Kod_Odpadu = ?", DokumentZrodlowy, KodOdpadu));
-                            if (pozycja != null && pozycja.KEO != null)
+                            if (pozycja != null && pozycja.KEO?.KEZSEiE != null)
                                 return "KEZSEiE - " + pozycja.KEO.KEZSEiE.Kod;
                             else
                                 return "KEOK";

@@ -37,6 +37,10 @@ namespace CYVETO.Tests
             Assert.Equal(osoba.Id, xKontrahent.Znajdz(s, null, null, null, null, "123-456-789", null).Id);
             Assert.Equal(osoba.Id, xKontrahent.Znajdz(s, "JAN LECKI", null, null, null, null, null).Id);
             Assert.Null(xKontrahent.Znajdz(s, null, null, "pl555-555-55-55", null, null, null));
+            Assert.Equal(new[] { "1234567890", "5555555555" }, xKontrahent.GenerujPodpowiedzi(s, "NIP"));
+            osoba.Miasto = "Kraków";
+            osoba.Save();
+            Assert.Equal("Kraków", xKontrahent.GenerujMiasta(s).Single().NazwaMiasta);
         }
 
         [Fact]

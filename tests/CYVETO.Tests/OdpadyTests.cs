@@ -64,6 +64,7 @@ namespace CYVETO.Tests
             new xPPO_Pozycja(s) { Dokument = ppo, KodOdpadu = "160214", KEO = keo }.Save();
             var inw = new xInw(s);
             new xInwPozycja(s) { Dokument = inw, Kod_Odpadu = "160213", KEO = keo }.Save();
+            new xPPO_Pozycja(s) { Dokument = ppo, KodOdpadu = "170405", KEO = new xKEO(s) }.Save();
             string Karta(TypDokumentu typ, int dok, string kod, KEZSEiE z = null, KEOK k = null)
                 => new xPPO2_PozycjaZrodlowa(s) { TypDokumentuZrodlowego = typ, DokumentZrodlowy = dok, KodOdpadu = kod, KEZSEiE = z, KEOK = k }.KartaEwidencji;
 
@@ -72,6 +73,7 @@ namespace CYVETO.Tests
             Assert.Equal("KEZSEiE - K1", Karta(TypDokumentu.PPO, ppo.Id, "160214"));
             Assert.Equal("KEZSEiE - K1", Karta(TypDokumentu.EBOK, ppo.Id, "160214"));
             Assert.Equal("KEOK", Karta(TypDokumentu.PPO, ppo.Id, "160213"));
+            Assert.Equal("KEOK", Karta(TypDokumentu.PPO, ppo.Id, "170405"));
             Assert.Equal("KEZSEiE - K1", Karta(TypDokumentu.INW, inw.Id, "160213"));
             Assert.Equal("KEOK", Karta(TypDokumentu.INW, inw.Id, "160214"));
             Assert.Equal("-", Karta(TypDokumentu.FPO, ppo.Id, "160214"));
@@ -112,7 +114,7 @@ namespace CYVETO.Tests
         }
 
         [Fact]
-        public void Wybierz_SerieBezWarunkuDostepu_Pierwsza()
+        public void Wybierz_ZaznaczaPodanaSerie()
         {
             TestBaza.Nowa();
             var s = new Session();
@@ -120,7 +122,9 @@ namespace CYVETO.Tests
             var serie = new[] { "PR", "PX" }.Select(n => new ProtokolPrzerobu_SeriaNumeracji(s) { Seria = n }).ToArray();
             foreach (var seria in serie) lista.Properties.Items.Add(seria);
             ProtokolPrzerobu_SeriaNumeracji.Wybierz(lista, serie[1]);
-            Assert.Same(serie[0], lista.SelectedItem);
+            Assert.Same(serie[1], lista.SelectedItem);
+            ProtokolPrzerobu_SeriaNumeracji.Wybierz(lista, null);
+            Assert.Same(serie[1], lista.SelectedItem);
         }
 
         [Fact]

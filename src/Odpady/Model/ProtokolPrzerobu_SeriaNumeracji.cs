@@ -87,10 +87,8 @@ namespace Allemex.Odpady.Model
         {
             // Cast throws if the list contains items of another type.
             var x = Lista.Properties.Items.Cast<ProtokolPrzerobu_SeriaNumeracji>();
-            // Selection matches on WarunekDostepu through CouldMatch with CouldMatchKind.Left, not
-            // on object identity, so the first series whose condition matches is chosen even if it
-            // is a different series.
-            var xSeria = x.Where(p => p.WarunekDostepu.CouldMatch(xModel.WarunekDostepu, CouldMatchKind.Left)).FirstOrDefault();
+            // Selection matches the given series itself, so another series is never chosen.
+            var xSeria = x.Where(p => p == xModel).FirstOrDefault();
             // When no item matches, the previous selection is left as it was.
             if (xSeria != null) Lista.SelectedItem = xSeria;
         }
