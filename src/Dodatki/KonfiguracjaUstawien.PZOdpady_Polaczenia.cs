@@ -13,8 +13,7 @@ namespace Allemex.Dodatki {
 			// String settings return the stored text as is. Nothing here trims, validates or
 			// supplies a default.
 			get {
-				string value = _GetString("OPTIMA_FolderInstalacyjny");
-				return value;
+				return _GetString("OPTIMA_FolderInstalacyjny");
 			}
 			set {
 				_Set("OPTIMA_FolderInstalacyjny", value);
@@ -24,8 +23,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string OPTIMA_REJESTR_VAT_ZAKUP_WEWNETRZNY {
 			get {
-				string value = _GetString("OPTIMA_REJESTR_VAT_ZAKUP_WEWNETRZNY");
-				return value;
+				return _GetString("OPTIMA_REJESTR_VAT_ZAKUP_WEWNETRZNY");
 			}
 			set {
 				_Set("OPTIMA_REJESTR_VAT_ZAKUP_WEWNETRZNY", value);
@@ -35,8 +33,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string OPTIMA_REJESTR_VAT_SPRZEDAZ_WEWNETRZNY {
 			get {
-				string value = _GetString("OPTIMA_REJESTR_VAT_SPRZEDAZ_WEWNETRZNY");
-				return value;
+				return _GetString("OPTIMA_REJESTR_VAT_SPRZEDAZ_WEWNETRZNY");
 			}
 			set {
 				_Set("OPTIMA_REJESTR_VAT_SPRZEDAZ_WEWNETRZNY", value);
@@ -46,8 +43,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string OPTIMA_SERWERSQL {
 			get {
-				string value = _GetString("OPTIMA_SERWERSQL");
-				return value;
+				return _GetString("OPTIMA_SERWERSQL");
 			}
 			set {
 				_Set("OPTIMA_SERWERSQL", value);
@@ -57,8 +53,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string OPTIMA_BAZA {
 			get {
-				string value = _GetString("OPTIMA_BAZA");
-				return value;
+				return _GetString("OPTIMA_BAZA");
 			}
 			set {
 				_Set("OPTIMA_BAZA", value);
@@ -68,8 +63,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string OPTIMA_UZYTKOWNIK_SQL {
 			get {
-				string value = _GetString("OPTIMA_UZYTKOWNIK_SQL");
-				return value;
+				return _GetString("OPTIMA_UZYTKOWNIK_SQL");
 			}
 			set {
 				_Set("OPTIMA_UZYTKOWNIK_SQL", value);
@@ -83,8 +77,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string OPTIMA_HASLO_SQL {
 			get {
-				string value = _GetString("OPTIMA_HASLO_SQL");
-				return value;
+				return _GetString("OPTIMA_HASLO_SQL");
 			}
 			set {
 				_Set("OPTIMA_HASLO_SQL", value);
@@ -97,8 +90,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string OPTIMA_SERIA_PZ {
 			get {
-				string value = _GetString("OPTIMA_SERIA_PZ");
-				return value;
+				return _GetString("OPTIMA_SERIA_PZ");
 			}
 			set {
 				_Set("OPTIMA_SERIA_PZ", value);
@@ -111,8 +103,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string OPTIMA_SERIA_WZ {
 			get {
-				string value = _GetString("OPTIMA_SERIA_WZ");
-				return value;
+				return _GetString("OPTIMA_SERIA_WZ");
 			}
 			set {
 				_Set("OPTIMA_SERIA_WZ", value);
@@ -148,8 +139,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string InsertGT_IdentyfikatorKsiegowy {
 			get {
-				string value = _GetString("InsertGT_IdentyfikatorKsiegowy");
-				return value;
+				return _GetString("InsertGT_IdentyfikatorKsiegowy");
 			}
 			set {
 				_Set("InsertGT_IdentyfikatorKsiegowy", value);
@@ -159,8 +149,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string InsertGT_NazwaPodmiotu {
 			get {
-				string value = _GetString("InsertGT_NazwaPodmiotu");
-				return value;
+				return _GetString("InsertGT_NazwaPodmiotu");
 			}
 			set {
 				_Set("InsertGT_NazwaPodmiotu", value);
@@ -170,8 +159,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string InsertGT_AdresSerwera {
 			get {
-				string value = _GetString("InsertGT_AdresSerwera");
-				return value;
+				return _GetString("InsertGT_AdresSerwera");
 			}
 			set {
 				_Set("InsertGT_AdresSerwera", value);
@@ -181,8 +169,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string InsertGT_Uzytkownik {
 			get {
-				string value = _GetString("InsertGT_Uzytkownik");
-				return value;
+				return _GetString("InsertGT_Uzytkownik");
 			}
 			set {
 				_Set("InsertGT_Uzytkownik", value);
@@ -192,8 +179,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string InsertGT_Haslo {
 			get {
-				string value = _GetString("InsertGT_Haslo");
-				return value;
+				return _GetString("InsertGT_Haslo");
 			}
 			set {
 				_Set("InsertGT_Haslo", value);
@@ -203,8 +189,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string InsertGT_BazaDanych {
 			get {
-				string value = _GetString("InsertGT_BazaDanych");
-				return value;
+				return _GetString("InsertGT_BazaDanych");
 			}
 			set {
 				_Set("InsertGT_BazaDanych", value);
@@ -218,8 +203,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string MSSQL_AdresSerwera {
 			get {
-				string value = _GetString("MSSQL_AdresSerwera");
-				return value;
+				return _GetString("MSSQL_AdresSerwera");
 			}
 			set {
 				_Set("MSSQL_AdresSerwera", value);
@@ -229,8 +213,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string MSSQL_Uzytkownik {
 			get {
-				string value = _GetString("MSSQL_Uzytkownik");
-				return value;
+				return _GetString("MSSQL_Uzytkownik");
 			}
 			set {
 				_Set("MSSQL_Uzytkownik", value);
@@ -240,8 +223,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string MSSQL_Haslo {
 			get {
-				string value = _GetString("MSSQL_Haslo");
-				return value;
+				return _GetString("MSSQL_Haslo");
 			}
 			set {
 				_Set("MSSQL_Haslo", value);
@@ -251,8 +233,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string MSSQL_BazaDanych {
 			get {
-				string value = _GetString("MSSQL_BazaDanych");
-				return value;
+				return _GetString("MSSQL_BazaDanych");
 			}
 			set {
 				_Set("MSSQL_BazaDanych", value);
@@ -265,8 +246,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string InsertGT_Operator {
 			get {
-				string value = _GetString("InsertGT_Operator");
-				return value;
+				return _GetString("InsertGT_Operator");
 			}
 			set {
 				_Set("InsertGT_Operator", value);
@@ -276,8 +256,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string InsertGT_OperatorHaslo {
 			get {
-				string value = _GetString("InsertGT_OperatorHaslo");
-				return value;
+				return _GetString("InsertGT_OperatorHaslo");
 			}
 			set {
 				_Set("InsertGT_OperatorHaslo", value);
@@ -290,8 +269,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string IFS_IdDostawcy {
 			get {
-				string value = _GetString("IFS_IdDostawcy");
-				return value;
+				return _GetString("IFS_IdDostawcy");
 			}
 			set {
 				_Set("IFS_IdDostawcy", value);
@@ -301,8 +279,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string IFS_Branzysta {
 			get {
-				string value = _GetString("IFS_Branzysta");
-				return value;
+				return _GetString("IFS_Branzysta");
 			}
 			set {
 				_Set("IFS_Branzysta", value);
@@ -312,8 +289,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string IFS_Koordynator {
 			get {
-				string value = _GetString("IFS_Koordynator");
-				return value;
+				return _GetString("IFS_Koordynator");
 			}
 			set {
 				_Set("IFS_Koordynator", value);
@@ -323,8 +299,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string IFS_IdLokalizacji {
 			get {
-				string value = _GetString("IFS_IdLokalizacji");
-				return value;
+				return _GetString("IFS_IdLokalizacji");
 			}
 			set {
 				_Set("IFS_IdLokalizacji", value);
@@ -337,8 +312,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string IFS_GrupaTowaru_PrzeliczajIlosci {
 			get {
-				string value = _GetString("IFS_GrupaTowaru_PrzeliczajIlosci");
-				return value;
+				return _GetString("IFS_GrupaTowaru_PrzeliczajIlosci");
 			}
 			set {
 				_Set("IFS_GrupaTowaru_PrzeliczajIlosci", value);
@@ -387,8 +361,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static int PMMOdpady_IloscWydrukow {
 			get {
-				int value = _GetInt("PMMOdpady_IloscWydrukow");
-				return value;
+				return _GetInt("PMMOdpady_IloscWydrukow");
 			}
 			set {
 				_Set("PMMOdpady_IloscWydrukow", value);
@@ -420,8 +393,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string PostgreSQL_AdresSerwera {
 			get {
-				string value = _GetString("PostgreSQL_AdresSerwera");
-				return value;
+				return _GetString("PostgreSQL_AdresSerwera");
 			}
 			set {
 				_Set("PostgreSQL_AdresSerwera", value);
@@ -431,8 +403,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string PostgreSQL_Uzytkownik {
 			get {
-				string value = _GetString("PostgreSQL_Uzytkownik");
-				return value;
+				return _GetString("PostgreSQL_Uzytkownik");
 			}
 			set {
 				_Set("PostgreSQL_Uzytkownik", value);
@@ -442,8 +413,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string PostgreSQL_BazaDanych {
 			get {
-				string value = _GetString("PostgreSQL_BazaDanych");
-				return value;
+				return _GetString("PostgreSQL_BazaDanych");
 			}
 			set {
 				_Set("PostgreSQL_BazaDanych", value);
@@ -453,8 +423,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static string PostgreSQL_Haslo {
 			get {
-				string value = _GetString("PostgreSQL_Haslo");
-				return value;
+				return _GetString("PostgreSQL_Haslo");
 			}
 			set {
 				_Set("PostgreSQL_Haslo", value);
@@ -580,8 +549,7 @@ namespace Allemex.Dodatki {
 		{
 			get
 			{
-				string value = _GetString("PZ_Odpady_Faktura_Opis");
-				return value;
+				return _GetString("PZ_Odpady_Faktura_Opis");
 			}
 			set
 			{
@@ -596,8 +564,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static int PZOdpady_FormaPlatnosci {
 			get {
-				int value = _GetInt("PZOdpady_FormaPlatnosci");
-				return value;
+				return _GetInt("PZOdpady_FormaPlatnosci");
 			}
 			set {
 				_Set("PZOdpady_FormaPlatnosci", value);
@@ -610,8 +577,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static int PZOdpady_FormatowanieCen {
 			get {
-				int value = _GetInt("PZOdpady_FormatowanieCen");
-				return value;
+				return _GetInt("PZOdpady_FormatowanieCen");
 			}
 			set {
 				_Set("PZOdpady_FormatowanieCen", value);
@@ -624,8 +590,7 @@ namespace Allemex.Dodatki {
 		[DelayedAttribute, NonPersistentAttribute]
 		public static int PZOdpady_TypWydruku {
 			get {
-				int value = _GetInt("PZOdpady_TypWydruku");
-				return value;
+				return _GetInt("PZOdpady_TypWydruku");
 			}
 			set {
 				_Set("PZOdpady_TypWydruku", value);
