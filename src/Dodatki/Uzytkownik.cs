@@ -1632,8 +1632,8 @@ namespace Allemex.Dodatki
         {
             foreach (var uprawnienie in uprawnienia)
             {
-                if (((UprawnieniaUzytkownika)uprawnienie).Nazwa == Nazwa)
-                    return (UprawnieniaUzytkownika)uprawnienie;
+                if (uprawnienie.Nazwa == Nazwa)
+                    return uprawnienie;
             }
 
             return null;
