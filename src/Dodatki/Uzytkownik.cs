@@ -522,8 +522,8 @@ namespace Allemex.Dodatki
             // Uses its own Session on the Podmiotowe data layer, separate from any session the
             // caller holds. The saved token only shows up in other sessions after they reload.
             using Session Sesja = new Session(Baza.GetDataLayer(Baza.Typ.Podmiotowe));
-            Uzytkownik Og = Sesja.GetObjectByKey<Uzytkownik>(KontoUzytkownika);
-            if (Og == null)
+            Uzytkownik Konto = Sesja.GetObjectByKey<Uzytkownik>(KontoUzytkownika);
+            if (Konto == null)
             {
                 Wynik.ErrorMessage = "Nie znaleziono konta operatora (Id " + KontoUzytkownika + ")";
                 return Wynik;
@@ -531,20 +531,20 @@ namespace Allemex.Dodatki
 
             // Only the ClientId is checked here. A blank ClientSecret is still sent, and the
             // server is left to reject it.
-            if (String.IsNullOrWhiteSpace(Og.BDO_NazwaUzytkownika))
+            if (String.IsNullOrWhiteSpace(Konto.BDO_NazwaUzytkownika))
                 throw new Exception("Operator nie ma ustawionych danych w BDO (Clientid/ClientSecret)!");
 
             // Sent as a JSON body with a password grant. The username sent is the account's full
             // display name, not its login name.
-            object o = new
+            object daneLogowania = new
             {
-                client_id = Og.BDO_NazwaUzytkownika,
-                username = Og.PelnaNazwa,
-                password = Og.BDO_Haslo,
+                client_id = Konto.BDO_NazwaUzytkownika,
+                username = Konto.PelnaNazwa,
+                password = Konto.BDO_Haslo,
                 grant_type = "password",
             };
 
-            request.AddJsonBody(o);
+            request.AddJsonBody(daneLogowania);
             request.AddHeader("Content-Type", "application/json");
 
             IRestResponse response = client.Post(request);
@@ -570,14 +570,14 @@ namespace Allemex.Dodatki
                     // token and timestamp are overwritten; otherwise a new row is added. The
                     // stored NazwaMiejsca is only written for new rows, so a later call with a
                     // different name leaves the old name in place.
-                    var isExist = Uzytk.TokenyBDO.FirstOrDefault(p => p.MiejsceDzialalnosci == MiejsceDzialalnosci);
+                    var Istniejacy = Uzytk.TokenyBDO.FirstOrDefault(p => p.MiejsceDzialalnosci == MiejsceDzialalnosci);
 
-                    if (isExist != null)
+                    if (Istniejacy != null)
                     {
-                        isExist.Token = Token;
+                        Istniejacy.Token = Token;
                         // The local clock time is stored, not UTC. Any expiry check against this
                         // timestamp must use the same clock.
-                        isExist.TimeStampTokenu = DateTime.Now;
+                        Istniejacy.TimeStampTokenu = DateTime.Now;
                     }
                     else
                     {
@@ -696,11 +696,11 @@ namespace Allemex.Dodatki
             unitOfWork.BeginTransaction();
             unitOfWork.ExplicitBeginTransaction();
 
-            Uzytkownik Og = unitOfWork.GetObjectByKey<Uzytkownik>(id_konta);
+            Uzytkownik Konto = unitOfWork.GetObjectByKey<Uzytkownik>(id_konta);
 
-            if (Og != null)
+            if (Konto != null)
             {
-                int wynik = Og.PobierzWartoscUprawnienia(nazwa_uprawnienia);
+                int wynik = Konto.PobierzWartoscUprawnienia(nazwa_uprawnienia);
 
                 unitOfWork.CommitChanges();
                 unitOfWork.CommitTransaction();
