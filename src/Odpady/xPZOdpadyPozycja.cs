@@ -59,7 +59,7 @@ namespace Allemex.Odpady
         private bool fPlaciNabywca;
         private bool fBezMagazynu;
         private xPZOdpady fDokument;
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private bool nec;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private bool fNowa;
 
         private string fWaluta;
         private decimal fWaluta_Kurs;
@@ -399,7 +399,7 @@ namespace Allemex.Odpady
         /// This flag is not stored, so it is lost when the object is reloaded from the database.
         /// </summary>
         [NonPersistent]
-        public bool Nowa { [MethodImpl(MethodImplOptions.NoInlining)] get { return nec; } [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Nowa), ref nec, value); } }
+        public bool Nowa { [MethodImpl(MethodImplOptions.NoInlining)] get { return fNowa; } [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Nowa), ref fNowa, value); } }
 
         [Size(10)]
         public string Waluta { [MethodImpl(MethodImplOptions.NoInlining)] get { return fWaluta; } [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Waluta), ref fWaluta, value); } }
