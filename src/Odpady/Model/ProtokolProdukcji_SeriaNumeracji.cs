@@ -65,10 +65,10 @@ namespace Allemex.Odpady.Model {
 
         public static void Wybierz(ComboBoxEdit Lista, ProtokolProdukcji_SeriaNumeracji xModel) {
             // Cast throws if the combo box holds any item of another type.
-            var x = Lista.Properties.Items.Cast<ProtokolProdukcji_SeriaNumeracji>();
+            var serie = Lista.Properties.Items.Cast<ProtokolProdukcji_SeriaNumeracji>();
             // Match is by reference, so it only finds the exact object loaded into the list, not
             // an equal one from another session.
-            var xSeria = x.Where(p => p == xModel).FirstOrDefault();
+            var xSeria = serie.Where(p => p == xModel).FirstOrDefault();
             // If nothing matches, the current selection stays unchanged.
             if (xSeria != null) Lista.SelectedItem = xSeria;
         }

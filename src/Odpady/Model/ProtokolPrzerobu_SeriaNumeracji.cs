@@ -86,9 +86,9 @@ namespace Allemex.Odpady.Model
         public static void Wybierz(ComboBoxEdit Lista, ProtokolPrzerobu_SeriaNumeracji xModel)
         {
             // Cast throws if the list contains items of another type.
-            var x = Lista.Properties.Items.Cast<ProtokolPrzerobu_SeriaNumeracji>();
+            var serie = Lista.Properties.Items.Cast<ProtokolPrzerobu_SeriaNumeracji>();
             // Selection matches the given series itself, so another series is never chosen.
-            var xSeria = x.Where(p => p == xModel).FirstOrDefault();
+            var xSeria = serie.Where(p => p == xModel).FirstOrDefault();
             // When no item matches, the previous selection is left as it was.
             if (xSeria != null) Lista.SelectedItem = xSeria;
         }
