@@ -75,8 +75,7 @@ namespace Allemex.Odpady.Model {
 
         public static ProtokolProdukcji_SeriaNumeracji PobierzDomyslna(Session Sesja) {
             // Returns the first series the collection yields, or null when none exist.
-            ProtokolProdukcji_SeriaNumeracji xModel = new XPCollection<ProtokolProdukcji_SeriaNumeracji>(Sesja).FirstOrDefault();
-            return xModel;
+            return new XPCollection<ProtokolProdukcji_SeriaNumeracji>(Sesja).FirstOrDefault();
         }
 
         public static void GenerujNumer(ProtokolProdukcji xDokument) {
