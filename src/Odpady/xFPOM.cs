@@ -260,7 +260,7 @@ namespace Allemex.Odpady
 			get{ return fWartoscPodatku; }
 			set{ SetPropertyValue<Decimal>(nameof(WartoscPodatku)  , ref fWartoscPodatku , value);}
 		}
-		[DelayedAttribute, Size(-1), DisplayName("Wartość (słownie)")]
+		[DelayedAttribute, Size(SizeAttribute.Unlimited), DisplayName("Wartość (słownie)")]
 		public string WartoscSlownie
 		{
 			// This value is a stored delayed column, and writes go through SetPropertyValue

@@ -170,7 +170,7 @@ namespace Allemex.Odpady
         /// database query.
         /// </summary>
         [Delayed]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string WartoscSlownie
         {
             get { return fWartoscSlownie; }

@@ -55,7 +55,7 @@ namespace Allemex.Odpady.Model
         /// <summary>
         /// Size -1 requests an unlimited-length text column for the access condition.
         /// </summary>
-        [Size(-1), DisplayName("Warunek dostępu")]
+        [Size(SizeAttribute.Unlimited), DisplayName("Warunek dostępu")]
         public string WarunekDostepu
         {
             get { return fWarunekDostepu; }
