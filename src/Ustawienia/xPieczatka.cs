@@ -304,9 +304,7 @@ public class xPieczatka : XPLiteObject
         // This collection is not filtered by owner, so it holds the taxpayers of every xPieczatka
         // in the database and not only this one's. Use Podatnicy when only the current record's
         // taxpayers are wanted.
-        var wszystkieKlicze = new XPCollection<xPieczatka_Podatnik>(sesja);
-
-        return wszystkieKlicze;
+        return new XPCollection<xPieczatka_Podatnik>(sesja);
     }
 
     private string fReprezentant1_Imie;
@@ -947,9 +945,7 @@ public class xPieczatka : XPLiteObject
         // the same unit of work is found before it is saved. With null criteria the first matching
         // object is returned, and null comes back when the table is empty, so callers must handle
         // a missing record.
-        xPieczatka pieczatka =
-            sesja.FindObject<xPieczatka>(PersistentCriteriaEvaluationBehavior.InTransaction, null);
-        return pieczatka;
+        return sesja.FindObject<xPieczatka>(PersistentCriteriaEvaluationBehavior.InTransaction, null);
     }
     /// <summary>Where the firm's waste goes: its place of business, or its address when none is given.</summary>
     [NonPersistent]
