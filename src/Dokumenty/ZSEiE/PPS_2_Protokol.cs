@@ -250,10 +250,10 @@ namespace Allemex.Dokumenty.ZSEiE
         }
 
         /// <summary>
-        /// Size(-1) maps to an unlimited-length text column. The other strings are capped at 255
-        /// characters.
+        /// SizeAttribute.Unlimited maps to an unlimited-length text column. The other strings are
+        /// capped at 255 characters.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Uwagi
         {
             get => fUwagi;
