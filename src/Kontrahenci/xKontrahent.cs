@@ -210,23 +210,23 @@ namespace Allemex.Kontrahenci
         {
             get
             {
-                string Text = "";
+                string tekst = "";
                 // Outside a UnitOfWork the text is empty and the Decyzje collection is not read.
                 if ((Session == null) || !(Session is UnitOfWork))
                     return "";
 
-                foreach (xKontrahent_Decyzja lin in Decyzje)
+                foreach (xKontrahent_Decyzja decyzja in Decyzje)
                 {
-                    Text += lin.Nazwa + " odebrano(" + lin.DataOd.ToShortDateString() + ") ";
+                    tekst += decyzja.Nazwa + " odebrano(" + decyzja.DataOd.ToShortDateString() + ") ";
                     // A DataDo that is not later than DataOd is shown as open-ended
                     // ("nieokreślony").
-                    if (lin.DataDo > lin.DataOd)
-                        Text += lin.DataDo.ToShortDateString();
+                    if (decyzja.DataDo > decyzja.DataOd)
+                        tekst += decyzja.DataDo.ToShortDateString();
                     else
-                        Text += " nieokreślony";
-                    Text += "\n";
+                        tekst += " nieokreślony";
+                    tekst += "\n";
                 }
-                return Text;
+                return tekst;
             }
         }
 
@@ -361,7 +361,7 @@ namespace Allemex.Kontrahenci
             {
                 if (kontrahent.Id == 0)
                 {
-                    xKontrahent Z = xKontrahent.Znajdz(sesja,
+                    xKontrahent znaleziony = xKontrahent.Znajdz(sesja,
                                                     kontrahent.Nazwa,
                                                     kontrahent.Pesel,
                                                     kontrahent.NIP,
@@ -369,8 +369,8 @@ namespace Allemex.Kontrahenci
                                                     kontrahent.REGON,
                                                     kontrahent.DowodOsobisty
                                                     );
-                    if (Z != null)
-                        kontrahent.Id = Z.Id;
+                    if (znaleziony != null)
+                        kontrahent.Id = znaleziony.Id;
                 }
                 return kontrahent.Id;
             }
@@ -675,23 +675,23 @@ namespace Allemex.Kontrahenci
         public static void Popraw()
         {
             Uzytkownik Szef = ActiveSession.GetObjectByKey<Uzytkownik>(Uzytkownik.Id_UzytkownikSzef);
-            SortingCollection fSort = new SortingCollection();
-            fSort.Add(new SortProperty(xKontrahent.Fields.GrupaCenowa.PropertyName, SortingDirection.Ascending));
+            SortingCollection sortowanie = new SortingCollection();
+            sortowanie.Add(new SortProperty(xKontrahent.Fields.GrupaCenowa.PropertyName, SortingDirection.Ascending));
 
             if (XtraMessageBox.Show("Poprawić paramety w kontrahentach na wartości firmowe?", "Pytanie", MessageBoxButtons.YesNo,
                                           MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // Id > 0 leaves out any placeholder record with Id 0.
-                XPCollection<xKontrahent> fKontrahent = new XPCollection<xKontrahent>(ActiveSession, CriteriaOperator.And(new BinaryOperator(xKontrahent.Fields.Id, 0, BinaryOperatorType.Greater), new BinaryOperator(xKontrahent.Fields.WlasnaFirma, true)), fSort);
+                XPCollection<xKontrahent> kontrahenci = new XPCollection<xKontrahent>(ActiveSession, CriteriaOperator.And(new BinaryOperator(xKontrahent.Fields.Id, 0, BinaryOperatorType.Greater), new BinaryOperator(xKontrahent.Fields.WlasnaFirma, true)), sortowanie);
 
-                foreach (xKontrahent fPozycja in fKontrahent)
+                foreach (xKontrahent pozycja in kontrahenci)
                 {
-                    fPozycja.GrupaCenowa = Szef.GrupaCenowa;
-                    fPozycja.GrupaPozysku = Szef.GrupaPozysku;
-                    fPozycja.KosztTransportu_Mg = Szef.KosztTransportu_Mg;
-                    fPozycja.KosztTransportu_Ogolem = Szef.KosztTransportu_Ogolem;
-                    fPozycja.LiczbaKm_Ogolem = Szef.LiczbaKm_Ogolem;
-                    fPozycja.Save();
+                    pozycja.GrupaCenowa = Szef.GrupaCenowa;
+                    pozycja.GrupaPozysku = Szef.GrupaPozysku;
+                    pozycja.KosztTransportu_Mg = Szef.KosztTransportu_Mg;
+                    pozycja.KosztTransportu_Ogolem = Szef.KosztTransportu_Ogolem;
+                    pozycja.LiczbaKm_Ogolem = Szef.LiczbaKm_Ogolem;
+                    pozycja.Save();
                 }
                 XtraMessageBox.Show("Dane zostały poprawione (dotyczy tylko własnej firmy).", "Informacja", MessageBoxButtons.OK,
                                           MessageBoxIcon.Information);
@@ -835,7 +835,7 @@ namespace Allemex.Kontrahenci
         /// </summary>
         public static int OkreslTyp(int DokumentId, int TypDokumentu)
         {
-            int fTyp = (int)RodzajKontrahenta.Nieokreslony;
+            int typ = (int)RodzajKontrahenta.Nieokreslony;
             // The PZ..KPZ range depends on the numeric order of the RodzajDokumentu values.
             if (((TypDokumentu >= (int)RodzajDokumentu.PZ) && (TypDokumentu <= (int)RodzajDokumentu.KPZ))
                      ||
@@ -847,7 +847,7 @@ namespace Allemex.Kontrahenci
                      ||
                 (TypDokumentu == (int)RodzajDokumentu.KFS))
             {
-                fTyp = (int)RodzajKontrahenta.Kontrahent;
+                typ = (int)RodzajKontrahenta.Kontrahent;
             }
 
             if ((TypDokumentu == (int)RodzajDokumentu.PZ) ||
@@ -858,11 +858,11 @@ namespace Allemex.Kontrahenci
                 (TypDokumentu == (int)RodzajDokumentu.PW) ||
                 (TypDokumentu == (int)RodzajDokumentu.KPZ))
             {
-                fTyp = (int)RodzajKontrahenta.Dostawca;
+                typ = (int)RodzajKontrahenta.Dostawca;
             }
 
             if (TypDokumentu == (int)RodzajDokumentu.KPO)
-                fTyp = (int)RodzajKontrahenta.Transportujacy;
+                typ = (int)RodzajKontrahenta.Transportujacy;
 
 
             // The document is read through ActiveSession. An unknown DokumentId leaves the
@@ -873,14 +873,14 @@ namespace Allemex.Kontrahenci
                 if (dokument.Rodzaj != null)
                 {
                     if (dokument.Rodzaj.TypDostawcy == (int)TypDostawcy.Dostawca)
-                        fTyp = (int)RodzajKontrahenta.Dostawca;
+                        typ = (int)RodzajKontrahenta.Dostawca;
 
                     if (dokument.Rodzaj.TypDostawcy == (int)TypDostawcy.Kontrahent)
-                        fTyp = (int)RodzajKontrahenta.Kontrahent;
+                        typ = (int)RodzajKontrahenta.Kontrahent;
                 }
             }
 
-            return fTyp;
+            return typ;
         }
 
         /// <summary>
