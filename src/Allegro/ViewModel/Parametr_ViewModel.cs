@@ -24,45 +24,45 @@ namespace Allemex.Allegro.ViewModel
         /// </summary>
         public FieldsValue Pobierz()
         {
-            FieldsValue adddict = new FieldsValue();
+            FieldsValue wartoscPola = new FieldsValue();
             switch (Typ)
             {
                 case 1: //.ParameterTypes.STRING:
-                    adddict.ValuesString = new string[] { Wartosc };
+                    wartoscPola.ValuesString = new string[] { Wartosc };
                     break;
                 // Numeric types still go out as strings; Wartosc is passed unparsed, so its number
                 // format must already suit the web service.
                 case 2: //.ParameterTypes.INTEGER:
-                    adddict.ValuesNumber = new string[] { Wartosc };
+                    wartoscPola.ValuesNumber = new string[] { Wartosc };
                     break;
                 case 3: //.ParameterTypes.FLOAT:
-                    adddict.ValuesNumber = new string[] { Wartosc };
+                    wartoscPola.ValuesNumber = new string[] { Wartosc };
                     break;
                 case 4: //.ParameterTypes.DATE:
-                    adddict.ValuesString = new string[] { Wartosc };
+                    wartoscPola.ValuesString = new string[] { Wartosc };
                     break;
                 case 5: //.ParameterTypes.DATETIME:
-                    adddict.ValuesString = new string[] { Wartosc };
+                    wartoscPola.ValuesString = new string[] { Wartosc };
                     break;
                 case 6: //.ParameterTypes.RANGE_INTEGER:                    
-                    adddict.ValuesNumber = new string[] { Wartosc };
+                    wartoscPola.ValuesNumber = new string[] { Wartosc };
                     break;
                 case 7: //.ParameterTypes.RANGE_FLOAT:
-                    adddict.ValuesNumber = new string[] { Wartosc };                    
+                    wartoscPola.ValuesNumber = new string[] { Wartosc };                    
                     break;
                 case 8: //.ParameterTypes.RANGE_DATE:
-                    adddict.ValuesString = new string[] { Wartosc };                    
+                    wartoscPola.ValuesString = new string[] { Wartosc };                    
                     break;
                 case 9: //.ParameterTypes.RANGE_DATETIME:
-                    adddict.ValuesString = new string[] { Wartosc };                    
+                    wartoscPola.ValuesString = new string[] { Wartosc };                    
                     break;
                 // Any Typ outside 1 to 9 fills neither array, yet FieldId is still set below, so
                 // the field goes out with no value.
                 default:
                     break;
             }
-            adddict.FieldId = IdParametru;
-            return adddict;
+            wartoscPola.FieldId = IdParametru;
+            return wartoscPola;
         }
     }
 }
