@@ -78,10 +78,11 @@ namespace Allemex.Dodatki
         }
 
         /// <summary>
-        /// Size(-1) maps to an unlimited-length text column, so descriptions have no length cap.
+        /// SizeAttribute.Unlimited maps to an unlimited-length text column, so descriptions have no
+        /// length cap.
         /// </summary>
         [Persistent("opis_ustawienia")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string OpisUstawienia
         {
             get => fOpisUstawienia;
@@ -126,11 +127,11 @@ namespace Allemex.Dodatki
         }
 
         /// <summary>
-        /// Size(-1) gives an unlimited-length column, so long text values such as paths or
-        /// addresses fit.
+        /// SizeAttribute.Unlimited gives an unlimited-length column, so long text values such as
+        /// paths or addresses fit.
         /// </summary>
         [Persistent("wartosc_string")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string WartoscString
         {
             get => fWartoscString;

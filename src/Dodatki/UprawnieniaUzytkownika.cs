@@ -45,7 +45,7 @@ namespace Allemex.Dodatki
             set { SetPropertyValue(nameof(Modul), ref fModul, value); }
         }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Opis
         {
             get { return fOpis; }
@@ -58,7 +58,7 @@ namespace Allemex.Dodatki
             set { SetPropertyValue(nameof(WartoscInt), ref fWartoscInt, value); }
         }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string WartoscString
         {
             get { return fWartoscString; }

@@ -283,7 +283,7 @@ namespace Allemex.Dodatki
             set { SetPropertyValue("Ustawienia_Email_Port", ref fUstawienia_Email_Port, value); }
         }
 
-        [DisplayName("Ustawienia_Email_Podpis"), Size(-1)]
+        [DisplayName("Ustawienia_Email_Podpis"), Size(SizeAttribute.Unlimited)]
         public string Ustawienia_Email_Podpis
         {
             get { return fUstawienia_Email_Podpis; }

@@ -44,7 +44,7 @@ namespace Allemex.Dodatki
             set { SetPropertyValue(nameof(NazwaMiejsca), ref fNazwaMiejsca, value); }
         }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Token
         {
             get { return fToken; }
