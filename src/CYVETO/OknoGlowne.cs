@@ -1437,15 +1437,15 @@ namespace CYVETO
 
             if (Uzycie.Blokada((int)Widoki.Kontenery_Katalog_Lista, uprawnienie) == Uzycie.WynikBlokady.NieKolidujeZLicencja)
             {
-                Slownik_Kontener opcjePomocnicze_Kontener = new Slownik_Kontener();
+                Slownik_Kontener okno = new Slownik_Kontener();
 
-                opcjePomocnicze_Kontener.MdiParent = this;
-                opcjePomocnicze_Kontener.Text = Widoki.WidokNazwa(Widoki.Kontenery_Katalog_Lista);
-                opcjePomocnicze_Kontener.StartPosition = FormStartPosition.CenterParent;
+                okno.MdiParent = this;
+                okno.Text = Widoki.WidokNazwa(Widoki.Kontenery_Katalog_Lista);
+                okno.StartPosition = FormStartPosition.CenterParent;
                 // Unlike the other lists, this dictionary opens in its normal size rather than
                 // maximised.
-                opcjePomocnicze_Kontener.WindowState = FormWindowState.Normal;
-                opcjePomocnicze_Kontener.Show();
+                okno.WindowState = FormWindowState.Normal;
+                okno.Show();
 
                 Wspolne.SledzDzialanie((int)MiejsceWywolania.OknoGlowne, (int)Widoki.Kontenery_Katalog_Lista, uprawnienie);
             }
