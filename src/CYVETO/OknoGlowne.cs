@@ -385,33 +385,33 @@ namespace CYVETO
             imageList1.ImageSize = new System.Drawing.Size(60, 60);
             imageList1.ColorDepth = ColorDepth.Depth32Bit;
 
-            Image i;
+            Image ikona;
             if (Wspolne.mGenerator == Generator.dsFirma)
             {
-                i = Properties.Resources.Folder_Blue_32x32;
+                ikona = Properties.Resources.Folder_Blue_32x32;
             }
             else
             {
-                i = Properties.Resources.Folder_Node;
+                ikona = Properties.Resources.Folder_Node;
             }
 
             // Image index 0 is the normal folder icon. Index 1, added below, is the selected
             // folder icon. Tree nodes refer to these positions, so the order of the two Add calls
             // must stay as it is.
-            imageList1.Images.Add(Funkcje.Funkcje.ImageListSymbol(i, i, "0"));
+            imageList1.Images.Add(Funkcje.Funkcje.ImageListSymbol(ikona, ikona, "0"));
 
             // Under dsFirma both indexes get the same blue folder, so a selected node looks the
             // same as an unselected one.
             if (Wspolne.mGenerator == Generator.dsFirma)
             {
-                i = Properties.Resources.Folder_Blue_32x32;
+                ikona = Properties.Resources.Folder_Blue_32x32;
             }
             else
             {
-                i = Properties.Resources.Folder_Node_Selected;
+                ikona = Properties.Resources.Folder_Node_Selected;
             }
 
-            imageList1.Images.Add(Funkcje.Funkcje.ImageListSymbol(i, i, "1"));
+            imageList1.Images.Add(Funkcje.Funkcje.ImageListSymbol(ikona, ikona, "1"));
 
             // Rights are applied while the tree is still inside BeginUpdate, so hidden nodes never
             // show up on screen.
