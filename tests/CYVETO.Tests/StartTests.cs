@@ -109,7 +109,7 @@ namespace CYVETO.Tests
             {
                 okno.Show();
                 var przycisk = Przyciski(okno).Single(p => p.Name == "Kontrahenci_PokazListe");
-                int komunikaty = TestBaza.ZamykajKomunikaty(() => przycisk.PerformItemClick());
+                int komunikaty = TestBaza.ZamykajKomunikaty(() => przycisk.PerformClick());
                 Assert.Equal(1, komunikaty);
                 Assert.Empty(okno.MdiChildren);
             }

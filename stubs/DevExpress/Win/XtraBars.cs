@@ -33,7 +33,6 @@ namespace DevExpress.XtraBars
             base.OnClick(e);
             ItemClick?.Invoke(this, new ItemClickEventArgs(this, null));
         }
-        public void PerformItemClick() => OnClick(EventArgs.Empty);
     }
 
     public class BarButtonItem : BarItem
