@@ -50,6 +50,14 @@ namespace DevExpress.XtraBars
     public class BarButtonGroup : BarItem { }
 
     public class PopupMenu : ContextMenuStrip { }
+
+    /// <summary>The links of a group or status bar: each item added is shown in it.</summary>
+    public class BarItemLinkCollection
+    {
+        readonly ToolStripItemCollection items;
+        internal BarItemLinkCollection(ToolStripItemCollection items) { this.items = items; }
+        public void Add(BarItem item) => items.Add(item);
+    }
 }
 
 namespace DevExpress.XtraBars.Ribbon
@@ -71,14 +79,23 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonPage : ToolStripMenuItem
     {
+        public RibbonPage() { Groups = new RibbonPageGroupCollection(DropDownItems); }
         public new bool Visible { get => Available; set => Available = value; }
-        public void AddGroup(RibbonPageGroup group) => DropDownItems.Add(group);
+        public RibbonPageGroupCollection Groups { get; }
+    }
+
+    public class RibbonPageGroupCollection
+    {
+        readonly ToolStripItemCollection items;
+        internal RibbonPageGroupCollection(ToolStripItemCollection items) { this.items = items; }
+        public void Add(RibbonPageGroup group) => items.Add(group);
     }
 
     public class RibbonPageGroup : ToolStripMenuItem
     {
+        public RibbonPageGroup() { ItemLinks = new BarItemLinkCollection(DropDownItems); }
         public new bool Visible { get => Available; set => Available = value; }
-        public void AddItem(DevExpress.XtraBars.BarItem item) => DropDownItems.Add(item);
+        public BarItemLinkCollection ItemLinks { get; }
     }
 
     public class RibbonPageCategory : Component
@@ -94,7 +111,8 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonStatusBar : StatusStrip
     {
-        public void AddItem(DevExpress.XtraBars.BarItem item) => Items.Add(item);
+        public RibbonStatusBar() { ItemLinks = new BarItemLinkCollection(Items); }
+        public BarItemLinkCollection ItemLinks { get; }
     }
 
     public class ApplicationMenu : Component { }
